@@ -31,7 +31,7 @@ namespace DORDANOR
         const Int32 SW_RESTORE = 9;
         const Int32 SW_SHOWDEFAULT = 10;
         public static MainForm mf;
-        public static byte[] SecurityCode = System.Text.Encoding.UTF8.GetBytes("YOUR_SECURITY_CODE");
+        public static byte[] SecurityCode = System.Text.Encoding.UTF8.GetBytes("YOURSECURITYCODE");
         public enum Right
         {
             User = 0,
