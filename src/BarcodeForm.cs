@@ -116,7 +116,7 @@ namespace DORDANOR
             
             this.Font = Properties.Settings.Default.CustomFont;
 
-            if (Program.right == Program.UserRight.guest)
+            if (Program.right == Program.Right.User)
             {
                 // Limits the guest's grid to IDs of 1 or more; ID 0 and below are not listed.
                 barcodeBindingSource.Filter = "BarID >= 1";
@@ -156,7 +156,7 @@ namespace DORDANOR
         private void Barcode_ColumnChanging(object sender, DataColumnChangeEventArgs e)
         {
             // Guests get the limit from settings; other users can edit any ID of 1 or more.
-            int MinBarcodeID = Program.right == Program.UserRight.guest ? Properties.Settings.Default.minUserBarcodeID : 1;
+            int MinBarcodeID = Program.right == Program.Right.User ? Properties.Settings.Default.minUserBarcodeID : 1;
 
             if ((Int32)e.Row["BarID"] < MinBarcodeID)
             {
@@ -206,7 +206,7 @@ namespace DORDANOR
                 return;
             }
 
-            if (e.Row.BarID < Properties.Settings.Default.minUserBarcodeID && Program.right == Program.UserRight.guest)
+            if (e.Row.BarID < Properties.Settings.Default.minUserBarcodeID && Program.right == Program.Right.User)
             {
                 e.Row.RejectChanges();
                 return;
@@ -375,7 +375,7 @@ namespace DORDANOR
             }
 
             // Non-guests can always edit. Guests can edit only rows at or above minUserBarcodeID.
-            if (Program.right != Program.UserRight.guest)
+            if (Program.right != Program.Right.User)
             {
                 edit = true;
             }
@@ -525,7 +525,7 @@ namespace DORDANOR
             DORDANORDataSet.BarcodeRow r = GetCurrentRow();
             if (r != null)
             {
-                if (Program.right == Program.UserRight.guest && r.BarID < Properties.Settings.Default.minUserLabelID)
+                if (Program.right == Program.Right.User && r.BarID < Properties.Settings.Default.minUserLabelID)
                 {
                     return;
                 }

@@ -204,7 +204,7 @@ namespace DORDANOR
 
             // Opt users see the font and menu boxes but cannot change them, and okButton_Click
             // skips saving those settings for them, so both checks must stay in step.
-            if (Program.right == Rights.Opt)
+            if (Program.right == Program.Right.User)
             {
                 Font_GroupBox.Enabled = MenuEnable_GroupBox.Enabled = false;
             }
@@ -223,7 +223,7 @@ namespace DORDANOR
             Boolean askChanged = false;
             // Font and menu-enable settings are written only for users other than Opt. For Opt,
             // whatever the disabled boxes show is not saved.
-            if (Program.right != Rights.Opt)
+            if (Program.right != Program.Right.User)
             {
                 Properties.Settings.Default.CustomFont = ctfont;
                 Properties.Settings.Default.wizardEnable = wizardCheckBox.Checked;

@@ -123,7 +123,7 @@ namespace DORDANOR
 			indexToolStripMenuItem.Text = Program.GetLang("pw_IndexBarcode");
 			this.FilterAdd_ToolStripButton.Visible = false;
 			this.Font = DORDANOR.Properties.Settings.Default.CustomFont;
-			if (Program.right == Program.USER_RIGHT.User)
+			if (Program.right == Program.Right.User)
 			{
 				this.pLUBindingSource.Filter = ("PLUID >= " + DORDANOR.Properties.Settings.Default.minUserPLUID + "AND PLUID <=" + DORDANOR.Properties.Settings.Default.maxUserPLUID);
 				this.classBindingSource.Filter = ("ClassID >= " + (DORDANOR.Properties.Settings.Default.minClassID - 1));
@@ -186,11 +186,11 @@ namespace DORDANOR
 					{
 						e.Row.RejectChanges();
 					}
-					else if ((decimal)e.Row.PLUID > DORDANOR.Properties.Settings.Default.maxUserPLUID && Program.right == Program.USER_RIGHT.User)
+					else if ((decimal)e.Row.PLUID > DORDANOR.Properties.Settings.Default.maxUserPLUID && Program.right == Program.Right.User)
 					{
 						e.Row.RejectChanges();
 					}
-					else if (e.Row.PLUID < DORDANOR.Properties.Settings.Default.minUserPLUID && Program.right == Program.USER_RIGHT.User)
+					else if (e.Row.PLUID < DORDANOR.Properties.Settings.Default.minUserPLUID && Program.right == Program.Right.User)
 					{
 						e.Row.RejectChanges();
 					}

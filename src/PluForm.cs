@@ -6,6 +6,18 @@ namespace DORDANOR
 {
     public partial class PluForm : Form
     {
+        /// <summary>
+        /// Value and display pair of the SType combo box; list binding reads properties.
+        /// </summary>
+        private class SimComboVD_No
+        {
+            private int value;
+            private string display;
+
+            public int Value { get { return value; } set { this.value = value; } }
+            public string Display { get { return display; } set { display = value; } }
+        }
+
         bool PLUvalidChanged = false;
         bool NoCTRowChanged = false;
         bool DataSet_Changed = false;

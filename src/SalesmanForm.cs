@@ -736,7 +736,7 @@ namespace DORDANOR
             this.Font= DORDANOR.Properties.Settings.Default.CustomFont;
 
             //不是管理者不可新增
-            if (Program.right == Operators.Administrator)
+            if (Program.right == Program.Right.User)
             {
                 // The filter is set before Fill. The handler is attached only after Fill, so
                 // loading the table does not trigger saves.
@@ -765,7 +765,7 @@ namespace DORDANOR
                 return;
             }
             //不是管理者不可編輯（用過濾器在0~100找）
-            if ((e.Row.SalesmanID < Properties.Settings.Default.minUserSalesmanID) && (Program.right == Operators.Administrator))
+            if ((e.Row.SalesmanID < Properties.Settings.Default.minUserSalesmanID) && (Program.right == Program.Right.User))
             {
                 e.Row.RejectChanges();
                 return;
@@ -860,7 +860,7 @@ namespace DORDANOR
                         // condition is added to it so hidden rows stay hidden.
                         salesmanBindingSource.Filter = filterForm.FilterString;
                         //不是管理者不可編輯（用過濾器在0~100找）
-                        if (Program.right == Operators.Administrator)
+                        if (Program.right == Program.Right.User)
                         {
                             salesmanBindingSource.Filter += " AND SalesmanID >= " + Properties.Settings.Default.minUserSalesmanID;
                         }
@@ -876,7 +876,7 @@ namespace DORDANOR
             else
             {
                 //不是管理者不可編輯（用過濾器在0~100找）
-                if (Program.right == Operators.Administrator)
+                if (Program.right == Program.Right.User)
                 {
                     // With no user filter, Administrator still sees only IDs from
                     // minUserSalesmanID up. The other roles see every row.

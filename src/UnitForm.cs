@@ -61,7 +61,7 @@ namespace DORDANOR {
             unitIDLabel.Text = Program.GetLang("pw_Number") + ":";
             this.Font = Properties.Settings.Default.CustomFont;
 
-            if (Program.right == UserRight.Cashier) {
+            if (Program.right == Program.Right.User) {
                 // Cashiers only see their own range of units and cannot change a unit's base unit
                 // or pack size.
                 unitBindingSource.Filter = "UnitID >= " + Properties.Settings.Default.minUserUnitID;
@@ -94,7 +94,7 @@ namespace DORDANOR {
 
             // Cashiers may only touch units from minUserUnitID up; lower IDs are undone instead of
             // saved.
-            if (e.Row.UnitID < Properties.Settings.Default.minUserUnitID && Program.right == UserRight.Cashier) {
+            if (e.Row.UnitID < Properties.Settings.Default.minUserUnitID && Program.right == Program.Right.User) {
                 e.Row.RejectChanges();
                 return;
             }
@@ -156,7 +156,7 @@ namespace DORDANOR {
                 using (FilterForm f = new DORDANOR.FilterForm(unitDataGridView)) {
                     if (f.ShowDialog(this) == DialogResult.OK) {
                         unitBindingSource.Filter = f.FilterString;
-                        if (Program.right == UserRight.Cashier) {
+                        if (Program.right == Program.Right.User) {
                             // The cashier limit is added to whatever filter the dialog builds, so
                             // a custom filter cannot show units below minUserUnitID.
                             unitBindingSource.Filter += " AND UnitID >= " + Properties.Settings.Default.minUserUnitID;
@@ -167,7 +167,7 @@ namespace DORDANOR {
             } else {
                 // Unchecking the filter returns cashiers to their limited range rather than
                 // removing every filter.
-                if (Program.right == UserRight.Cashier) {
+                if (Program.right == Program.Right.User) {
                     unitBindingSource.Filter = "UnitID >= " + Properties.Settings.Default.minUserUnitID;
                 } else
                     unitBindingSource.RemoveFilter();
