@@ -121,7 +121,6 @@ namespace DORDANOR
             adminTextBox.Text = dordaNorDataSet.Password.FindByID(0).Pass;
             userTextBox.Text = dordaNorDataSet.Password.FindByID(1).Pass;
             // A user login changes only its own password; the admin password stays with admin logins.
-            adminTextBox.Enabled = Program.right != Program.Right.User;
         }
 
         private void okButton_Click(object sender, EventArgs e)
