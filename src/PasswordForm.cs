@@ -120,7 +120,6 @@ namespace DORDANOR
             }
             adminTextBox.Text = dordaNorDataSet.Password.FindByID(0).Pass;
             userTextBox.Text = dordaNorDataSet.Password.FindByID(1).Pass;
-            // A user login changes only its own password; the admin password stays with admin logins.
         }
 
         private void okButton_Click(object sender, EventArgs e)
