@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using DORDANOR.Properties;
 using ExpressPlusDataSet1TableAdapters;
-using DORDANORDataSetTableAdapters;
+using DORDANOR.DORDANORDataSetTableAdapters;
 
 namespace DORDANOR
 {

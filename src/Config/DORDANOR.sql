@@ -1,0 +1,261 @@
+-- DORDANOR.mdb, the program's database, in the plainest working form: the tables and columns of
+-- DORDANORDataSet and the rows the program looks up. The .mdb files are SQLite files (the Access engine
+-- stand-in in stubs/Jet opens them); the build makes Config\_DORDANOR.mdb and
+-- Config\<folder>\_DORDANOR.mdb from this text with sqlite3 (TM-xA.csproj).
+-- Types: INT = Long Integer, CURRENCY = Currency, TEXT = Text, BIT = Yes/No.
+
+CREATE TABLE [PLU] (
+  [PLUID] INT NOT NULL,
+  [Valid] BIT NOT NULL,
+  [Remark] INT,
+  [Index] TEXT,
+  [UnitID] INT,
+  [Price] CURRENCY,
+  [Cost] CURRENCY,
+  [Tare] CURRENCY,
+  [BarF1] INT,
+  [BarF2] INT,
+  [BarT1] INT,
+  [BarT2] INT,
+  [LabelID1] INT,
+  [LabelID2] INT,
+  [ClassID] INT,
+  [PS_SD] INT,
+  [PS_ST] INT,
+  [PS_PD] INT,
+  [PS_PT] INT,
+  [PS_UD] INT,
+  [PC_SD] INT,
+  [PC_ST] INT,
+  [PC_PD] INT,
+  [PC_PT] INT,
+  [PC_UD] INT,
+  [DF_U] INT,
+  [DF_D] INT,
+  [DF_UN] CURRENCY,
+  [DF_DN] CURRENCY,
+  [DA_Sort1] INT,
+  [DA_Day1] INT,
+  [DA_Up1] CURRENCY,
+  [DA_Dn1] CURRENCY,
+  [DA_Num1] CURRENCY,
+  [DA_Sort2] INT,
+  [DA_Day2] INT,
+  [DA_Up2] CURRENCY,
+  [DA_Dn2] CURRENCY,
+  [DA_Num2] CURRENCY,
+  [DA_Sort3] INT,
+  [DA_Day3] INT,
+  [DA_Up3] CURRENCY,
+  [DA_Dn3] CURRENCY,
+  [DA_Num3] CURRENCY,
+  [DA_Sort4] INT,
+  [DA_Day4] INT,
+  [DA_Up4] CURRENCY,
+  [DA_Dn4] CURRENCY,
+  [DA_Num4] CURRENCY,
+  [Name] TEXT,
+  [Text1] TEXT,
+  [Text2] TEXT,
+  [Text3] TEXT,
+  [Text4] TEXT,
+  [Text5] TEXT,
+  [Text6] TEXT,
+  [Text7] TEXT,
+  [TaxType] INT,
+  [Tax] INT,
+  [SspValue1] INT,
+  [SspValue2] INT,
+  [SspValue3] INT,
+  [SspValue4] INT,
+  [SType] INT,
+  PRIMARY KEY ([PLUID])
+);
+
+CREATE TABLE [Unit] (
+  [UnitID] INT NOT NULL,
+  [Name] TEXT,
+  [Punit] INT,
+  [Pack] CURRENCY,
+  [Pamount] TEXT,
+  PRIMARY KEY ([UnitID])
+);
+
+CREATE TABLE [Class] (
+  [ClassID] INT NOT NULL,
+  [Name] TEXT,
+  [DeptID] INT,
+  PRIMARY KEY ([ClassID])
+);
+
+CREATE TABLE [Dept] (
+  [DeptID] INT NOT NULL,
+  [Name] TEXT,
+  PRIMARY KEY ([DeptID])
+);
+
+CREATE TABLE [Label] (
+  [LabelID] INT NOT NULL,
+  [Width] INT,
+  [Height] INT,
+  [Version] INT,
+  [Name] TEXT,
+  [Text1] TEXT,
+  [Text2] TEXT,
+  [Text3] TEXT,
+  [Text4] TEXT,
+  [Text5] TEXT,
+  [Text6] TEXT,
+  [Text7] TEXT,
+  [Text8] TEXT,
+  [Text9] TEXT,
+  [Text10] TEXT,
+  [Text11] TEXT,
+  [Text12] TEXT,
+  [Text13] TEXT,
+  [Text14] TEXT,
+  [Text15] TEXT,
+  [Text16] TEXT,
+  [Text17] TEXT,
+  [Text18] TEXT,
+  [Text19] TEXT,
+  [Text20] TEXT,
+  [Text21] TEXT,
+  [Text22] TEXT,
+  [Text23] TEXT,
+  [Text24] TEXT,
+  [Text25] TEXT,
+  [Text26] TEXT,
+  [Text27] TEXT,
+  [Text28] TEXT,
+  [Text29] TEXT,
+  [Text30] TEXT,
+  [Text31] TEXT,
+  [Text32] TEXT,
+  PRIMARY KEY ([LabelID])
+);
+
+CREATE TABLE [LabelItem] (
+  [LabelID] INT NOT NULL,
+  [SubID] INT NOT NULL,
+  [Left] INT,
+  [Top] INT,
+  [Width] INT,
+  [Height] INT,
+  [Angle] INT,
+  [Font] INT,
+  [Align] INT,
+  [Print] INT,
+  [Flag1] INT,
+  [Flag2] INT,
+  [Flag3] INT,
+  [Display] TEXT,
+  PRIMARY KEY ([LabelID], [SubID])
+);
+
+CREATE TABLE [Barcode] (
+  [BarID] INT NOT NULL,
+  [Name] TEXT,
+  [Format] INT,
+  [Check] INT,
+  [Num1] INT,
+  [Num2] INT,
+  [TChar] TEXT,
+  PRIMARY KEY ([BarID])
+);
+
+CREATE TABLE [Face] (
+  [ScaleID] TEXT NOT NULL,
+  [KeyID] INT NOT NULL,
+  [PageID] INT NOT NULL,
+  [PLUID] INT,
+  PRIMARY KEY ([ScaleID], [KeyID], [PageID])
+);
+
+CREATE TABLE [FaceList] (
+  [ScaleID] TEXT NOT NULL,
+  [Layout] TEXT,
+  [PageMode] TEXT,
+  PRIMARY KEY ([ScaleID])
+);
+
+CREATE TABLE [String] (
+  [StringID] INT NOT NULL,
+  [Value] TEXT,
+  [Valid] BIT,
+  [Visible] BIT,
+  PRIMARY KEY ([StringID])
+);
+
+CREATE TABLE [Spec] (
+  [SpecID] INT NOT NULL,
+  [Value] INT,
+  [Valid] BIT,
+  [Visible] BIT,
+  [Display] TEXT,
+  PRIMARY KEY ([SpecID])
+);
+
+CREATE TABLE [Salesman] (
+  [SalesmanID] INT NOT NULL,
+  [Name] TEXT,
+  [Code] TEXT,
+  [Password] TEXT,
+  [RightFB] INT,
+  [Discount_High] INT,
+  [Discount_Low] INT,
+  PRIMARY KEY ([SalesmanID])
+);
+
+CREATE TABLE [Custom1] (
+  [ID] INT NOT NULL,
+  [Text1] TEXT,
+  PRIMARY KEY ([ID])
+);
+
+CREATE TABLE [Custom2] (
+  [ID] INT NOT NULL,
+  [Text1] TEXT,
+  PRIMARY KEY ([ID])
+);
+
+CREATE TABLE [Custom3] (
+  [ID] INT NOT NULL,
+  [Text1] TEXT,
+  PRIMARY KEY ([ID])
+);
+
+CREATE TABLE [Custom4] (
+  [ID] INT NOT NULL,
+  [Text1] TEXT,
+  PRIMARY KEY ([ID])
+);
+
+CREATE TABLE [Excel] (
+  [ID] INT NOT NULL,
+  [Field] TEXT,
+  PRIMARY KEY ([ID])
+);
+
+CREATE TABLE [ExcelDefault] (
+  [ID] INT NOT NULL,
+  [Field] TEXT,
+  [Default] TEXT,
+  PRIMARY KEY ([ID])
+);
+
+CREATE TABLE [Password] (
+  [ID] INT NOT NULL,
+  [Pass] TEXT,
+  PRIMARY KEY ([ID])
+);
+
+-- Password: ID -1 is the database check (Program.VALIDCHECK_Database); 0 and 1 are the admin and user
+-- passwords, read from Config\_DORDANOR.mdb at login (ManagerForm.CheckRight).
+INSERT INTO [Password] ([ID], [Pass]) VALUES (-1, '10');
+INSERT INTO [Password] ([ID], [Pass]) VALUES (0, 'admin');
+INSERT INTO [Password] ([ID], [Pass]) VALUES (1, 'user');
+
+-- String 2 and 3: the money prefix and suffix (WizardForm MISC_Prefix/MISC_Suffix, the report's money unit).
+INSERT INTO [String] ([StringID], [Value], [Valid], [Visible]) VALUES (2, '', 1, 1);
+INSERT INTO [String] ([StringID], [Value], [Valid], [Visible]) VALUES (3, '', 1, 1);
