@@ -38,6 +38,8 @@ namespace DORDANOR {
         
         private SalesmanDataTable tableSalesman;
         
+        private VIPDataTable tableVIP;
+        
         private Custom1DataTable tableCustom1;
         
         private Custom2DataTable tableCustom2;
@@ -162,6 +164,14 @@ namespace DORDANOR {
         
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public VIPDataTable VIP {
+            get {
+                return this.tableVIP;
+            }
+        }
+        
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public Custom1DataTable Custom1 {
             get {
                 return this.tableCustom1;
@@ -279,6 +289,10 @@ namespace DORDANOR {
             if ((this.tableSalesman != null)) {
                 this.tableSalesman.InitVars();
             }
+            this.tableVIP = ((VIPDataTable)(base.Tables["VIP"]));
+            if ((this.tableVIP != null)) {
+                this.tableVIP.InitVars();
+            }
             this.tableCustom1 = ((Custom1DataTable)(base.Tables["Custom1"]));
             if ((this.tableCustom1 != null)) {
                 this.tableCustom1.InitVars();
@@ -344,6 +358,8 @@ namespace DORDANOR {
             base.Tables.Add(this.tableSpec);
             this.tableSalesman = new SalesmanDataTable();
             base.Tables.Add(this.tableSalesman);
+            this.tableVIP = new VIPDataTable();
+            base.Tables.Add(this.tableVIP);
             this.tableCustom1 = new Custom1DataTable();
             base.Tables.Add(this.tableCustom1);
             this.tableCustom2 = new Custom2DataTable();
@@ -400,6 +416,8 @@ namespace DORDANOR {
         public delegate void FaceListRowChangeEventHandler(object sender, FaceListRowChangeEvent e);
         
         public delegate void SalesmanRowChangeEventHandler(object sender, SalesmanRowChangeEvent e);
+        
+        public delegate void VIPRowChangeEventHandler(object sender, VIPRowChangeEvent e);
         
         public delegate void Custom1RowChangeEventHandler(object sender, Custom1RowChangeEvent e);
         
@@ -2876,6 +2894,94 @@ namespace DORDANOR {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
+        public partial class VIPDataTable : global::System.Data.TypedTableBase<VIPRow> {
+            
+            private global::System.Data.DataColumn columnVIPID;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnCode;
+            
+            private global::System.Data.DataColumn columnDiscount;
+            
+            public VIPDataTable() {
+                this.TableName = "VIP";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            public global::System.Data.DataColumn VIPIDColumn {
+                get {
+                    return this.columnVIPID;
+                }
+            }
+            
+            public global::System.Data.DataColumn DiscountColumn {
+                get {
+                    return this.columnDiscount;
+                }
+            }
+            
+            public event VIPRowChangeEventHandler VIPRowChanged;
+            
+            public override global::System.Data.DataTable Clone() {
+                VIPDataTable cln = ((VIPDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new VIPDataTable();
+            }
+            
+            internal void InitVars() {
+                this.columnVIPID = base.Columns["VIPID"];
+                this.columnName = base.Columns["Name"];
+                this.columnCode = base.Columns["Code"];
+                this.columnDiscount = base.Columns["Discount"];
+            }
+            
+            private void InitClass() {
+                this.columnVIPID = new global::System.Data.DataColumn("VIPID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVIPID);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.columnDiscount = new global::System.Data.DataColumn("Discount", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiscount);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnVIPID}, true));
+                this.columnVIPID.AllowDBNull = false;
+                this.columnVIPID.Unique = true;
+                this.columnVIPID.DefaultValue = ((int)(0));
+                this.columnName.DefaultValue = ((string)(""));
+                this.columnCode.DefaultValue = ((string)(""));
+                this.columnDiscount.DefaultValue = ((int)(0));
+            }
+            
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new VIPRow(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(VIPRow);
+            }
+            
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.VIPRowChanged != null)) {
+                    this.VIPRowChanged(this, new VIPRowChangeEvent(((VIPRow)(e.Row)), e.Action));
+                }
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
         public partial class Custom1DataTable : global::System.Data.TypedTableBase<Custom1Row> {
             
             private global::System.Data.DataColumn columnID;
@@ -4789,6 +4895,32 @@ namespace DORDANOR {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
+        public partial class VIPRow : global::System.Data.DataRow {
+            
+            private VIPDataTable tableVIP;
+            
+            internal VIPRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableVIP = ((VIPDataTable)(this.Table));
+            }
+            
+            public int VIPID {
+                get {
+                    return ((int)(this[this.tableVIP.VIPIDColumn]));
+                }
+            }
+            
+            public int Discount {
+                get {
+                    return ((int)(this[this.tableVIP.DiscountColumn]));
+                }
+            }
+            
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
         public partial class Custom1Row : global::System.Data.DataRow {
             
             private Custom1DataTable tableCustom1;
@@ -5138,6 +5270,33 @@ namespace DORDANOR {
             }
             
             public SalesmanRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class VIPRowChangeEvent : global::System.EventArgs {
+            
+            private VIPRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            public VIPRowChangeEvent(VIPRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            public VIPRow Row {
                 get {
                     return this.eventRow;
                 }

@@ -207,6 +207,15 @@ CREATE TABLE [Salesman] (
   PRIMARY KEY ([SalesmanID])
 );
 
+-- VIP: the members the scale's VIP download sends (number, name, card code, discount in percent).
+CREATE TABLE [VIP] (
+  [VIPID] INT NOT NULL,
+  [Name] TEXT,
+  [Code] TEXT,
+  [Discount] INT,
+  PRIMARY KEY ([VIPID])
+);
+
 CREATE TABLE [Custom1] (
   [ID] INT NOT NULL,
   [Text1] TEXT,

@@ -1159,6 +1159,98 @@ namespace DORDANOR.DORDANORDataSetTableAdapters {
     [global::System.ComponentModel.DataObjectAttribute(true)]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+    public partial class VIPTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        public VIPTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        protected internal global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+        
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            string[] columns = new string[] {"VIPID", "Name", "Code", "Discount"};
+            string[] keys = new string[] {"VIPID"};
+            this._adapter.DeleteCommand = TableAdapterCommands.Create(this.Connection, "DELETE FROM [VIP] WHERE (([VIPID] = ?))", null, keys);
+            this._adapter.InsertCommand = TableAdapterCommands.Create(this.Connection, "INSERT INTO [VIP] ([VIPID], [Name], [Code], [Discount]) VALUES (?, ?, ?, ?)", columns, null);
+            this._adapter.UpdateCommand = TableAdapterCommands.Create(this.Connection, "UPDATE [VIP] SET [VIPID] = ?, [Name] = ?, [Code] = ?, [Discount] = ? WHERE (([VIPID] = ?))", columns, keys);
+        }
+        
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::DORDANOR.Properties.Settings.Default.DORDANORConnectionString;
+        }
+        
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = TableAdapterCommands.Create(this.Connection, "SELECT [VIPID], [Name], [Code], [Discount] FROM [VIP] ORDER BY [VIPID]", null, null);
+        }
+        
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(DORDANORDataSet.VIPDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        public virtual int Update(DORDANORDataSet.VIPDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
     public partial class Custom1TableAdapter : global::System.ComponentModel.Component {
         
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
