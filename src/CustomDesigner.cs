@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace DORDANOR
@@ -12,29 +13,26 @@ namespace DORDANOR
     /// </summary>
     public class CustomDesigner : Form
     {
-        private UIDataSet uiDataSet;
+        private UIDataSet uiDataSet = new UIDataSet();
         private BindingSource customBindingSource;
         private BindingSource customItemBindingSource;
         private SplitContainer splitContainer;
-        private DataGridView customDataGridView;
-        private DataGridView customItemDataGridView;
         private Panel buttonPanel;
         private Button okButton;
         private Button cancelButton;
 
         public CustomDesigner()
         {
+            // Read before the grids bind, so they show every row.
+            uiDataSet.ReadXml(Application.StartupPath + @"\Custom.xml");
             InitializeComponent();
         }
 
         private void InitializeComponent()
         {
-            this.uiDataSet = new DORDANOR.UIDataSet();
             this.customBindingSource = new System.Windows.Forms.BindingSource();
             this.customItemBindingSource = new System.Windows.Forms.BindingSource();
             this.splitContainer = new System.Windows.Forms.SplitContainer();
-            this.customDataGridView = new System.Windows.Forms.DataGridView();
-            this.customItemDataGridView = new System.Windows.Forms.DataGridView();
             this.buttonPanel = new System.Windows.Forms.Panel();
             this.okButton = new System.Windows.Forms.Button();
             this.cancelButton = new System.Windows.Forms.Button();
@@ -51,26 +49,14 @@ namespace DORDANOR
             this.customItemBindingSource.DataSource = this.customBindingSource;
             this.customItemBindingSource.DataMember = "FK_Custom_CustomItem";
             // 
-            // splitContainer
+            // splitContainer: the tables above, the current one's items below
             // 
             this.splitContainer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer.Orientation = System.Windows.Forms.Orientation.Horizontal;
-            this.splitContainer.Panel1.Controls.Add(this.customDataGridView);
-            this.splitContainer.Panel2.Controls.Add(this.customItemDataGridView);
+            AddGrid(this.splitContainer.Panel1, this.customBindingSource, this.uiDataSet.Custom);
+            AddGrid(this.splitContainer.Panel2, this.customItemBindingSource, this.uiDataSet.CustomItem);
             this.splitContainer.Size = new System.Drawing.Size(684, 426);
-            this.splitContainer.SplitterDistance = 160;
-            // 
-            // customDataGridView
-            // 
-            this.customDataGridView.BackgroundColor = System.Drawing.SystemColors.Window;
-            this.customDataGridView.DataSource = this.customBindingSource;
-            this.customDataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
-            // 
-            // customItemDataGridView
-            // 
-            this.customItemDataGridView.BackgroundColor = System.Drawing.SystemColors.Window;
-            this.customItemDataGridView.DataSource = this.customItemBindingSource;
-            this.customItemDataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer.SplitterDistance = 180;
             // 
             // buttonPanel
             // 
@@ -114,16 +100,42 @@ namespace DORDANOR
             this.ResumeLayout(false);
         }
 
+        /// <summary>
+        /// Puts in parent a grid of the source's rows, one column per column of the table (a check box
+        /// for a Yes/No one; the hidden one, an item's table that the relation sets, is left out), under
+        /// a navigator whose add and delete buttons make and drop rows, the grid's own new row being
+        /// off as in the other editors.
+        /// </summary>
+        internal static void AddGrid(Control parent, BindingSource source, DataTable table)
+        {
+            DataGridView grid = new DataGridView();
+            grid.AllowUserToAddRows = false;
+            grid.AutoGenerateColumns = false;
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            foreach (DataColumn column in table.Columns)
+            {
+                if (column.ColumnMapping != MappingType.Hidden)
+                {
+                    DataGridViewColumn gridColumn = column.DataType == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    gridColumn.DataPropertyName = gridColumn.HeaderText = gridColumn.Name = column.ColumnName;
+                    grid.Columns.Add(gridColumn);
+                }
+            }
+            grid.BackgroundColor = System.Drawing.SystemColors.Window;
+            grid.DataSource = source;
+            grid.Dock = DockStyle.Fill;
+            BindingNavigator navigator = new BindingNavigator(true);
+            navigator.BindingSource = source;
+            parent.Controls.Add(grid);
+            parent.Controls.Add(navigator);
+        }
+
         private void CustomDesigner_Load(object sender, EventArgs e)
         {
             this.Text = Program.GetLang("pw_CustomDesigner_sC").Replace("&", "");
             okButton.Text = Program.GetLang("pw_OK");
             cancelButton.Text = Program.GetLang("pw_Cancel");
             this.Font = Properties.Settings.Default.CustomFont;
-
-            uiDataSet.ReadXml(Application.StartupPath + @"\Custom.xml");
-            // An item's table is the one of the row above it, set by the relation.
-            customItemDataGridView.Columns["Table"].Visible = false;
         }
 
         private void okButton_Click(object sender, EventArgs e)

@@ -11,53 +11,61 @@ namespace DORDANOR
     /// </summary>
     public class FlagDesigner : Form
     {
-        private UIDataSet uiDataSet;
-        private TabControl tabControl;
+        private UIDataSet uiDataSet = new UIDataSet();
+        private BindingSource[] flagBindingSource = new BindingSource[4];
+        private TableLayoutPanel tableLayoutPanel;
         private Panel buttonPanel;
         private Button okButton;
         private Button cancelButton;
 
         public FlagDesigner()
         {
+            // The whole file is read, so its other tables (fonts, alignments, angles...) are written
+            // back unchanged with the flags; before the grids bind, so they show every row.
+            uiDataSet.ReadXml(Application.StartupPath + @"\LabelItem.xml");
             InitializeComponent();
         }
 
         private void InitializeComponent()
         {
-            this.uiDataSet = new DORDANOR.UIDataSet();
-            this.tabControl = new System.Windows.Forms.TabControl();
+            this.tableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
             this.buttonPanel = new System.Windows.Forms.Panel();
             this.okButton = new System.Windows.Forms.Button();
             this.cancelButton = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            // One page per table, its grid bound to the table itself; the key columns (Flag1, Flag2,
+            // 
+            // tableLayoutPanel: one grid per table, two by two; the key columns (Flag1, Flag2,
             // Flag3/Flag4) and Display are the grid's columns.
-            for (int i = 1; i <= 4; i++)
+            // 
+            this.tableLayoutPanel.ColumnCount = 2;
+            this.tableLayoutPanel.RowCount = 2;
+            this.tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            for (int i = 0; i < 4; i++)
             {
-                DataGridView grid = new DataGridView();
-                grid.Dock = System.Windows.Forms.DockStyle.Fill;
-                grid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-                grid.BackgroundColor = System.Drawing.SystemColors.Window;
-                grid.DataSource = this.uiDataSet;
-                grid.DataMember = "LabelItem_Flag" + i;
-                TabPage page = new TabPage();
-                page.Controls.Add(grid);
-                this.tabControl.TabPages.Add(page);
+                string table = "LabelItem_Flag" + (i + 1);
+                this.flagBindingSource[i] = new BindingSource(this.uiDataSet, table);
+                GroupBox box = new GroupBox();
+                box.Dock = System.Windows.Forms.DockStyle.Fill;
+                CustomDesigner.AddGrid(box, this.flagBindingSource[i], this.uiDataSet.Tables[table]);
+                this.tableLayoutPanel.Controls.Add(box);
             }
-            this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             // 
             // buttonPanel
             // 
             this.buttonPanel.Controls.Add(this.okButton);
             this.buttonPanel.Controls.Add(this.cancelButton);
             this.buttonPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.buttonPanel.Size = new System.Drawing.Size(484, 35);
+            this.buttonPanel.Size = new System.Drawing.Size(784, 35);
             // 
             // okButton
             // 
             this.okButton.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.okButton.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.okButton.Location = new System.Drawing.Point(316, 6);
+            this.okButton.Location = new System.Drawing.Point(616, 6);
             this.okButton.Size = new System.Drawing.Size(75, 23);
             this.okButton.Click += new System.EventHandler(this.okButton_Click);
             // 
@@ -65,7 +73,7 @@ namespace DORDANOR
             // 
             this.cancelButton.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cancelButton.Location = new System.Drawing.Point(397, 6);
+            this.cancelButton.Location = new System.Drawing.Point(697, 6);
             this.cancelButton.Size = new System.Drawing.Size(75, 23);
             // 
             // FlagDesigner
@@ -73,8 +81,8 @@ namespace DORDANOR
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.cancelButton;
-            this.ClientSize = new System.Drawing.Size(484, 361);
-            this.Controls.Add(this.tabControl);
+            this.ClientSize = new System.Drawing.Size(784, 561);
+            this.Controls.Add(this.tableLayoutPanel);
             this.Controls.Add(this.buttonPanel);
             this.MinimizeBox = false;
             this.Name = "FlagDesigner";
@@ -90,15 +98,11 @@ namespace DORDANOR
             this.Text = Program.GetLang("pw_LableDesigner_sL").Replace("&", "");
             for (int i = 0; i < 4; i++)
             {
-                tabControl.TabPages[i].Text = Program.GetLang("pw_Flag") + " " + (i + 1);
+                tableLayoutPanel.Controls[i].Text = Program.GetLang("pw_Flag") + " " + (i + 1);
             }
             okButton.Text = Program.GetLang("pw_OK");
             cancelButton.Text = Program.GetLang("pw_Cancel");
             this.Font = Properties.Settings.Default.CustomFont;
-
-            // The whole file is read, so its other tables (fonts, alignments, angles...) are written
-            // back unchanged with the flags.
-            uiDataSet.ReadXml(Application.StartupPath + @"\LabelItem.xml");
         }
 
         private void okButton_Click(object sender, EventArgs e)
@@ -106,9 +110,9 @@ namespace DORDANOR
             this.Validate();
             try
             {
-                for (int i = 1; i <= 4; i++)
+                foreach (BindingSource source in flagBindingSource)
                 {
-                    this.BindingContext[uiDataSet, "LabelItem_Flag" + i].EndCurrentEdit();
+                    source.EndEdit();
                 }
                 uiDataSet.WriteXml(Application.StartupPath + @"\LabelItem.xml");
                 uiDataSet.WriteXml(Application.StartupPath + @"\Config\LabelItem.xml");
