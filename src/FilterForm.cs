@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using DORDANOR.Calbeza.App;
 
 namespace DORDANOR
 {

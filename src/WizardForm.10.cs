@@ -43,7 +43,7 @@ namespace DORDANOR
         /// The position of each button is its code: with four buttons, Value 2 checks rb[2]. Any
         /// Value of 4 or more matches nothing and returns 1.
         /// </summary>
-        int GetSetting_RadioButton(int Value, RadioButton[] rb)
+        int GetSetting_RadioButton(int Value, params RadioButton[] rb)
         {
             int rank = rb.Length;
             int[] index = new int[rank];

@@ -322,16 +322,9 @@ namespace DORDANOR
             Unit, W5th, PLU,
             Face,
             TMSout,
+            Finished = TMSout,
             AllEnd
         }
-        #region BLINK
-
-        class BLINK
-        {
-            public Control cl;
-            public string text;
-        }
-        #endregion BLINK
         #region 拖拽
 
         private enum DragState { Move, LeftTop, LeftBottom, RightTop, RightBottom, Left, Right, Top, Bottom, LabelBottom, LabelRight, LabelRightBottom, Select };

@@ -19,6 +19,34 @@ namespace DORDANOR {
         int no_PTCloneTo = 26;
         List<Panel> pt_Info_Panel = new List<Panel>(100);
         List<BLINK> blink = new List<BLINK>(20);
+        bool blinkFlag;
+
+        // Item label clone target and "QS-Item" BarID, beside 26 (template), 27 (receipt) and 29 (sum).
+        const int PT_GlobalText_Length = 28;
+        const int BI_Max = 32;
+        MyBarItemBox.BarItemBox[] BarItemBox;
+        SimComboVD_No[] ctFuc, ctBarInfo;
+        UIDataSet.CustomRow custom1Row, custom2Row, custom3Row, custom4Row;
+        Image im1_ethernet, im2_ethernet, im1_usb, im2_usb;
+
+        WizardConfigStep wcStep;
+        bool[] wcStep_Enable, wcStep_Enable_Plus;
+        bool pt_Editing, subid_changing, TChar_In;
+        int lastID;
+
+        // label design surface
+        Rectangle rcCur, rcLeftTop, rcLeftBottom, rcRightTop, rcRightBottom, rcLeft, rcRight, rcTop, rcBottom;
+        Rectangle rcLabelBottom, rcLabelRight, rcLabelRightBottom;
+        DragState _dragState;
+        Point _ptStart;
+        bool _bIsDrag, bMulti_C, bMulti_S;
+        int _diffX, _diffY, _left, _top, _width, _height, _labelWidth, _labelHeight;
+
+        // face (ScPLU) page
+        Bitmap _bitmap;
+        float _dpiBx, _dpiBy, _dpiGx, _dpiGy;
+        Font _font, _idFont;
+        string _layout, _page;
 
         #endregion
 
@@ -507,17 +535,17 @@ namespace DORDANOR {
                         // 合計ラベル
                         // アイテム情報を流用して作成する
 
-                        DORDANORDataSet.BarcodeRow br2 = dordaNorDataSet.Barcode.FindByBarID(29);
-                        if (br2 == null) {
-                            br2 = dordaNorDataSet.Barcode.NewBarcodeRow();
-                            dordaNorDataSet.Barcode.AddBarcodeRow(br2);
+                        DORDANORDataSet.BarcodeRow br3 = dordaNorDataSet.Barcode.FindByBarID(29);
+                        if (br3 == null) {
+                            br3 = dordaNorDataSet.Barcode.NewBarcodeRow();
+                            dordaNorDataSet.Barcode.AddBarcodeRow(br3);
                         }
 
                         object[] objs = br.ItemArray;
                         objs[0] = 29;
-                        br2.ItemArray = objs;
+                        br3.ItemArray = objs;
 
-                        br2.Name = "QS-Sum";
+                        br3.Name = "QS-Sum";
 
                         if (!ctSC.Barcode_CR_Flag_SumUsingItem) {
                             chWork[1] += (char)(chWork[5] - '0');
@@ -544,9 +572,9 @@ namespace DORDANOR {
                             }
                         }
 
-                        br2.TChar = new String(chWork);
+                        br3.TChar = new String(chWork);
 
-                        br2.EndEdit();
+                        br3.EndEdit();
                     }
                 } else if (ctSC.Barcode_Main == 1) {
 

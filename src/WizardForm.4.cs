@@ -4,8 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using DORDANOR.Properties;
-using ExpressPlusDataSet1TableAdapters;
-using DORDANORDataSetTableAdapters;
+using DORDANOR.DORDANORDataSetTableAdapters;
 
 namespace DORDANOR
 {
