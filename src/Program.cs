@@ -550,7 +550,6 @@ namespace DORDANOR
                             if ((pType == (int)Type_All.Sale)
                                 || (pType == (int)Type_All.Spoilage)
                                 || (pType == (int)Type_All.Outbound)
-                                || (pType == (int)Type_All.Stocktaking)
                                 || (pType == (int)Type_All.Unpacking_Decrease)
                                 || (pType == (int)Type_All.Unpacking_Increase))
                             {
