@@ -1,0 +1,102 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DORDANOR.Tests
+{
+    // The program keeps its files beside its exe (Application.StartupPath). Under `dotnet test` that is the
+    // test host's folder, so the files the build puts beside TM-xA.exe are laid there once, as a fresh install
+    // has them, and the working databases are made by the program's own steps in each test.
+    static class ProgramFolder
+    {
+        static bool prepared;
+
+        public static string Dir { get { return Application.StartupPath; } }
+
+        public static void Prepare()
+        {
+            if (prepared) return;
+            prepared = true;
+            string from = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string sub in new[] { "Config", "Resources", "ScPLU", "binary" })
+                CopyTree(Path.Combine(from, sub), Path.Combine(Dir, sub));
+            foreach (string f in Directory.GetFiles(from, "*.mdb"))
+                File.Copy(f, Path.Combine(Dir, Path.GetFileName(f)), true);
+            AppDomain.CurrentDomain.SetData("DataDirectory", Dir);
+            Properties.Settings.Default.configFolder = "Default";
+            Properties.Settings.Default.configName = "Default";
+            Properties.Settings.Default.configEncoding = "utf-8";
+            Invoke("MergeConfig");
+        }
+
+        static void CopyTree(string from, string to)
+        {
+            if (!Directory.Exists(from)) return;
+            Directory.CreateDirectory(to);
+            foreach (string f in Directory.GetFiles(from)) File.Copy(f, Path.Combine(to, Path.GetFileName(f)), true);
+            foreach (string d in Directory.GetDirectories(from)) CopyTree(d, Path.Combine(to, Path.GetFileName(d)));
+        }
+
+        /// <summary>Copies the configuration's template over the working DORDANOR.mdb, as a login does.</summary>
+        public static void FreshDatabase()
+        {
+            Prepare();
+            File.Copy(Path.Combine(Dir, "Config", "Default", "_DORDANOR.mdb"), Path.Combine(Dir, "DORDANOR.mdb"), true);
+        }
+
+        /// <summary>An empty Report.mdb, as the build ships it.</summary>
+        public static void FreshReport()
+        {
+            Prepare();
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report.mdb"), Path.Combine(Dir, "Report.mdb"), true);
+        }
+
+        /// <summary>Runs one of the program's private steps as the program runs it.</summary>
+        public static object Invoke(string method, params object[] args)
+        {
+            MethodInfo m = typeof(Program).GetMethod(method, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            return m.Invoke(null, args);
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+    }
+
+    // Answers the program's modal boxes (MessageBox and other dialogs) the way a user would, while a test runs.
+    sealed class Answer : IDisposable
+    {
+        readonly Timer timer = new Timer { Interval = 200 };
+        public int Count;
+
+        public Answer(DialogResult result)
+        {
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Modal && f.GetType().Assembly != typeof(Program).Assembly)
+                    {
+                        Count++;
+                        f.DialogResult = result;
+                        f.Close();
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Dispose(); }
+    }
+}
