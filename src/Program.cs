@@ -31,7 +31,7 @@ namespace DORDANOR
         const Int32 SW_RESTORE = 9;
         const Int32 SW_SHOWDEFAULT = 10;
         public static MainForm mf;
-        public static byte[] SecurityCode = System.Text.Encoding.UTF8.GetBytes("YOUR_SECURITY_CODE");
+        public static byte[] SecurityCode = System.Text.Encoding.UTF8.GetBytes("YOURSECURITYCODE");
         public enum Right
         {
             User = 0,
@@ -550,7 +550,6 @@ namespace DORDANOR
                             if ((pType == (int)Type_All.Sale)
                                 || (pType == (int)Type_All.Spoilage)
                                 || (pType == (int)Type_All.Outbound)
-                                || (pType == (int)Type_All.Stocktaking)
                                 || (pType == (int)Type_All.Unpacking_Decrease)
                                 || (pType == (int)Type_All.Unpacking_Increase))
                             {
