@@ -343,7 +343,7 @@ namespace DORDANOR
             if (!this.P5_Payments_A1_checkBox.Checked) temp |= 1;
             if (!this.P5_Payments_A2_checkBox.Checked) temp |= 2;
             if (!this.P5_Payments_A4_checkBox.Checked) temp |= 4;
-            if (!this.P5_Payments_A8_checkBox.Checked) temp |= 5;
+            if (!this.P5_Payments_A8_checkBox.Checked) temp |= 8;
             if (!this.P5_Payments_A16_checkBox.Checked) temp |= 16;
             if (!this.P5_Payments_A32_checkBox.Checked) temp |= BI_Max;
             this.ctSC.MG_Payments = temp;
