@@ -6,15 +6,6 @@ namespace DORDANOR
 {
     public partial class ReportForm : Form
     {
-        SimComboVD_No[] pluDefault;
-        //sGroup/stock/stockitem 現在勾選有被過濾掉的
-        bool Filtered = false;
-
-        //DataSet_Refresh正在執行做到一半的時候(已enter!上去!)，又一次enter導致DataSet_Refresh又執行一次，故需設DataSet_OK防呆
-        bool DataSet_OK = false;
-        //ReportForm_Load還沒好就先執行到ReportForm_Enter導致重複執行，故設FormLoad_OK做防呆
-        bool FormLoad_OK = false;
-
         /// <summary>
         /// All flags start true, so the first allowed refresh loads every table.
         /// </summary>
@@ -26,38 +17,24 @@ namespace DORDANOR
 
         string StockItemSave_Filter = "";
 
+        private delegate void DataSet_RefreshCallback(string Type);
+        private delegate void UploadReport_Log_Info_Tip_Callback(string Info);
+        private delegate void UploadReport_Log_Error_Tip_Callback(string Error);
+
         /// <summary>
-        /// 主畫面有無dock status form中的Report
+        /// Value and display pair kept as properties, because list binding by member name reads
+        /// properties, not fields.
         /// </summary>
-        public bool mf_Docked = false;
+        class SimComboVD_No
+        {
+            private int value;
+            private string display;
+            public int Value { get { return value; } set { this.value = value; } }
+            public string Display { get { return display; } set { display = value; } }
+        }
 
 
         #region 報表 2008-03-17
-        private BindingSource logBindingSource;
-        private ReportDataSet reportDataSet;
-        private UIDataSet uIDataSet;
-        private DORDANOR.DORDANORDataSetTableAdapters.UnitTableAdapter unitTableAdapter;
-        private DORDANOR.DORDANORDataSetTableAdapters.PLUTableAdapter pluTableAdapter;
-        private BindingSource deviceBindingSource;
-        private BindingSource sGroupBindingSource;
-        private BindingSource logItemBindingSource;
-        private ListView listView;
-        private Button filterButton;
-        private DORDANOR.ReportDataSetTableAdapters.DeviceTableAdapter deviceTableAdapter;
-        private DORDANOR.ReportDataSetTableAdapters.SGroupTableAdapter sGroupTableAdapter;
-        private DORDANOR.ReportDataSetTableAdapters.StockItemTableAdapter stockItemTableAdapter;
-        private DORDANOR.ReportDataSetTableAdapters.StockTableAdapter stockTableAdapter;
-        private DORDANORDataSet dordanorDataSet;
-        private TextBox ReportInfo_TextBox;
-        private TextBox ReportError_TextBox;
-        private BindingSource stockItemBindingSource;
-        private BindingSource stockBindingSource;
-        private Button filterDoButton;
-        private SplitContainer MF_SplitContainer;
-        private BindingSource allStockbindingSource;
-        private BindingSource allLogsbindingSource;
-        private DORDANOR.ReportDataSetTableAdapters.AllLogsTableAdapter allLogsTableAdapter;
-        private DORDANOR.ReportDataSetTableAdapters.AllStocksTableAdapter allStocksTableAdapter;
 
 
         /// <summary>

@@ -283,6 +283,7 @@ namespace DORDANOR
                                         {
                                             item.MAC = logRow.MAC;
                                             item.FID = logRow.FID;
+                                            item.SubID = subID;
                                             item.Price = price;
                                             item.PLU = plu;
                                             item.Class = Program.ParseInt(tempStr[4]);

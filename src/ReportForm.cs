@@ -23,12 +23,19 @@ namespace DORDANOR
         /// <summary>
         /// These flags start false, as bool fields do.
         /// </summary>
+        //sGroup/stock/stockitem 現在勾選有被過濾掉的
         private bool Filtered;
+
+        //DataSet_Refresh正在執行做到一半的時候(已enter!上去!)，又一次enter導致DataSet_Refresh又執行一次，故需設DataSet_OK防呆
         private bool DataSet_OK;
+        //ReportForm_Load還沒好就先執行到ReportForm_Enter導致重複執行，故設FormLoad_OK做防呆
         private bool FormLoad_OK;
         /// <summary>
         /// These are public fields, so other code reads and sets them directly and no code runs
         /// when they change.
+        /// </summary>
+        /// <summary>
+        /// 主畫面有無dock status form中的Report
         /// </summary>
         public bool mf_Docked;
         public bool mf_Docking;
