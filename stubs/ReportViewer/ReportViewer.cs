@@ -40,7 +40,7 @@ namespace Microsoft.Reporting.WinForms
             if (!string.IsNullOrEmpty(definition) && Assembly.GetExecutingAssembly().GetManifestResourceInfo(definition) == null)
                 lines.Add("The report definition '" + definition + "' was not found.");
             foreach (ReportParameter p in localReport.Parameters)
-                lines.Add(p.Name + ": " + string.Join(" | ", p.Values));
+                lines.Add(p.Name + ": " + string.Join(" | ", p.Values).TrimEnd());
             parameterTextBox.Lines = lines.ToArray();
 
             while (dataTabControl.TabPages.Count > 0)
