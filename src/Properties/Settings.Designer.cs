@@ -96,6 +96,17 @@ namespace DORDANOR.Properties {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1:7001")]
+        public string netScales {
+            get {
+                return ((string)(this["netScales"]));
+            }
+            set {
+                this["netScales"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("yyyy.MM.dd")]
         public string gen_dtType_Date {
             get {
