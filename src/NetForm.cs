@@ -164,17 +164,16 @@ namespace DORDANOR
                     tableFlags.Add(i);
                     table_CheckedListBox.Items.Add(labels[i]);
                 }
-            // The custom-file formats: the one of Settings.txtfileFormat, then those of Combo.xml.
+            // The custom-file formats: the one of Settings.txtfileFormat, then the format texts of
+            // Combo.xml's TXTForm_Type rows (Display).
             if (Settings.Default.txtfileFormat.Length > 4)
                 format_ComboBox.Items.Add(new KeyValuePair<string, string>(Program.GetLang("pw_Custom"), Settings.Default.txtfileFormat));
             using (UIDataSet ui = new UIDataSet())
             {
                 ui.TXTForm_Type.ReadXml(Application.StartupPath + "\\Combo.xml");
                 foreach (DataRow r in ui.TXTForm_Type.Rows)
-                {
-                    string format = r.ItemArray.OfType<string>().FirstOrDefault(s => s.Contains("FILE_"));
-                    if (format != null) format_ComboBox.Items.Add(new KeyValuePair<string, string>(r.ItemArray.OfType<string>().First(), format));
-                }
+                    if (r["Display"].ToString().Contains("FILE_"))
+                        format_ComboBox.Items.Add(new KeyValuePair<string, string>(Program.GetLang("pw_Custom") + " " + r["Value"], r["Display"].ToString()));
             }
             format_ComboBox.DisplayMember = "Key";
             if (format_ComboBox.Items.Count > 0) format_ComboBox.SelectedIndex = 0;
@@ -780,6 +779,7 @@ namespace DORDANOR
             using (var a = new ReportDataSetTableAdapters.LogTableAdapter()) a.FillPartByMAC(rds.Log, mac);
             using (var a = new ReportDataSetTableAdapters.LogItemTableAdapter()) a.FillPartByMAC(rds.LogItem, mac);
             using (var a = new ReportDataSetTableAdapters.StockTableAdapter()) a.Fill(rds.Stock);
+            using (var a = new ReportDataSetTableAdapters.StockItemTableAdapter()) a.FillPart(rds.StockItem);
             using (var a = new ReportDataSetTableAdapters.CoPLUTableAdapter()) a.Fill(rds.CoPLU);
             string device = string.Format(Program.GetLang("pw_cInfo_SingleDevice2"), mac);
             ReportDataSet.DeviceRow dev = rds.Device.FindByMAC(mac);
