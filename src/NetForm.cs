@@ -177,6 +177,7 @@ namespace DORDANOR
             }
             format_ComboBox.DisplayMember = "Key";
             if (format_ComboBox.Items.Count > 0) format_ComboBox.SelectedIndex = 0;
+            log_SplitContainer.SplitterDistance = log_SplitContainer.Width / 2;
             scales_TextBox.Text = string.Join(Environment.NewLine, Scales());
             ShowScales();
 
