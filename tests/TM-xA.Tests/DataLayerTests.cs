@@ -99,7 +99,7 @@ namespace DORDANOR.Tests
             new StockTableAdapter().Fill(back.Stock);
             new StockItemTableAdapter().Fill(back.StockItem);
             Assert.Equal(4m, back.Stock.FindByGIDPLU(1, 100).Amount);
-            Assert.Equal(5, back.StockItem.Count);
+            Assert.Equal(5, back.StockItem.Rows.Count);
         }
 
         [Fact]
@@ -109,7 +109,7 @@ namespace DORDANOR.Tests
             var rds = new ReportDataSet();
             // The unit price is derived from the total (mode 1), which a zero amount cannot give.
             Assert.False(Program.RDS_Stock_Add(ref ds, ref rds, (int)Program.Type_All.Sale, 1, "", 0, 0, DateTime.Now, 100, 2, 0, 0, 5, 1));
-            Assert.Equal(0, rds.StockItem.Count);
+            Assert.Equal(0, rds.StockItem.Rows.Count);
         }
     }
 }
