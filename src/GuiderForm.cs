@@ -114,7 +114,7 @@ namespace DORDANOR
 
 			try
 			{
-				this.ul_Panel.BackgroundImage = Image.FromFile(Application.StartupPath + @"\Resources\Guider.jpg");
+				this.ul_Panel.BackgroundImage = Image.FromFile(Application.StartupPath + @"/Resources/Guider.jpg");
 			}
 			catch (Exception) { }
 
@@ -122,15 +122,15 @@ namespace DORDANOR
 			// Load the combo types before ReItems runs, because ReItems checks TXTForm_Type.Count.
 			this.uiDataSet.TXTForm_Type.ReadXml(txt_combo);
 
-			this.ul_Panel.BackgroundImage = Image.FromFile(Application.StartupPath + @"\Resources\Guider.jpg");
+			this.ul_Panel.BackgroundImage = Image.FromFile(Application.StartupPath + @"/Resources/Guider.jpg");
 
-			cb_wizard = new CustomButton(ul_Panel, Program.GetLang("pw_ConfigWizard"),        Program.GetLang("pw_ConfigWizard_wInfo"),        new EventHandler(wizard_PictureBox_Click),   Application.StartupPath + @"\Resources\Guider_Wizard_1.png",   Application.StartupPath + @"\Resources\Guider_Wizard_2.png");
-			cb_ethernet = new CustomButton(ul_Panel, Program.GetLang("pw_DockEthernet"),      Program.GetLang("pw_DockEthernet_wInfo"),        new EventHandler(ethernet_PictureBox_Click), Application.StartupPath + @"\Resources\Guider_Ethernet_1.png", Application.StartupPath + @"\Resources\Guider_Ethernet_2.png");
-			cb_report = new CustomButton(ul_Panel, Program.GetLang("pw_DockReport"),          Program.GetLang("pw_DockReport_wInfo"),          new EventHandler(report_PictureBox_Click),   Application.StartupPath + @"\Resources\Guider_Report_1.png",   Application.StartupPath + @"\Resources\Guider_Report_2.png");
-			cb_setting = new CustomButton(ul_Panel, Program.GetLang("pw_AdvancedSetting"),    Program.GetLang("pw_AdvancedSetting_wInfo"),     new EventHandler(setting_PictureBox_Click),  Application.StartupPath + @"\Resources\Guider_Setting_1.png",  Application.StartupPath + @"\Resources\Guider_Setting_2.png");
-			cb_txt = new CustomButton(ul_Panel, Program.GetLang("pw_CustomFile"),             Program.GetLang("pw_CustomFile_wInfo"),          new EventHandler(txt_PictureBox_Click),      Application.StartupPath + @"\Resources\Guider_TXT_1.png",      Application.StartupPath + @"\Resources\Guider_TXT_2.png");
-			cb_usb = new CustomButton(ul_Panel, Program.GetLang("pw_TMSFile"),                Program.GetLang("pw_TMSFile_wInfo"),             new EventHandler(usb_PictureBox_Click),      Application.StartupPath + @"\Resources\Guider_USB_1.png",      Application.StartupPath + @"\Resources\Guider_USB_2.png");
-			cb_excel = new CustomButton(ul_Panel, Program.GetLang("pw_ExcelCSVFile"),         Program.GetLang("pw_ExcelCSVFile_wInfo"),        new EventHandler(excel_PictureBox_Click),    Application.StartupPath + @"\Resources\Guider_Excel_1.png",    Application.StartupPath + @"\Resources\Guider_Excel_2.png");
+			cb_wizard = new CustomButton(ul_Panel, Program.GetLang("pw_ConfigWizard"),        Program.GetLang("pw_ConfigWizard_wInfo"),        new EventHandler(wizard_PictureBox_Click),   Application.StartupPath + @"/Resources/Guider_Wizard_1.png",   Application.StartupPath + @"/Resources/Guider_Wizard_2.png");
+			cb_ethernet = new CustomButton(ul_Panel, Program.GetLang("pw_DockEthernet"),      Program.GetLang("pw_DockEthernet_wInfo"),        new EventHandler(ethernet_PictureBox_Click), Application.StartupPath + @"/Resources/Guider_Ethernet_1.png", Application.StartupPath + @"/Resources/Guider_Ethernet_2.png");
+			cb_report = new CustomButton(ul_Panel, Program.GetLang("pw_DockReport"),          Program.GetLang("pw_DockReport_wInfo"),          new EventHandler(report_PictureBox_Click),   Application.StartupPath + @"/Resources/Guider_Report_1.png",   Application.StartupPath + @"/Resources/Guider_Report_2.png");
+			cb_setting = new CustomButton(ul_Panel, Program.GetLang("pw_AdvancedSetting"),    Program.GetLang("pw_AdvancedSetting_wInfo"),     new EventHandler(setting_PictureBox_Click),  Application.StartupPath + @"/Resources/Guider_Setting_1.png",  Application.StartupPath + @"/Resources/Guider_Setting_2.png");
+			cb_txt = new CustomButton(ul_Panel, Program.GetLang("pw_CustomFile"),             Program.GetLang("pw_CustomFile_wInfo"),          new EventHandler(txt_PictureBox_Click),      Application.StartupPath + @"/Resources/Guider_TXT_1.png",      Application.StartupPath + @"/Resources/Guider_TXT_2.png");
+			cb_usb = new CustomButton(ul_Panel, Program.GetLang("pw_TMSFile"),                Program.GetLang("pw_TMSFile_wInfo"),             new EventHandler(usb_PictureBox_Click),      Application.StartupPath + @"/Resources/Guider_USB_1.png",      Application.StartupPath + @"/Resources/Guider_USB_2.png");
+			cb_excel = new CustomButton(ul_Panel, Program.GetLang("pw_ExcelCSVFile"),         Program.GetLang("pw_ExcelCSVFile_wInfo"),        new EventHandler(excel_PictureBox_Click),    Application.StartupPath + @"/Resources/Guider_Excel_1.png",    Application.StartupPath + @"/Resources/Guider_Excel_2.png");
 
 			// The buttons exist only after the lines above run. ReItems must not be called
 			// earlier.
