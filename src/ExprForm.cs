@@ -107,15 +107,24 @@ namespace DORDANOR
 
             // A new row has no values yet: it starts as AND, =, on the first field.
             notCheckBox.Checked = !ExprRow.IsNull("Not") && ExprRow.Not;
-            andOrComboBox.SelectedItem = ExprRow.IsNull("AndOr") ? "AND" : ExprRow.AndOr;
-            if (!ExprRow.IsNull("Field"))
-                fieldComboBox.SelectedValue = ExprRow.Field;
-            opComboBox.SelectedItem = ExprRow.IsNull("Op") ? "=" : ExprRow.Op;
+            andOrComboBox.SelectedItem = Value("AndOr");
+            if (andOrComboBox.SelectedIndex < 0)
+                andOrComboBox.SelectedIndex = 0;
+            if (Value("Field").Length > 0)
+                fieldComboBox.SelectedValue = Value("Field");
+            if (fieldComboBox.SelectedIndex < 0 && fieldComboBox.Items.Count > 0)
+                fieldComboBox.SelectedIndex = 0;
+            opComboBox.SelectedItem = Value("Op");
             if (opComboBox.SelectedIndex < 0)
                 opComboBox.SelectedIndex = 0;
-            expr1TextBox.Text = ExprRow.IsNull("Expr1") ? "" : ExprRow.Expr1;
-            expr2TextBox.Text = ExprRow.IsNull("Expr2") ? "" : ExprRow.Expr2;
+            expr1TextBox.Text = Value("Expr1");
+            expr2TextBox.Text = Value("Expr2");
             fieldComboBox_SelectedIndexChanged(null, null);
+        }
+
+        private string Value(string column)
+        {
+            return ExprRow.IsNull(column) ? "" : (string)ExprRow[column];
         }
 
         /// <summary>

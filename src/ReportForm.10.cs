@@ -69,7 +69,6 @@ namespace DORDANOR
             // 
             this.stockBindingSource.DataMember = "FK_SGroup_Stock";
             this.stockBindingSource.DataSource = this.sGroupBindingSource;
-            this.stockBindingSource.Sort = "PLU";
             // 
             // stockBindingNavigator
             // 

@@ -238,6 +238,13 @@ namespace DORDANOR
                     stockItemBindingSource.ResetBindings(false);
                     stockBindingSource.ResetBindings(false);
                     sGroupBindingSource.ResetBindings(false);
+                    // The stock lists of a group are sorted once a group is loaded: Mono refuses a
+                    // sort on a relation's rows while the parent list is empty.
+                    if (sGroupBindingSource.Count > 0)
+                    {
+                        stockItemBindingSource.Sort = "DateTime";
+                        stockBindingSource.Sort = "PLU";
+                    }
                     // Freshly loaded data is unfiltered, so the filter state is reset and both
                     // filter buttons are enabled again.
                     Filtered = false;

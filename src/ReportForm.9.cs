@@ -890,7 +890,6 @@ namespace DORDANOR
             // 
             this.stockItemBindingSource.DataMember = "FK_SGroup_StockItem";
             this.stockItemBindingSource.DataSource = this.sGroupBindingSource;
-            this.stockItemBindingSource.Sort = "DateTime";
             // 
             // stockItemBindingNavigator
             // 

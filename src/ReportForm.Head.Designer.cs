@@ -8,8 +8,10 @@ namespace DORDANOR
     {
         /// <summary>
         /// Part 1 of the designer code: creates every component declared in ReportForm.cs, suspends
-        /// the layouts that InitializeComponentPart5 resumes, configures the Data and Import tabs,
-        /// then runs parts 2 to 5.
+        /// the layouts and begins the initialization that InitializeComponentPart5 ends, configures
+        /// the Data and Import tabs, then runs parts 2 to 5. The binding sources are not put in
+        /// initialization: under Mono one that is drops its Filter and refuses its Sort, and their
+        /// EndInit in part 5 does no harm.
         /// </summary>
         private void InitializeComponent()
         {
@@ -480,9 +482,7 @@ namespace DORDANOR
             this.splitContainer6.SuspendLayout();
             this.importRS232_GroupBox.SuspendLayout();
             this.importFile_GroupBox.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.resultLogItemBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.reportDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.resultLogBindingSource)).BeginInit();
             this.Data_SplitContainer.Panel1.SuspendLayout();
             this.Data_SplitContainer.Panel2.SuspendLayout();
             this.Data_SplitContainer.SuspendLayout();
@@ -490,21 +490,15 @@ namespace DORDANOR
             this.Data_Upper_SplitContainer.Panel2.SuspendLayout();
             this.Data_Upper_SplitContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tableDataGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sGroupBindingSource2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.deviceBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tableBindingNavigator)).BeginInit();
             this.tableBindingNavigator.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.reportDataGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.logBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.reportBindingNavigator)).BeginInit();
             this.reportBindingNavigator.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.reportItemDataGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.unitBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dordanorDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.logItemBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.reportItemBindingNavigator)).BeginInit();
             this.reportItemBindingNavigator.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pluBindingSource)).BeginInit();
             this.Analysis_SplitContainer.Panel1.SuspendLayout();
             this.Analysis_SplitContainer.Panel2.SuspendLayout();
             this.Analysis_SplitContainer.SuspendLayout();
@@ -514,22 +508,17 @@ namespace DORDANOR
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.exprDataGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.exprBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.exprBindingNavigator)).BeginInit();
             this.exprBindingNavigator.SuspendLayout();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.op1_NumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.op2_NumericUpDown)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.report_ColBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sGroupBindingSource1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.deviceBindingSource1)).BeginInit();
             this.Analysis_ImExport_TabPage.SuspendLayout();
             this.splitContainer3.Panel1.SuspendLayout();
             this.splitContainer3.Panel2.SuspendLayout();
             this.splitContainer3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.excelDataGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.excelBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.excelBindingNavigator)).BeginInit();
             this.excelBindingNavigator.SuspendLayout();
             this.Analysis_Right_TabControl.SuspendLayout();
@@ -551,15 +540,12 @@ namespace DORDANOR
             this.splitContainer4.Panel2.SuspendLayout();
             this.splitContainer4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.sGroupDataGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sGroupBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.sGroupBindingNavigator)).BeginInit();
             this.sGroupBindingNavigator.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.stockItemDataGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stockItemBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stockItemBindingNavigator)).BeginInit();
             this.stockItemBindingNavigator.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.stockDataGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingNavigator)).BeginInit();
             this.stockBindingNavigator.SuspendLayout();
             this.Main_TabControl.SuspendLayout();
@@ -577,17 +563,13 @@ namespace DORDANOR
             this.MF_D_SplitContainer.Panel2.SuspendLayout();
             this.MF_D_SplitContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.allLog_DataGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.allLogsbindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.MFD_L_BindingNavigator)).BeginInit();
             this.MFD_L_BindingNavigator.SuspendLayout();
             this.MFD_L_ToolStrip.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.allStock_DataGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.allStockbindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.MFD_R_BindingNavigator)).BeginInit();
             this.MFD_R_BindingNavigator.SuspendLayout();
             this.MFD_R_ToolStrip.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.report_ColBindingSource2)).BeginInit();
             this.SuspendLayout();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ReportForm));
             // 
@@ -607,6 +589,11 @@ namespace DORDANOR
             this.splitContainer6.Panel2.Controls.Add(this.importRS232_GroupBox);
             this.splitContainer6.Panel2.Controls.Add(this.importFile_GroupBox);
             this.splitContainer6.Panel2.Controls.Add(this.progressBar);
+            this.splitContainer6.Panel2.Controls.Add(this.importButton);
+            this.splitContainer6.Panel2.Controls.Add(this.allCheckBox);
+            this.splitContainer6.Panel2.Controls.Add(this.clearButton);
+            this.splitContainer6.Panel2.Controls.Add(this.allDefaultStock_Button);
+            this.splitContainer6.Panel2.Controls.Add(this.specifyStock_Button);
             this.splitContainer6.SizeChanged += new System.EventHandler(this.splitContainer6_SizeChanged);
             // 
             // listView
@@ -700,11 +687,6 @@ namespace DORDANOR
             this.importFile_GroupBox.Controls.Add(this.fileButton);
             this.importFile_GroupBox.Controls.Add(this.folderButton);
             this.importFile_GroupBox.Controls.Add(this.subdirCheckBox);
-            this.importFile_GroupBox.Controls.Add(this.specifyStock_Button);
-            this.importFile_GroupBox.Controls.Add(this.allDefaultStock_Button);
-            this.importFile_GroupBox.Controls.Add(this.clearButton);
-            this.importFile_GroupBox.Controls.Add(this.allCheckBox);
-            this.importFile_GroupBox.Controls.Add(this.importButton);
             resources.ApplyResources(this.importFile_GroupBox, "importFile_GroupBox");
             this.importFile_GroupBox.Name = "importFile_GroupBox";
             this.importFile_GroupBox.TabStop = false;

@@ -17,7 +17,7 @@ namespace Microsoft.Reporting.WinForms
         public ReportViewer()
         {
             parameterTextBox.Dock = DockStyle.Top;
-            parameterTextBox.Height = 100;
+            parameterTextBox.Height = 150;
             parameterTextBox.Multiline = true;
             parameterTextBox.ReadOnly = true;
             parameterTextBox.ScrollBars = ScrollBars.Both;
