@@ -268,3 +268,10 @@ INSERT INTO [Password] ([ID], [Pass]) VALUES (1, 'user');
 -- String 2 and 3: the money prefix and suffix (WizardForm MISC_Prefix/MISC_Suffix, the report's money unit).
 INSERT INTO [String] ([StringID], [Value], [Valid], [Visible]) VALUES (2, '', 1, 1);
 INSERT INTO [String] ([StringID], [Value], [Valid], [Visible]) VALUES (3, '', 1, 1);
+
+-- Units the code names: 1 is the default unit of a new PLU (Settings defaultUnitID, Report_DefaultWeight),
+-- stock counts a PLU of unit 0 or 1 in unit 3, and an unknown operation unit of 20 or more in unit 2
+-- (Program.RDS_Stock_Add). Punit 1 is weight and 2 count (Combo.xml Unit_Type); Pack is the size in the base.
+INSERT INTO [Unit] ([UnitID], [Name], [Punit], [Pack], [Pamount]) VALUES (1, 'kg', 1, 1000, '');
+INSERT INTO [Unit] ([UnitID], [Name], [Punit], [Pack], [Pamount]) VALUES (2, 'pcs', 2, 1, '');
+INSERT INTO [Unit] ([UnitID], [Name], [Punit], [Pack], [Pamount]) VALUES (3, 'g', 1, 1, '');

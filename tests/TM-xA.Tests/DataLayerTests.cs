@@ -61,16 +61,13 @@ namespace DORDANOR.Tests
         static DORDANORDataSet Shop()
         {
             var ds = new DORDANORDataSet();
-            DORDANORDataSet.UnitRow pcs = ds.Unit.NewUnitRow();
-            pcs.UnitID = 2; pcs.Name = "pcs"; pcs.Punit = 2; pcs.Pack = 1;
-            ds.Unit.AddUnitRow(pcs);
+            new UnitTableAdapter().Fill(ds.Unit); // unit 2 counts pieces
             foreach (int id in new[] { 100, 200 })
             {
                 DORDANORDataSet.PLURow plu = ds.PLU.NewPLURow();
                 plu.PLUID = id; plu.UnitID = 2; plu.Name = "P" + id;
                 ds.PLU.AddPLURow(plu);
             }
-            new UnitTableAdapter().Update(ds.Unit);
             new PLUTableAdapter().Update(ds.PLU);
             return ds;
         }
