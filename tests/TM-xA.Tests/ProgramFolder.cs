@@ -22,6 +22,7 @@ namespace DORDANOR.Tests
             if (prepared) return;
             prepared = true;
             string from = AppDomain.CurrentDomain.BaseDirectory;
+            if (Directory.Exists(Path.Combine(Dir, "Config"))) Directory.Delete(Path.Combine(Dir, "Config"), true);
             foreach (string sub in new[] { "Config", "Resources", "ScPLU", "binary" })
                 CopyTree(Path.Combine(from, sub), Path.Combine(Dir, sub));
             foreach (string f in Directory.GetFiles(from, "*.mdb"))
@@ -73,23 +74,24 @@ namespace DORDANOR.Tests
         }
     }
 
-    // Answers the program's modal boxes (MessageBox and other dialogs) the way a user would, while a test runs.
+    // Answers the program's modal boxes (MessageBox, InputForm, PromptForm, ...) as a user would while a test runs.
     sealed class Answer : IDisposable
     {
         readonly Timer timer = new Timer { Interval = 200 };
         public int Count;
 
-        public Answer(DialogResult result)
+        public Answer(DialogResult result) : this(f => result) { }
+
+        public Answer(Func<Form, DialogResult> answer)
         {
             timer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f.Modal && f.GetType().Assembly != typeof(Program).Assembly)
+                    if (f.Modal)
                     {
                         Count++;
-                        f.DialogResult = result;
-                        f.Close();
+                        f.DialogResult = answer(f);
                         break;
                     }
                 }
