@@ -306,7 +306,7 @@ namespace DORDANOR
         {
             try
             {
-                var key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+                var key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
                 if(para!=null) key.SetValue("TM-xA", "\"" + System.Windows.Forms.Application.ExecutablePath + "\" " + para);
                     else key.DeleteValue("TM-xA");
             }

@@ -187,5 +187,17 @@ namespace DORDANOR.Tests
                 Program.mf.Dispose();
             }
         }
+
+        [Fact]
+        public void StartupConfigIsKeptInTheRunKeyAndRemoved()
+        {
+            using (var mf = new MainForm(new string[0]))
+            {
+                mf.SetStartup("-A2A");
+                Assert.Equal("-A2A", mf.startup);
+                mf.SetStartup(null);
+                Assert.Null(mf.startup);
+            }
+        }
     }
 }
