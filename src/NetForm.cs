@@ -62,7 +62,6 @@ namespace DORDANOR
         ListView scale_ListView;
 
         private delegate void DataSet_RefreshCallback(string Type);
-        private delegate void NetLog_Callback(string Text);
 
         public NetForm()
         {
@@ -75,7 +74,7 @@ namespace DORDANOR
         {
             FlowLayoutPanel upload = new FlowLayoutPanel { Dock = DockStyle.Fill }, txt = new FlowLayoutPanel { Dock = DockStyle.Fill }, excel = new FlowLayoutPanel { Dock = DockStyle.Fill };
             MF_SplitContainer = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal, Panel2Collapsed = true };
-            log_SplitContainer = new SplitContainer { Dock = DockStyle.Bottom, Height = 110 };
+            log_SplitContainer = new SplitContainer { Dock = DockStyle.Bottom, Size = new Size(640, 110), SplitterDistance = 320 };
             shrink_ToolStrip = new ToolStrip { Visible = false };
             expand_toolStripButton = new ToolStripButton();
             shrink_toolStripButton = new ToolStripButton();
@@ -177,7 +176,6 @@ namespace DORDANOR
             }
             format_ComboBox.DisplayMember = "Key";
             if (format_ComboBox.Items.Count > 0) format_ComboBox.SelectedIndex = 0;
-            log_SplitContainer.SplitterDistance = log_SplitContainer.Width / 2;
             scales_TextBox.Text = string.Join(Environment.NewLine, Scales());
             ShowScales();
 
@@ -328,44 +326,39 @@ namespace DORDANOR
         #region Log
         private void NetLog_Info(string Info)
         {
-            if (closing) return;
-            if (NetInfo_TextBox.InvokeRequired)
-            {
-                UI(() => NetLog_Info(Info));
-                return;
-            }
-            String s = NetInfo_TextBox.Text;
-            if (s.Length >= 4096)
-            {
-                int cut = s.IndexOf("\r\n", 2048);
-                if (cut >= 0)
-                    s = s.Substring(cut + 2);
-            }
-            if (s.Length > 0)
-                s += "\r\n";
-            NetInfo_TextBox.Text = s + Info;
-            if (Settings.Default.FXP_Logs_DORDANOR == true)
-                Program.WriteFileLine("LogInfo.txt", Info);
+            NetLog(NetInfo_TextBox, Info, "LogInfo.txt");
         }
 
         private void NetLog_Error(string Error)
         {
+            NetLog(NetError_TextBox, Error, "LogError.txt");
+        }
+
+        /// <summary>
+        /// As ReportForm's upload log: past 4096 characters the older half is dropped; the info
+        /// box separates its entries, the error box ends each one with a line break.
+        /// </summary>
+        void NetLog(TextBox box, string text, string file)
+        {
             if (closing) return;
-            if (NetError_TextBox.InvokeRequired)
+            if (box.InvokeRequired)
             {
-                UI(() => NetLog_Error(Error));
+                UI(() => NetLog(box, text, file));
                 return;
             }
-            String s = NetError_TextBox.Text;
+            String s = box.Text;
             if (s.Length >= 4096)
             {
                 int cut = s.IndexOf("\r\n", 2048);
                 if (cut >= 0)
                     s = s.Substring(cut + 2);
             }
-            NetError_TextBox.Text = s + Error + "\r\n";
+            if (box == NetInfo_TextBox)
+                box.Text = s + (s.Length > 0 ? "\r\n" : "") + text;
+            else
+                box.Text = s + text + "\r\n";
             if (Settings.Default.FXP_Logs_DORDANOR == true)
-                Program.WriteFileLine("LogError.txt", Error);
+                Program.WriteFileLine(file, text);
         }
 
         /// <summary>
@@ -394,7 +387,7 @@ namespace DORDANOR
                 while (item.SubItems.Count < 4) item.SubItems.Add("");
                 if (name != null) item.SubItems[1].Text = name;
                 item.SubItems[2].Text = result;
-                item.SubItems[3].Text = DateTime.Now.ToString(Settings.Default.gen_dtType_Date + " " + Settings.Default.gen_dtType_Time);
+                item.SubItems[3].Text = DateTime.Now.ToString("G");
             });
         }
 
