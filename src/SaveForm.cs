@@ -114,12 +114,11 @@ namespace DORDANOR
 
         /// <summary>
         /// The names of the 16 flags. An empty name hides the box (CheckListForm): the wizard text
-        /// when the wizard has not run, a custom table that Custom.xml does not show, and VIP
-        /// while DORDANORDataSet has no VIP table.
+        /// when the wizard has not run and a custom table that Custom.xml does not show.
         /// </summary>
         public static string[] Labels()
         {
-            string[] l = { Program.sWizard.Length > 0 ? Program.GetLang("pw_ConfigWizard") : "", Program.GetLang("pw_GlobalSpec"), Program.GetLang("pw_GlobalText"), Program.GetLang("pw_Barcode"), Program.GetLang("pw_PrintFormat"), Program.GetLang("pw_PLU"), Program.GetLang("pw_ShortcutKey"), Program.GetLang("pw_Dept"), Program.GetLang("pw_Class"), Program.GetLang("pw_Unit"), Program.GetLang("pw_Salesman"), "", "", "", "", "" };
+            string[] l = { Program.sWizard.Length > 0 ? Program.GetLang("pw_ConfigWizard") : "", Program.GetLang("pw_GlobalSpec"), Program.GetLang("pw_GlobalText"), Program.GetLang("pw_Barcode"), Program.GetLang("pw_PrintFormat"), Program.GetLang("pw_PLU"), Program.GetLang("pw_ShortcutKey"), Program.GetLang("pw_Dept"), Program.GetLang("pw_Class"), Program.GetLang("pw_Unit"), Program.GetLang("pw_Salesman"), "", "", "", "", Program.GetLang("pw_VIP") };
             using (UIDataSet ui = new UIDataSet())
             {
                 ui.Custom.ReadXml(Application.StartupPath + "\\Custom.xml");
@@ -127,8 +126,6 @@ namespace DORDANOR
                     for (int i = 1; i <= 4; i++)
                         if (c.Visible && c._Table == "Custom" + i) l[10 + i] = c.Display;
             }
-            using (DORDANORDataSet ds = new DORDANORDataSet())
-                if (ds.Tables.Contains("VIP")) l[15] = Program.GetLang("pw_VIP");
             return l;
         }
 
@@ -162,7 +159,6 @@ namespace DORDANOR
                     foreach (string name in GroupTables[i])
                     {
                         DataTable t = ds.Tables[name];
-                        if (t == null) continue;
                         sw.WriteLine("DWL\t{0}\t", Tags[name]);
                         foreach (DataRow r in t.Rows)
                             if (r.RowState != DataRowState.Deleted && (!onlyValid || !t.Columns.Contains("Valid") || true.Equals(r["Valid"])))
@@ -226,7 +222,6 @@ namespace DORDANOR
                 int g = Group(v[0]);
                 if (g < 0) continue;
                 DataTable t = ds.Tables[Array.Find(GroupTables[g], n => Tags[n] == v[0])];
-                if (t == null) continue;
                 found[g] = true;
                 string[] cols = Layout(t);
                 DataRow r = t.NewRow();
@@ -292,8 +287,7 @@ namespace DORDANOR
         }
 
         /// <summary>
-        /// Fills (update false) or saves (update true) one table through its TableAdapter. A table
-        /// without an adapter (VIP until it exists) is left alone.
+        /// Fills (update false) or saves (update true) one table through its TableAdapter.
         /// </summary>
         static void Adapter(DORDANORDataSet ds, string table, bool update)
         {
@@ -315,6 +309,7 @@ namespace DORDANOR
                 case "Custom2": using (var a = new Custom2TableAdapter()) if (update) a.Update(ds.Custom2); else a.Fill(ds.Custom2); break;
                 case "Custom3": using (var a = new Custom3TableAdapter()) if (update) a.Update(ds.Custom3); else a.Fill(ds.Custom3); break;
                 case "Custom4": using (var a = new Custom4TableAdapter()) if (update) a.Update(ds.Custom4); else a.Fill(ds.Custom4); break;
+                case "VIP": using (var a = new VIPTableAdapter()) if (update) a.Update(ds.VIP); else a.Fill(ds.VIP); break;
             }
         }
     }
