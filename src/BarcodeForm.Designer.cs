@@ -179,7 +179,6 @@ namespace DORDANOR
             // 
             this.barcodeFormatBindingSource.DataMember = "Barcode_Format";
             this.barcodeFormatBindingSource.DataSource = this.uIDataSet;
-            this.barcodeFormatBindingSource.Sort = "Value";
             // 
             // uIDataSet
             // 
@@ -203,7 +202,6 @@ namespace DORDANOR
             // 
             this.barcodeCheckBindingSource.DataMember = "Barcode_Check";
             this.barcodeCheckBindingSource.DataSource = this.uIDataSet;
-            this.barcodeCheckBindingSource.Sort = "Value";
             // 
             // barcodeBindingSource
             // 
@@ -655,7 +653,9 @@ namespace DORDANOR
             ((System.ComponentModel.ISupportInitialize)(this.barcodeDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barcodeFormatBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).EndInit();
+            this.barcodeFormatBindingSource.Sort = "Value";
             ((System.ComponentModel.ISupportInitialize)(this.barcodeCheckBindingSource)).EndInit();
+            this.barcodeCheckBindingSource.Sort = "Value";
             ((System.ComponentModel.ISupportInitialize)(this.barcodeBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).EndInit();
             this.tabControl.ResumeLayout(false);

@@ -209,7 +209,6 @@ namespace DORDANOR
             // 
             this.deptBindingSource.DataMember = "Dept";
             this.deptBindingSource.DataSource = this.dordaNorDataSet;
-            this.deptBindingSource.Sort = "DeptID";
             // 
             // dordaNorDataSet
             // 
@@ -422,6 +421,7 @@ namespace DORDANOR
             ((System.ComponentModel.ISupportInitialize)(this.classDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deptBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).EndInit();
+            this.deptBindingSource.Sort = "DeptID";
             ((System.ComponentModel.ISupportInitialize)(this.classBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.classIDNumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.classBindingNavigator)).EndInit();

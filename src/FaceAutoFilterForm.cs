@@ -133,7 +133,6 @@ namespace DORDANOR
             // 
             this.pLUBindingSource.DataMember = "PLU";
             this.pLUBindingSource.DataSource = this.dordaNorDataSet;
-            this.pLUBindingSource.Sort = "PLUID";
             // 
             // dordaNorDataSet
             // 
@@ -460,6 +459,7 @@ namespace DORDANOR
             this.Load += new System.EventHandler(this.FaceAutoFilterForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pLUBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).EndInit();
+            this.pLUBindingSource.Sort = "PLUID";
             ((System.ComponentModel.ISupportInitialize)(this.classDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.classBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uiDataSet)).EndInit();

@@ -268,7 +268,7 @@ namespace DORDANOR {
             if (r == null)
                 return;
 
-            _bitmap = new Bitmap(Application.StartupPath + "\\ScPLU\\" + r.Bitmap);
+            _bitmap = new Bitmap(System.IO.File.OpenRead(Application.StartupPath + "\\ScPLU\\" + r.Bitmap));
             // The screen DPI is read here so the panel size and the click mapping match the
             // bitmap's own DPI.
             using (Graphics g = this.CreateGraphics()) {

@@ -507,7 +507,6 @@ namespace DORDANOR {
       // 
       this.unitBindingSource.DataMember = "Unit";
       this.unitBindingSource.DataSource = this.dordaNorDataSet;
-      this.unitBindingSource.Sort = "UnitID";
       // 
       // dordaNorDataSet
       // 
@@ -528,7 +527,6 @@ namespace DORDANOR {
       // 
       this.classBindingSource.DataMember = "Class";
       this.classBindingSource.DataSource = this.dordaNorDataSet;
-      this.classBindingSource.Sort = "ClassID";
       // 
       // Remark
       // 
@@ -555,7 +553,6 @@ namespace DORDANOR {
       // 
       this.pLU_TaxTypeBindingSource.DataMember = "PLU_TaxType";
       this.pLU_TaxTypeBindingSource.DataSource = this.uiDataSet;
-      this.pLU_TaxTypeBindingSource.Sort = "Value";
       // 
       // uiDataSet
       // 
@@ -608,7 +605,6 @@ namespace DORDANOR {
       this.labelBindingSource1.DataMember = "Label";
       this.labelBindingSource1.DataSource = this.dordaNorDataSet;
       this.labelBindingSource1.Filter = "LabelID >=0 AND LabelID <= 29";
-      this.labelBindingSource1.Sort = "LabelID";
       // 
       // BarT1
       // 
@@ -624,7 +620,6 @@ namespace DORDANOR {
       // 
       this.barcodeBindingSource1.DataMember = "Barcode";
       this.barcodeBindingSource1.DataSource = this.dordaNorDataSet;
-      this.barcodeBindingSource1.Sort = "BarID";
       // 
       // BarF1
       // 
@@ -647,7 +642,6 @@ namespace DORDANOR {
       this.labelBindingSource2.DataMember = "Label";
       this.labelBindingSource2.DataSource = this.dordaNorDataSet;
       this.labelBindingSource2.Filter = "LabelID >=0 AND LabelID <= 29";
-      this.labelBindingSource2.Sort = "LabelID";
       // 
       // BarT2
       // 
@@ -663,7 +657,6 @@ namespace DORDANOR {
       // 
       this.barcodeBindingSource2.DataMember = "Barcode";
       this.barcodeBindingSource2.DataSource = this.dordaNorDataSet;
-      this.barcodeBindingSource2.Sort = "BarID";
       // 
       // BarF2
       // 
@@ -1367,7 +1360,6 @@ namespace DORDANOR {
       // 
       this.pLUPSDateBindingSource3.DataMember = "PLU_PS_Date";
       this.pLUPSDateBindingSource3.DataSource = this.uiDataSet;
-      this.pLUPSDateBindingSource3.Sort = "Value";
       // 
       // pS_PTLabel
       // 
@@ -1390,7 +1382,6 @@ namespace DORDANOR {
       // 
       this.pLUPSTimeBindingSource2.DataMember = "PLU_PS_Time";
       this.pLUPSTimeBindingSource2.DataSource = this.uiDataSet;
-      this.pLUPSTimeBindingSource2.Sort = "Value";
       // 
       // pS_PDLabel
       // 
@@ -1413,7 +1404,6 @@ namespace DORDANOR {
       // 
       this.pLUPSDateBindingSource2.DataMember = "PLU_PS_Date";
       this.pLUPSDateBindingSource2.DataSource = this.uiDataSet;
-      this.pLUPSDateBindingSource2.Sort = "Value";
       // 
       // pS_STLabel
       // 
@@ -1436,7 +1426,6 @@ namespace DORDANOR {
       // 
       this.pLUPSTimeBindingSource1.DataMember = "PLU_PS_Time";
       this.pLUPSTimeBindingSource1.DataSource = this.uiDataSet;
-      this.pLUPSTimeBindingSource1.Sort = "Value";
       // 
       // pS_SDLabel
       // 
@@ -1459,7 +1448,6 @@ namespace DORDANOR {
       // 
       this.pLUPSDateBindingSource1.DataMember = "PLU_PS_Date";
       this.pLUPSDateBindingSource1.DataSource = this.uiDataSet;
-      this.pLUPSDateBindingSource1.Sort = "Value";
       // 
       // discountPage
       // 
@@ -1700,7 +1688,6 @@ namespace DORDANOR {
       // 
       this.pLUDASortBindingSource4.DataMember = "PLU_DA_Sort";
       this.pLUDASortBindingSource4.DataSource = this.uiDataSet;
-      this.pLUDASortBindingSource4.Sort = "Value";
       // 
       // AD3_Data_Panel
       // 
@@ -1907,7 +1894,6 @@ namespace DORDANOR {
       // 
       this.pLUDASortBindingSource3.DataMember = "PLU_DA_Sort";
       this.pLUDASortBindingSource3.DataSource = this.uiDataSet;
-      this.pLUDASortBindingSource3.Sort = "Value";
       // 
       // AD2_Sort_Panel
       // 
@@ -1938,7 +1924,6 @@ namespace DORDANOR {
       // 
       this.pLUDASortBindingSource2.DataMember = "PLU_DA_Sort";
       this.pLUDASortBindingSource2.DataSource = this.uiDataSet;
-      this.pLUDASortBindingSource2.Sort = "Value";
       // 
       // AD1_Sort_Panel
       // 
@@ -1969,7 +1954,6 @@ namespace DORDANOR {
       // 
       this.pLUDASortBindingSource1.DataMember = "PLU_DA_Sort";
       this.pLUDASortBindingSource1.DataSource = this.uiDataSet;
-      this.pLUDASortBindingSource1.Sort = "Value";
       // 
       // AD1_Data_Panel
       // 
@@ -2451,7 +2435,6 @@ namespace DORDANOR {
       // 
       this.pLUDFUBindingSource.DataMember = "PLU_DF_U";
       this.pLUDFUBindingSource.DataSource = this.uiDataSet;
-      this.pLUDFUBindingSource.Sort = "Value";
       // 
       // dF_DLabel
       // 
@@ -2475,7 +2458,6 @@ namespace DORDANOR {
       // 
       this.pLUDFDBindingSource.DataMember = "PLU_DF_D";
       this.pLUDFDBindingSource.DataSource = this.uiDataSet;
-      this.pLUDFDBindingSource.Sort = "Value";
       // 
       // dF_UNNumericUpDown
       // 
@@ -2769,13 +2751,20 @@ namespace DORDANOR {
       ((System.ComponentModel.ISupportInitialize)(this.pLUDataGridView)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.unitBindingSource)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).EndInit();
+      this.unitBindingSource.Sort = "UnitID";
       ((System.ComponentModel.ISupportInitialize)(this.classBindingSource)).EndInit();
+      this.classBindingSource.Sort = "ClassID";
       ((System.ComponentModel.ISupportInitialize)(this.pLU_TaxTypeBindingSource)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.uiDataSet)).EndInit();
+      this.pLU_TaxTypeBindingSource.Sort = "Value";
       ((System.ComponentModel.ISupportInitialize)(this.labelBindingSource1)).EndInit();
+      this.labelBindingSource1.Sort = "LabelID";
       ((System.ComponentModel.ISupportInitialize)(this.barcodeBindingSource1)).EndInit();
+      this.barcodeBindingSource1.Sort = "BarID";
       ((System.ComponentModel.ISupportInitialize)(this.labelBindingSource2)).EndInit();
+      this.labelBindingSource2.Sort = "LabelID";
       ((System.ComponentModel.ISupportInitialize)(this.barcodeBindingSource2)).EndInit();
+      this.barcodeBindingSource2.Sort = "BarID";
       ((System.ComponentModel.ISupportInitialize)(this.pLUBindingSource)).EndInit();
       this.tabControl.ResumeLayout(false);
       this.basicPage.ResumeLayout(false);
@@ -2803,10 +2792,15 @@ namespace DORDANOR {
       ((System.ComponentModel.ISupportInitialize)(this.pC_ST_HNumericUpDown)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.pC_SDNumericUpDown)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.pLUPSDateBindingSource3)).EndInit();
+      this.pLUPSDateBindingSource3.Sort = "Value";
       ((System.ComponentModel.ISupportInitialize)(this.pLUPSTimeBindingSource2)).EndInit();
+      this.pLUPSTimeBindingSource2.Sort = "Value";
       ((System.ComponentModel.ISupportInitialize)(this.pLUPSDateBindingSource2)).EndInit();
+      this.pLUPSDateBindingSource2.Sort = "Value";
       ((System.ComponentModel.ISupportInitialize)(this.pLUPSTimeBindingSource1)).EndInit();
+      this.pLUPSTimeBindingSource1.Sort = "Value";
       ((System.ComponentModel.ISupportInitialize)(this.pLUPSDateBindingSource1)).EndInit();
+      this.pLUPSDateBindingSource1.Sort = "Value";
       this.discountPage.ResumeLayout(false);
       this.discountPage.PerformLayout();
       this.tableLayoutPanel1.ResumeLayout(false);
@@ -2820,6 +2814,7 @@ namespace DORDANOR {
       this.AD4_Sort_Panel.ResumeLayout(false);
       this.AD4_Sort_Panel.PerformLayout();
       ((System.ComponentModel.ISupportInitialize)(this.pLUDASortBindingSource4)).EndInit();
+      this.pLUDASortBindingSource4.Sort = "Value";
       this.AD3_Data_Panel.ResumeLayout(false);
       this.AD3_Data_Panel.PerformLayout();
       ((System.ComponentModel.ISupportInitialize)(this.AD3_Day_NumericUpDown)).EndInit();
@@ -2829,12 +2824,15 @@ namespace DORDANOR {
       this.AD3_Sort_Panel.ResumeLayout(false);
       this.AD3_Sort_Panel.PerformLayout();
       ((System.ComponentModel.ISupportInitialize)(this.pLUDASortBindingSource3)).EndInit();
+      this.pLUDASortBindingSource3.Sort = "Value";
       this.AD2_Sort_Panel.ResumeLayout(false);
       this.AD2_Sort_Panel.PerformLayout();
       ((System.ComponentModel.ISupportInitialize)(this.pLUDASortBindingSource2)).EndInit();
+      this.pLUDASortBindingSource2.Sort = "Value";
       this.AD1_Sort_Panel.ResumeLayout(false);
       this.AD1_Sort_Panel.PerformLayout();
       ((System.ComponentModel.ISupportInitialize)(this.pLUDASortBindingSource1)).EndInit();
+      this.pLUDASortBindingSource1.Sort = "Value";
       this.AD1_Data_Panel.ResumeLayout(false);
       this.AD1_Data_Panel.PerformLayout();
       ((System.ComponentModel.ISupportInitialize)(this.AD1_Day_NumericUpDown)).EndInit();
@@ -2850,7 +2848,9 @@ namespace DORDANOR {
       ((System.ComponentModel.ISupportInitialize)(this.AD2_VF_Low_NumericUpDown)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.AD2_Data_NumericUpDown)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.pLUDFUBindingSource)).EndInit();
+      this.pLUDFUBindingSource.Sort = "Value";
       ((System.ComponentModel.ISupportInitialize)(this.pLUDFDBindingSource)).EndInit();
+      this.pLUDFDBindingSource.Sort = "Value";
       ((System.ComponentModel.ISupportInitialize)(this.dF_UNNumericUpDown)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.dF_DNNumericUpDown)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.ssp4BindingSource)).EndInit();

@@ -53,7 +53,6 @@ namespace DORDANOR
             // 
             this.pLUBindingSource.DataMember = "PLU";
             this.pLUBindingSource.DataSource = this.dordaNorDataSet;
-            this.pLUBindingSource.Sort = "PLUID";
             // 
             // dordaNorDataSet
             // 
@@ -178,6 +177,7 @@ namespace DORDANOR
             this.Load += new System.EventHandler(this.SelForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pLUBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).EndInit();
+            this.pLUBindingSource.Sort = "PLUID";
             ((System.ComponentModel.ISupportInitialize)(this.pLUDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uiDataSet)).EndInit();
             this.ResumeLayout(false);

@@ -178,7 +178,6 @@ namespace DORDANOR
             // 
             this.specInfoBindingSource.DataMember = "Spec_Info";
             this.specInfoBindingSource.DataSource = this.uIDataSet;
-            this.specInfoBindingSource.Sort = "SpecID";
             // 
             // specDataGridView
             // 
@@ -261,6 +260,7 @@ namespace DORDANOR
             ((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.specInfoBindingSource)).EndInit();
+            this.specInfoBindingSource.Sort = "SpecID";
             ((System.ComponentModel.ISupportInitialize)(this.specDataGridView)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -173,7 +173,6 @@ namespace DORDANOR
             // 
             this.stringInfoBindingSource.DataMember = "String_Info";
             this.stringInfoBindingSource.DataSource = this.uIDataSet;
-            this.stringInfoBindingSource.Sort = "StringID";
             // 
             // stringDataGridView
             // 
@@ -245,6 +244,7 @@ namespace DORDANOR
             this.stringBindingNavigator.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.stringInfoBindingSource)).EndInit();
+            this.stringInfoBindingSource.Sort = "StringID";
             ((System.ComponentModel.ISupportInitialize)(this.stringDataGridView)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
