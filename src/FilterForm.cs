@@ -39,8 +39,11 @@ namespace DORDANOR
 
             // Add items
             this.fieldComboBox.BeginUpdate();
+            PropertyDescriptorCollection fields = ((ITypedList)girdView.DataSource).GetItemProperties(null);
             foreach (DataGridViewColumn column in girdView.Columns)
             {
+                // Mono leaves a bound column's ValueType unset; .NET gives it the bound field's type.
+                if (column.ValueType == null && fields.Find(column.DataPropertyName, false) != null) column.ValueType = fields.Find(column.DataPropertyName, false).PropertyType;
                 fieldComboBox.Items.Add(column);
             }
             // Items are the column objects themselves; the header text is what the list shows and
