@@ -115,6 +115,8 @@ namespace DORDANOR
             //lang
             
             this.Font = Properties.Settings.Default.CustomFont;
+            // Mono's AddNew leaves the position on the old row; the new row is the last one.
+            bindingNavigatorAddNewItem.Click += delegate { barcodeBindingSource.MoveLast(); };
 
             if (Program.right == Program.Right.User)
             {
@@ -427,6 +429,7 @@ namespace DORDANOR
         private void barcodeNewRow(object sender, EventArgs e)
         {
             barcodeBindingSource.AddNew();
+            barcodeBindingSource.MoveLast();
         }
 
         private void P0_TMSFile_toolStripButton_Click(object sender, EventArgs e)

@@ -506,6 +506,8 @@ namespace DORDANOR
             P0_TMSFile_toolStripButton.Text = Program.GetLang("pw_TMSFile");
 
             Font = Properties.Settings.Default.CustomFont;
+            // Mono's AddNew leaves the position on the old row; the new row is the last one.
+            bindingNavigatorAddNewItem.Click += delegate { classBindingSource.MoveLast(); };
 
             // 一般ユーザーは給与・賞与以外の設定不可
             if (Program.right == 0)

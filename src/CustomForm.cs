@@ -81,6 +81,8 @@ namespace DORDANOR
             P0_TMSFile_toolStripButton.Text = Program.GetLang("pw_TMSFile");
 
             this.Font = DORDANOR.Properties.Settings.Default.CustomFont;
+            // Mono's AddNew leaves the position on the old row; the new row is the last one.
+            bindingNavigatorAddNewItem.Click += delegate { customBindingSource.MoveLast(); };
 
             this.Text = _customRow.Display;
 

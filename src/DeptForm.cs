@@ -58,6 +58,8 @@ namespace DORDANOR
             P0_Ethernet_toolStripButton.Text = Program.GetLang("pw_Ethernet");
             P0_TMSFile_toolStripButton.Text = Program.GetLang("pw_TMSFile");
             this.Font = Properties.Settings.Default.CustomFont;
+            // Mono's AddNew leaves the position on the old row; the new row is the last one.
+            bindingNavigatorAddNewItem.Click += delegate { deptBindingSource.MoveLast(); };
             // Hides reserved low numbers from ordinary users. The same condition is re-applied
             // whenever the filter button changes the filter, or the hidden rows would reappear.
             if ((int)Program.right == 0)

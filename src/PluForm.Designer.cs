@@ -488,6 +488,7 @@ namespace DORDANOR
 		private void bindingNavigatorAddNewItem_Click(object sender, System.EventArgs e)
 		{
 			DORDANORDataSet.PLURow pLURow = (DORDANORDataSet.PLURow)((System.Data.DataRowView)pLUBindingSource.AddNew()).Row;
+			pLUBindingSource.MoveLast(); // Mono's AddNew leaves the position on the old row
 			if (pLURow != null)
 			{
 				pLURow.UnitID = DORDANOR.Properties.Settings.Default.defaultUnitID;

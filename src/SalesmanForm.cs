@@ -734,6 +734,8 @@ namespace DORDANOR
 
             //字型
             this.Font= DORDANOR.Properties.Settings.Default.CustomFont;
+            // Mono's AddNew leaves the position on the old row; the new row is the last one.
+            bindingNavigatorAddNewItem.Click += delegate { salesmanBindingSource.MoveLast(); };
 
             //不是管理者不可新增
             if (Program.right == Program.Right.User)

@@ -60,6 +60,8 @@ namespace DORDANOR {
             punitLabel.Text = Program.GetLang("pw_BaseUnit") + ":";
             unitIDLabel.Text = Program.GetLang("pw_Number") + ":";
             this.Font = Properties.Settings.Default.CustomFont;
+            // Mono's AddNew leaves the position on the old row; the new row is the last one.
+            bindingNavigatorAddNewItem.Click += delegate { unitBindingSource.MoveLast(); };
 
             if (Program.right == Program.Right.User) {
                 // Cashiers only see their own range of units and cannot change a unit's base unit
