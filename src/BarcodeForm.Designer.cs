@@ -647,6 +647,7 @@ namespace DORDANOR
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BarcodeForm_FormClosing);
             this.Load += new System.EventHandler(this.BarForm_Load);
             this.Leave += new System.EventHandler(this.BarcodeForm_Leave);
+            this.Deactivate += new System.EventHandler(this.BarcodeForm_Leave); // Mono raises no Leave when another MDI child is activated
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);
             this.splitContainer.ResumeLayout(false);

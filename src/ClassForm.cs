@@ -414,6 +414,7 @@ namespace DORDANOR
             this.FormClosing += new FormClosingEventHandler(this.ClassForm_FormClosing);
             this.Load += new System.EventHandler(this.ClassForm_Load);
             this.Leave += new EventHandler(this.ClassForm_Leave);
+            this.Deactivate += new EventHandler(this.ClassForm_Leave); // Mono raises no Leave when another MDI child is activated
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);
             this.splitContainer.Panel2.PerformLayout();

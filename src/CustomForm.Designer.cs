@@ -263,6 +263,7 @@ namespace DORDANOR
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.CustomForm_FormClosed);
             this.Load += new System.EventHandler(this.CustomForm_Load);
             this.Leave += new System.EventHandler(this.CustomForm_Leave);
+            this.Deactivate += new System.EventHandler(this.CustomForm_Leave); // Mono raises no Leave when another MDI child is activated
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);
             this.splitContainer.Panel2.PerformLayout();

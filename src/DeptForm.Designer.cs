@@ -308,6 +308,7 @@ namespace DORDANOR
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DeptForm_FormClosing);
             this.Load += new System.EventHandler(this.DeptForm_Load);
             this.Leave += new System.EventHandler(this.DeptForm_Leave);
+            this.Deactivate += new System.EventHandler(this.DeptForm_Leave); // Mono raises no Leave when another MDI child is activated
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);
             this.splitContainer.Panel2.PerformLayout();

@@ -266,6 +266,7 @@ namespace DORDANOR {
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FaceForm_FormClosing);
             this.Load += new System.EventHandler(this.FaceForm_Load);
             this.Leave += new System.EventHandler(this.FaceForm_Leave);
+            this.Deactivate += new System.EventHandler(this.FaceForm_Leave); // Mono raises no Leave when another MDI child is activated
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);
             this.splitContainer.Panel2.PerformLayout();

@@ -2745,6 +2745,7 @@ namespace DORDANOR {
       this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.PluForm_FormClosing);
       this.Load += new System.EventHandler(this.PluForm_Load);
       this.Leave += new System.EventHandler(this.PluForm_Leave);
+      this.Deactivate += new System.EventHandler(this.PluForm_Leave); // Mono raises no Leave when another MDI child is activated
       this.splitContainer.Panel1.ResumeLayout(false);
       this.splitContainer.Panel2.ResumeLayout(false);
       this.splitContainer.ResumeLayout(false);

@@ -576,6 +576,7 @@ namespace DORDANOR
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SalesmanForm_FormClosing);
             this.Load += new System.EventHandler(this.SalesmanForm_Load);
             this.Leave += new System.EventHandler(this.SalesmanForm_Leave);
+            this.Deactivate += new System.EventHandler(this.SalesmanForm_Leave); // Mono raises no Leave when another MDI child is activated
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);
             this.splitContainer.Panel2.PerformLayout();

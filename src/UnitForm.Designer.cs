@@ -385,6 +385,7 @@ namespace DORDANOR {
             this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.UnitForm_FormClosing);
             this.Load += new global::System.EventHandler(this.UnitForm_Load);
             this.Leave += new global::System.EventHandler(this.UnitForm_Leave);
+            this.Deactivate += new global::System.EventHandler(this.UnitForm_Leave); // Mono raises no Leave when another MDI child is activated
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);
             this.splitContainer.Panel2.PerformLayout();
