@@ -117,12 +117,17 @@ namespace DORDANOR
             this.Font = Properties.Settings.Default.CustomFont;
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { barcodeBindingSource.MoveLast(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value.
+            barcodeBindingNavigator.ItemClicked += delegate { barcodeDataGridView.Focus(); };
 
             if (Program.right == Program.Right.User)
             {
                 // Limits the guest's grid to IDs of 1 or more; ID 0 and below are not listed.
                 barcodeBindingSource.Filter = "BarID >= 1";
             }
+
+            // A new row starts at the first number this user may edit; below it Barcode_ColumnChanging keeps every value.
+            dordaNorDataSet.Barcode.Columns["BarID"].DefaultValue = Program.right == Program.Right.User ? Properties.Settings.Default.minUserBarcodeID : 1;
 
             BarItemBox = new MyBarItemBox.BarItemBox[BI_Max];
             for (int i = 0; i < BI_Max; i++)
@@ -482,6 +487,8 @@ namespace DORDANOR
                     TChar += BarItemBox[i].StringOut();
                 }
                 TChar_TextBox.Text = TChar;
+                // Mono's binding writes a value only when its control is validated, which this box never is.
+                TChar_TextBox.DataBindings["Text"].WriteValue();
             }
             CheckOld();
         }

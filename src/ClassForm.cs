@@ -509,6 +509,8 @@ namespace DORDANOR
             Font = Properties.Settings.Default.CustomFont;
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { classBindingSource.MoveLast(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value.
+            classBindingNavigator.ItemClicked += delegate { classDataGridView.Focus(); };
 
             // 一般ユーザーは給与・賞与以外の設定不可
             if (Program.right == 0)

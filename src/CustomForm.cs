@@ -83,6 +83,8 @@ namespace DORDANOR
             this.Font = DORDANOR.Properties.Settings.Default.CustomFont;
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { customBindingSource.MoveLast(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value.
+            customBindingNavigator.ItemClicked += delegate { customDataGridView.Focus(); };
 
             this.Text = _customRow.Display;
 

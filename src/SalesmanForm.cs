@@ -737,6 +737,8 @@ namespace DORDANOR
             this.Font= DORDANOR.Properties.Settings.Default.CustomFont;
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { salesmanBindingSource.MoveLast(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value.
+            salesmanBindingNavigator.ItemClicked += delegate { salesmanDataGridView.Focus(); };
 
             //不是管理者不可新增
             if (Program.right == Program.Right.User)
@@ -980,6 +982,8 @@ namespace DORDANOR
                                              (BuyBack_CheckBox.Checked ? 0 : 0x200) |
                                              (Drawer_CheckBox.Checked ? 0 : 0x400) |
                                              (IllegalReboot_CheckBox.Checked ? 0 : 0x800);
+                // Mono's binding writes a value only when its control is validated, which this box is not.
+                rightfbNumericUpDown.DataBindings["Value"].WriteValue();
             }
         }
 
