@@ -260,7 +260,7 @@ namespace DORDANOR
             this.Controls.Add(this.splitContainer);
             this.Controls.Add(this.customBindingNavigator);
             this.Name = "CustomForm";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.CustomForm_FormClosed);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.CustomForm_FormClosed); // Mono has disposed an MDI child by FormClosed
             this.Load += new System.EventHandler(this.CustomForm_Load);
             this.Leave += new System.EventHandler(this.CustomForm_Leave);
             this.Deactivate += new System.EventHandler(this.CustomForm_Leave); // Mono raises no Leave when another MDI child is activated

@@ -116,7 +116,7 @@ namespace DORDANOR
             }
         }
 
-        private void CustomForm_FormClosed(object sender, FormClosedEventArgs e)
+        private void CustomForm_FormClosed(object sender, EventArgs e)
         {
             // Handlers are removed before the final save so that the Update in SaveData does not
             // also run through Custom_CustomRowChanged.
@@ -586,7 +586,7 @@ namespace DORDANOR
             Program.mf.PopMdiChild_Ethernet_Hold(false, false, false, false, false, false, false, false, false, false, false, _customRow._Table == "Custom1", _customRow._Table == "Custom2", _customRow._Table == "Custom3", _customRow._Table == "Custom4", false);
 
             // When the network window is docked, this form is restored to normal size and closed,
-            // which also runs the save in FormClosed.
+            // which also runs the save in FormClosing.
             if (Program.mf.m_netForm.mf_Docked)
             {
                 this.WindowState = FormWindowState.Normal;
