@@ -118,6 +118,8 @@ namespace DORDANOR
             // rows up in Spec_Info.
             uIDataSet.Spec_Info.ReadXml(fileName);
 
+            // Mono's DataGridView raises no RowsAdded for bound rows: the cells are built when rows come into the list.
+            specBindingSource.ListChanged += (s, a) => { if (a.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded || a.ListChangedType == System.ComponentModel.ListChangedType.Reset) specDataGridView_RowsAdded(specDataGridView, new DataGridViewRowsAddedEventArgs(0, specDataGridView.Rows.Count)); };
             this.specTableAdapter.Fill(this.dordaNorDataSet.Spec);
 
             foreach (DORDANORDataSet.SpecRow drv in dordaNorDataSet.Spec)
@@ -283,7 +285,9 @@ namespace DORDANOR
                 {
                     int value = Program.DecimalInInt((decimal)specDataGridView[2, e.RowIndex].Value);
                     specDataGridView[3, e.RowIndex].Value = value;
-                    specDataGridView[2, e.RowIndex].Value = Program.IntInDecimal(value);
+                    // Mono raises CellValueChanged again for an equal value, so the rewrite stops once it matches.
+                    if (!Program.IntInDecimal(value).Equals(specDataGridView[2, e.RowIndex].Value))
+                        specDataGridView[2, e.RowIndex].Value = Program.IntInDecimal(value);
                 }
                 else
                 {

@@ -38,6 +38,8 @@ namespace DORDANOR
             // The info table must be loaded before the loop below, because GetVisible looks rows
             // up in it; with it empty, every row would be hidden and have its flag cleared.
             uIDataSet.String_Info.ReadXml(filename);
+            // Mono's DataGridView raises no RowsAdded for bound rows: the cells are set when rows come into the list.
+            stringBindingSource.ListChanged += (s, a) => { if (a.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded || a.ListChangedType == System.ComponentModel.ListChangedType.Reset) stringDataGridView_RowsAdded(stringDataGridView, new DataGridViewRowsAddedEventArgs(0, stringDataGridView.Rows.Count)); };
             stringTableAdapter.Fill(dordaNorDataSet.String);
             // The String binding source filters on the Visible column, so rows are shown or hidden
             // by the value set here. Rows the user may not see also lose their transfer flag, and
