@@ -212,6 +212,7 @@ namespace DORDANOR {
 
             // 监视FaceList_FaceListRowChanged事件
             dordaNorDataSet.FaceList.FaceListRowChanged += new DORDANORDataSet.FaceListRowChangeEventHandler(FaceList_FaceListRowChanged);
+            dordaNorDataSet.Face.FaceRowChanged += new DORDANORDataSet.FaceRowChangeEventHandler(Face_FaceRowChanged);
 
             // Any failure while restoring the saved scale, layout or page is ignored, and the form
             // opens with whatever is selected.
@@ -446,6 +447,7 @@ namespace DORDANOR {
         /// </summary>
         private void FaceForm_FormClosing(object sender, FormClosingEventArgs e) {
             dordaNorDataSet.FaceList.FaceListRowChanged -= new DORDANORDataSet.FaceListRowChangeEventHandler(FaceList_FaceListRowChanged);
+            dordaNorDataSet.Face.FaceRowChanged -= new DORDANORDataSet.FaceRowChangeEventHandler(Face_FaceRowChanged);
             faceComboBox.SelectedIndexChanged -= new EventHandler(faceComboBox_SelectedIndexChanged);
             layoutComboBox.SelectedIndexChanged -= new EventHandler(layoutComboBox_SelectedIndexChanged);
             faceListComboBox.SelectedIndexChanged -= new EventHandler(faceListComboBox_SelectedIndexChanged);
@@ -823,8 +825,10 @@ namespace DORDANOR {
                     catch (Exception ex) {
                         MessageBox.Show(ex.Message, Program.GetLang("pw_Error_OperationFailed"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         // Ends the print job explicitly after a failure, so the controller is not
-                        // left in the middle of a job.
-                        printDocument.PrintController.OnEndPrint(printDocument, new System.Drawing.Printing.PrintEventArgs());
+                        // left in the middle of a job. With no valid printer no job began, and
+                        // Mono's controller throws on ending one.
+                        if (printDocument.PrinterSettings.IsValid)
+                            printDocument.PrintController.OnEndPrint(printDocument, new System.Drawing.Printing.PrintEventArgs());
                     }
                 }
             }
