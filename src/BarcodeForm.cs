@@ -115,8 +115,9 @@ namespace DORDANOR
             //lang
             
             this.Font = Properties.Settings.Default.CustomFont;
-            // Mono's AddNew leaves the position on the old row; the new row is the last one.
-            bindingNavigatorAddNewItem.Click += delegate { barcodeBindingSource.MoveLast(); };
+            // Mono's AddNew leaves the position on the old row; the new row is the last one. Into an
+            // empty list Mono raises no CurrentChanged, so the segment boxes are loaded here too.
+            bindingNavigatorAddNewItem.Click += delegate { barcodeBindingSource.MoveLast(); barcodeBindingSource_CurrentChanged(null, null); };
             // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value.
             barcodeBindingNavigator.ItemClicked += delegate { barcodeDataGridView.Focus(); };
 
@@ -435,6 +436,7 @@ namespace DORDANOR
         {
             barcodeBindingSource.AddNew();
             barcodeBindingSource.MoveLast();
+            barcodeBindingSource_CurrentChanged(null, null);
         }
 
         private void P0_TMSFile_toolStripButton_Click(object sender, EventArgs e)
