@@ -53,7 +53,6 @@ namespace DORDANOR
             // 
             this.pLUBindingSource.DataMember = "PLU";
             this.pLUBindingSource.DataSource = this.dordaNorDataSet;
-            this.pLUBindingSource.Sort = "PLUID";
             // 
             // dordaNorDataSet
             // 
@@ -180,6 +179,7 @@ namespace DORDANOR
             ((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pLUDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uiDataSet)).EndInit();
+            this.pLUBindingSource.Sort = "PLUID";
             this.ResumeLayout(false);
             this.PerformLayout();
 

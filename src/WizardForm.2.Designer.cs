@@ -136,13 +136,11 @@ namespace DORDANOR {
             // 
             this.labelSortBindingSource.DataMember = "Label_Sort";
             this.labelSortBindingSource.DataSource = this.uIDataSet;
-            this.labelSortBindingSource.Sort = "Value";
             // 
             // labelVersionBindingSource
             // 
             this.labelVersionBindingSource.DataMember = "Label_Version";
             this.labelVersionBindingSource.DataSource = this.uIDataSet;
-            this.labelVersionBindingSource.Sort = "Value";
             // 
             // blink_Timer
             // 
@@ -406,6 +404,23 @@ namespace DORDANOR {
             this.opMain_Panel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.labelSortBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.labelVersionBindingSource)).EndInit();
+            this.labelBindingSource.Sort = "LabelID";
+            this.labelItemPrintBindingSource.Sort = "Value";
+            this.labelItemAlignBindingSource.Sort = "Value";
+            this.labelItemAngleBindingSource.Sort = "Value";
+            this.labelItemFontBindingSource.Sort = "Value";
+            this.barcodeFormatBindingSource.Sort = "Value";
+            this.barcodeFormat2BindingSource.Sort = "Value";
+            this.unitBindingSource.Sort = "UnitID";
+            this.pLUPSDateBindingSource.Sort = "Value";
+            this.classBindingSource.Sort = "ClassID";
+            this.pLU_TaxTypeBindingSource.Sort = "Value";
+            this.labelBindingSource1.Sort = "LabelID";
+            this.barcodeBindingSource1.Sort = "BarID";
+            this.labelBindingSource2.Sort = "LabelID";
+            this.barcodeBindingSource2.Sort = "BarID";
+            this.labelSortBindingSource.Sort = "Value";
+            this.labelVersionBindingSource.Sort = "Value";
             this.ResumeLayout(false);
 
         }

@@ -259,7 +259,6 @@ namespace DORDANOR
 			// 
 			this.barcodeFormat2BindingSource.DataMember = "Barcode_Format";
 			this.barcodeFormat2BindingSource.DataSource = this.uIDataSet;
-			this.barcodeFormat2BindingSource.Sort = "Value";
 			// 
 			// barcode_ManualEdit_Type_Label
 			// 

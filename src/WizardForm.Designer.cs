@@ -693,7 +693,6 @@ namespace DORDANOR
             // 
             this.unitBindingSource.DataMember = "Unit";
             this.unitBindingSource.DataSource = this.dordaNorDataSet;
-            this.unitBindingSource.Sort = "UnitID";
             // 
             // priceDataGridViewTextBoxColumn
             // 
@@ -728,7 +727,6 @@ namespace DORDANOR
             // 
             this.pLUPSDateBindingSource.DataMember = "PLU_PS_Date";
             this.pLUPSDateBindingSource.DataSource = this.uIDataSet;
-            this.pLUPSDateBindingSource.Sort = "Value";
             // 
             // pc_ud_DataGridViewTextBoxColumn
             // 
@@ -762,7 +760,6 @@ namespace DORDANOR
             // 
             this.classBindingSource.DataMember = "Class";
             this.classBindingSource.DataSource = this.dordaNorDataSet;
-            this.classBindingSource.Sort = "ClassID";
             // 
             // taxtypeDataGridViewTextBoxColumn
             // 
@@ -777,7 +774,6 @@ namespace DORDANOR
             // 
             this.pLU_TaxTypeBindingSource.DataMember = "PLU_TaxType";
             this.pLU_TaxTypeBindingSource.DataSource = this.uIDataSet;
-            this.pLU_TaxTypeBindingSource.Sort = "Value";
             // 
             // taxtextDataGridViewTextBoxColumn
             // 
@@ -800,7 +796,6 @@ namespace DORDANOR
             this.labelBindingSource1.DataMember = "Label";
             this.labelBindingSource1.DataSource = this.dordaNorDataSet;
             this.labelBindingSource1.Filter = "LabelID >=0 AND LabelID <= 29";
-            this.labelBindingSource1.Sort = "LabelID";
             // 
             // barT1DataGridViewTextBoxColumn
             // 
@@ -816,7 +811,6 @@ namespace DORDANOR
             // 
             this.barcodeBindingSource1.DataMember = "Barcode";
             this.barcodeBindingSource1.DataSource = this.dordaNorDataSet;
-            this.barcodeBindingSource1.Sort = "BarID";
             // 
             // barF1DataGridViewTextBoxColumn
             // 
@@ -839,7 +833,6 @@ namespace DORDANOR
             this.labelBindingSource2.DataMember = "Label";
             this.labelBindingSource2.DataSource = this.dordaNorDataSet;
             this.labelBindingSource2.Filter = "LabelID >=0 AND LabelID <= 29";
-            this.labelBindingSource2.Sort = "LabelID";
             // 
             // barT2DataGridViewTextBoxColumn
             // 
@@ -855,7 +848,6 @@ namespace DORDANOR
             // 
             this.barcodeBindingSource2.DataMember = "Barcode";
             this.barcodeBindingSource2.DataSource = this.dordaNorDataSet;
-            this.barcodeBindingSource2.Sort = "BarID";
             // 
             // barF2DataGridViewTextBoxColumn
             // 

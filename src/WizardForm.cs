@@ -131,7 +131,6 @@ namespace DORDANOR
             //
             this.labelItemPrintBindingSource.DataMember = "LabelItem_Print";
             this.labelItemPrintBindingSource.DataSource = this.uIDataSet;
-            this.labelItemPrintBindingSource.Sort = "Value";
             //
             // uIDataSet
             //
@@ -154,7 +153,6 @@ namespace DORDANOR
             //
             this.labelItemAlignBindingSource.DataMember = "LabelItem_Align";
             this.labelItemAlignBindingSource.DataSource = this.uIDataSet;
-            this.labelItemAlignBindingSource.Sort = "Value";
             //
             // alignLabel
             //
@@ -176,7 +174,6 @@ namespace DORDANOR
             //
             this.labelItemAngleBindingSource.DataMember = "LabelItem_Angle";
             this.labelItemAngleBindingSource.DataSource = this.uIDataSet;
-            this.labelItemAngleBindingSource.Sort = "Value";
             //
             // fontLabel
             //
@@ -198,7 +195,6 @@ namespace DORDANOR
             //
             this.labelItemFontBindingSource.DataMember = "LabelItem_Font1";
             this.labelItemFontBindingSource.DataSource = this.uIDataSet;
-            this.labelItemFontBindingSource.Sort = "Value";
             //
             // angleLabel
             //
@@ -886,7 +882,6 @@ namespace DORDANOR
             //
             this.barcodeFormatBindingSource.DataMember = "Barcode_Format";
             this.barcodeFormatBindingSource.DataSource = this.uIDataSet;
-            this.barcodeFormatBindingSource.Sort = "Value";
             //
             // barcode_Special_Type_Label
             //

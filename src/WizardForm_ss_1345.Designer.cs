@@ -747,7 +747,6 @@ namespace DORDANOR
             // 
             this.labelBindingSource.DataMember = "Label";
             this.labelBindingSource.DataSource = this.dordaNorDataSet;
-            this.labelBindingSource.Sort = "LabelID";
             this.labelBindingSource.BindingComplete += new System.Windows.Forms.BindingCompleteEventHandler(this.labelBindingSource_BindingComplete);
             this.labelBindingSource.CurrentChanged += new System.EventHandler(this.labelBindingSource_CurrentChanged);
             this.labelBindingSource.PositionChanged += new System.EventHandler(this.labelBindingSource_PositionChanged);

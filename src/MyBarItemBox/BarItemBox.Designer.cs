@@ -110,7 +110,6 @@ namespace MyBarItemBox
             // 
             this.barcodeSourceBindingSource1.DataMember = "Barcode_Source";
             this.barcodeSourceBindingSource1.DataSource = this.uIDataSet;
-            this.barcodeSourceBindingSource1.Sort = "Value";
             // 
             // uIDataSet
             // 
@@ -150,7 +149,6 @@ namespace MyBarItemBox
             // 
             this.barcodeOverBindingSource1.DataMember = "Barcode_Over";
             this.barcodeOverBindingSource1.DataSource = this.uIDataSet;
-            this.barcodeOverBindingSource1.Sort = "Value";
             // 
             // C3_ComboBox
             // 
@@ -226,6 +224,8 @@ namespace MyBarItemBox
             ((System.ComponentModel.ISupportInitialize)(this.N2_NumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barcodeOverBindingSource1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.S2_NumericUpDown)).EndInit();
+            this.barcodeSourceBindingSource1.Sort = "Value";
+            this.barcodeOverBindingSource1.Sort = "Value";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
