@@ -65,7 +65,7 @@ namespace DORDANOR {
 
         void Device_Changed(object sender, EventArgs e) {
 
-            String StartupPath = Application.StartupPath + @"\Resources\";
+            String StartupPath = Application.StartupPath + "/Resources/";
 
             // Device_Axx
             Device_Axx_Display_Panel.Enabled = Device_Axx_Panel.Enabled = Device_A_RadioButton.Checked;

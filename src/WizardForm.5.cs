@@ -337,10 +337,10 @@ namespace DORDANOR
             #endregion
   
             //Image
-            im1_ethernet = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Resources\Guider_Ethernet_1.png");
-            im2_ethernet = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Resources\Guider_Ethernet_2.png");
-            im1_usb = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Resources\Guider_USB_1.png");
-            im2_usb = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Resources\Guider_USB_2.png");
+            im1_ethernet = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + "/Resources/Guider_Ethernet_1.png");
+            im2_ethernet = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + "/Resources/Guider_Ethernet_2.png");
+            im1_usb = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + "/Resources/Guider_USB_1.png");
+            im2_usb = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + "/Resources/Guider_USB_2.png");
 
             //解决最顶上的2个Label的问题。
             export_ethernet_Label.Parent = export_ethernet_PictureBox;

@@ -261,7 +261,7 @@ namespace DORDANOR
             // If the XML has no entry for this page, the previous bitmap and panel size stay in
             // place.
             if (pr == null) return;
-            this._bitmap = new Bitmap(Application.StartupPath + "\\ScPLU\\" + pr.Bitmap);
+            this._bitmap = new Bitmap(Application.StartupPath + "/ScPLU/" + pr.Bitmap);
             using (Graphics g = this.CreateGraphics())
             {
                 this._dpiGx = g.DpiX;

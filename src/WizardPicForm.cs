@@ -98,7 +98,7 @@ namespace DORDANOR {
 
         void UpdateBMP() {
             string BmpExeFile = Application.StartupPath + @"\binary\" + "BitmapConvert.exe";
-            string BmpFile = Application.StartupPath + @"\WF_Pic.bmp";
+            string BmpFile = Application.StartupPath + "/WF_Pic.bmp";
 
             int conv;
             if (Threshold_RadioButton.Checked)
