@@ -85,8 +85,8 @@ namespace DORDANOR
             // 
             // labelItemFlag1LabelItemFlag2BindingSource
             // 
-            this.labelItemFlag1LabelItemFlag2BindingSource.DataMember = "LabelItem_Flag1_LabelItem_Flag2";
             this.labelItemFlag1LabelItemFlag2BindingSource.DataSource = this.labelItemFlag1BindingSource;
+            this.labelItemFlag1LabelItemFlag2BindingSource.DataMember = "LabelItem_Flag1_LabelItem_Flag2";
             // 
             // flag3ComboBox
             // 
@@ -100,8 +100,8 @@ namespace DORDANOR
             // 
             // labelItemFlag1LabelItemFlag3BindingSource
             // 
-            this.labelItemFlag1LabelItemFlag3BindingSource.DataMember = "LabelItem_Flag1_LabelItem_Flag3";
             this.labelItemFlag1LabelItemFlag3BindingSource.DataSource = this.labelItemFlag1BindingSource;
+            this.labelItemFlag1LabelItemFlag3BindingSource.DataMember = "LabelItem_Flag1_LabelItem_Flag3";
             // 
             // okButton
             // 
@@ -119,8 +119,8 @@ namespace DORDANOR
             // 
             // labelItemFlag2LabelItemFlag4BindingSource
             // 
-            this.labelItemFlag2LabelItemFlag4BindingSource.DataMember = "LabelItem_Flag2_LabelItem_Flag4";
             this.labelItemFlag2LabelItemFlag4BindingSource.DataSource = this.labelItemFlag1LabelItemFlag2BindingSource;
+            this.labelItemFlag2LabelItemFlag4BindingSource.DataMember = "LabelItem_Flag2_LabelItem_Flag4";
             // 
             // cancelButton
             // 

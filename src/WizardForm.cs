@@ -36,8 +36,8 @@ namespace DORDANOR
             //
             // labelItemBindingSource
             //
-            this.labelItemBindingSource.DataMember = "FK_Label_LabelItem";
             this.labelItemBindingSource.DataSource = this.labelBindingSource;
+            this.labelItemBindingSource.DataMember = "FK_Label_LabelItem";
             this.labelItemBindingSource.Sort = "";
             this.labelItemBindingSource.BindingComplete += new System.Windows.Forms.BindingCompleteEventHandler(this.labelItemBindingSource_BindingComplete);
             this.labelItemBindingSource.DataSourceChanged += new System.EventHandler(this.labelItemBindingSource_DataSourceChanged);
