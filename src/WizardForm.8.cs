@@ -11,7 +11,7 @@ namespace DORDANOR
         {
             if (pt_Editing)
             {     // Label Edit
-                pt_LeftUD_SplitContainer.Panel1Collapsed = true;
+                pt_LeftUD_SplitContainer.Panel1Collapsed = !(pt_LeftUD_SplitContainer.Panel2Collapsed = false);
                 tp_Info_TableLayoutPanel.Enabled = true;
                 PT_Back_Button.Enabled = true;
                 PT_EditClone_Button.Enabled = false;
@@ -19,7 +19,7 @@ namespace DORDANOR
             }
             else
             {              // Name List
-                pt_LeftUD_SplitContainer.Panel2Collapsed = true;
+                pt_LeftUD_SplitContainer.Panel2Collapsed = !(pt_LeftUD_SplitContainer.Panel1Collapsed = false);
                 tp_Info_TableLayoutPanel.Enabled = false;
                 PT_Back_Button.Enabled = false;
                 PT_EditClone_Button.Enabled = true;
