@@ -32,6 +32,7 @@ namespace DORDANOR
 
             string pathDordanor = Application.StartupPath + @"\LabelItem.xml";
             uIDataSet.ReadXml(pathDordanor);
+            labelItemFlag1BindingSource.ResetBindings(false);
 
             // Rebinds the third list before Flag3 is applied, so the value is looked up in the
             // matching table.

@@ -102,7 +102,7 @@ namespace DORDANOR
                         return;
                 }
 
-                labelItemBindingSource.AddNew();
+                labelItemBindingSource.Position = labelItemBindingSource.IndexOf(labelItemBindingSource.AddNew());
                 // The SubID is set before the new row is committed, so the row is committed with
                 // the SubID chosen above.
                 this.GetCurrentItemRow().SubID = newSubID;
@@ -168,7 +168,7 @@ namespace DORDANOR
                 object[] oldValues = currRow.ItemArray;
                 oldValues[1] = newSubID;
 
-                labelItemBindingSource.AddNew();
+                labelItemBindingSource.Position = labelItemBindingSource.IndexOf(labelItemBindingSource.AddNew());
                 this.GetCurrentItemRow().ItemArray = oldValues;
                 fontComboBox.SelectedIndex = 0;
                 labelItemBindingSource.EndEdit();

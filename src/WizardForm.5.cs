@@ -440,6 +440,7 @@ namespace DORDANOR
                     row.Display = GetDisplay(row);
                 }
                 dordaNorDataSet.LabelItem.AcceptChanges();
+                labelitemDataGridView.BindingContext = new BindingContext();
                 dordaNorDataSet.LabelItem.ColumnChanging += new System.Data.DataColumnChangeEventHandler(LabelItem_ColumnChanging);
                 
                 #region 初始化BarItemBox
