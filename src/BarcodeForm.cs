@@ -118,8 +118,8 @@ namespace DORDANOR
             // Mono's AddNew leaves the position on the old row; the new row is the last one. Into an
             // empty list Mono raises no CurrentChanged, so the segment boxes are loaded here too.
             bindingNavigatorAddNewItem.Click += delegate { barcodeBindingSource.MoveLast(); barcodeBindingSource_CurrentChanged(null, null); };
-            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value.
-            barcodeBindingNavigator.ItemClicked += delegate { barcodeDataGridView.Focus(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
+            barcodeBindingNavigator.ItemClicked += delegate { barcodeDataGridView.Focus(); BarcodeForm_Leave(null, null); };
 
             if (Program.right == Program.Right.User)
             {

@@ -509,8 +509,8 @@ namespace DORDANOR
             Font = Properties.Settings.Default.CustomFont;
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { classBindingSource.MoveLast(); };
-            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value.
-            classBindingNavigator.ItemClicked += delegate { classDataGridView.Focus(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
+            classBindingNavigator.ItemClicked += delegate { classDataGridView.Focus(); ClassForm_Leave(null, null); };
 
             // 一般ユーザーは給与・賞与以外の設定不可
             if (Program.right == 0)

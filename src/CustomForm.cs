@@ -83,8 +83,8 @@ namespace DORDANOR
             this.Font = DORDANOR.Properties.Settings.Default.CustomFont;
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { customBindingSource.MoveLast(); };
-            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value.
-            customBindingNavigator.ItemClicked += delegate { customDataGridView.Focus(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
+            customBindingNavigator.ItemClicked += delegate { customDataGridView.Focus(); CustomForm_Leave(null, null); };
 
             this.Text = _customRow.Display;
 

@@ -60,8 +60,8 @@ namespace DORDANOR
             this.Font = Properties.Settings.Default.CustomFont;
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { deptBindingSource.MoveLast(); };
-            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value.
-            deptBindingNavigator.ItemClicked += delegate { deptDataGridView.Focus(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
+            deptBindingNavigator.ItemClicked += delegate { deptDataGridView.Focus(); DeptForm_Leave(null, null); };
             // Hides reserved low numbers from ordinary users. The same condition is re-applied
             // whenever the filter button changes the filter, or the hidden rows would reappear.
             if ((int)Program.right == 0)

@@ -123,8 +123,8 @@ namespace DORDANOR
 			indexToolStripMenuItem.Text = Program.GetLang("pw_IndexBarcode");
 			this.FilterAdd_ToolStripButton.Visible = false;
 			this.Font = DORDANOR.Properties.Settings.Default.CustomFont;
-			// Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value.
-			this.pLUBindingNavigator.ItemClicked += delegate { this.pLUDataGridView.Focus(); };
+			// Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
+			this.pLUBindingNavigator.ItemClicked += delegate { this.pLUDataGridView.Focus(); this.PluForm_Leave(null, null); };
 			if (Program.right == Program.Right.User)
 			{
 				this.pLUBindingSource.Filter = ("PLUID >= " + DORDANOR.Properties.Settings.Default.minUserPLUID + "AND PLUID <=" + DORDANOR.Properties.Settings.Default.maxUserPLUID);

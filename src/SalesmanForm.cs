@@ -737,8 +737,8 @@ namespace DORDANOR
             this.Font= DORDANOR.Properties.Settings.Default.CustomFont;
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { salesmanBindingSource.MoveLast(); };
-            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value.
-            salesmanBindingNavigator.ItemClicked += delegate { salesmanDataGridView.Focus(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
+            salesmanBindingNavigator.ItemClicked += delegate { salesmanDataGridView.Focus(); SalesmanForm_Leave(null, null); };
 
             //不是管理者不可新增
             if (Program.right == Program.Right.User)

@@ -62,8 +62,8 @@ namespace DORDANOR {
             this.Font = Properties.Settings.Default.CustomFont;
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { unitBindingSource.MoveLast(); };
-            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value.
-            unitBindingNavigator.ItemClicked += delegate { unitDataGridView.Focus(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
+            unitBindingNavigator.ItemClicked += delegate { unitDataGridView.Focus(); UnitForm_Leave(null, null); };
 
             if (Program.right == Program.Right.User) {
                 // Cashiers only see their own range of units and cannot change a unit's base unit
