@@ -224,7 +224,7 @@ namespace DORDANOR
             else if (P5_ZeroBack_4_radioButton.Checked)
                 this.ctSC.MG_ZeroBack = 4;
             else
-                if (P5_Unconfirmed_0_radioButton.Checked)
+                if (P5_ZeroBack_0_radioButton.Checked)
                 this.ctSC.MG_ZeroBack = 0;
         }
 
