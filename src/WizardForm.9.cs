@@ -98,14 +98,11 @@ namespace DORDANOR
 
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    // Checked(i) reads position i of the column list. Positions 6 and 7 are cost
-                    // and PS_UD, so index 6 goes into PLU_PS_UD and index 7 into PLU_Cost. The
-                    // grid makes the same swap when it reads these back, so each checkbox still
-                    // drives the column shown at its position.
+                    // Checked(i) reads position i of the column list: 6 is cost, 7 is PS_UD.
                     ctSC.PLU_Remark = dialog.Checked(4);
                     ctSC.PLU_Index = dialog.Checked(5);
-                    ctSC.PLU_PS_UD = dialog.Checked(6);
-                    ctSC.PLU_Cost = dialog.Checked(7);
+                    ctSC.PLU_Cost = dialog.Checked(6);
+                    ctSC.PLU_PS_UD = dialog.Checked(7);
                     ctSC.PLU_Tare = dialog.Checked(8);
                     ctSC.PLU_Class = dialog.Checked(9);
                     ctSC.PLU_Tax = dialog.Checked(10);
@@ -684,6 +681,7 @@ namespace DORDANOR
         {
             // New rows start with the default unit ID from the application settings.
             DORDANORDataSet.PLURow row = (DORDANORDataSet.PLURow)((DataRowView)this.pLUBindingSource.AddNew()).Row;
+            this.pLUBindingSource.Position = this.pLUBindingSource.Count - 1;
             if (row != null)
                 row.UnitID = Properties.Settings.Default.defaultUnitID;
         }
