@@ -488,7 +488,7 @@ namespace DORDANOR
 
         /// <summary>
         /// GetSort is 0 for all PLUs or on failure, 1 for a PLU number range, 2 for an item-code
-        /// range, and 3 for a class or a department. For ranges, GetP1 and GetP2 hold the low and
+        /// range, 3 for a class and 4 for a department. For ranges, GetP1 and GetP2 hold the low and
         /// high bounds; otherwise GetP1 holds the ID and GetP2 is 0. GetP3 is the "clear all first"
         /// flag.
         /// </summary>
@@ -625,7 +625,7 @@ namespace DORDANOR
                 }
                 else if (Dept_RadioButton.Checked)
                 {
-                    Sort = 3;
+                    Sort = 4;
                     DORDANORDataSet.DeptRow dr = GetCurrentDeptRow();
                     P1 = dr.DeptID;
                 }
