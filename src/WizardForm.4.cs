@@ -292,6 +292,10 @@ namespace DORDANOR
             P5_AM_PriceFProg_checkBox.Checked = SC.PW_PriceFProg_Sel;
             P5_AM_PriceFProg_textBox.Text = SC.PW_PriceFProg_String;
 
+            if (SC.MG_xxxRight == "Full") MG_FullRight_RadioButton.Checked = true;
+            else if (SC.MG_xxxRight == "Limited") MG_LimitedRight_RadioButton.Checked = true;
+            else if (SC.MG_xxxRight == "No") MG_NoRight_RadioButton.Checked = true;
+            else MG_CustomRight_RadioButton.Checked = true;
             GetAdminInCharge(SC.MG_AdminInCharge);
             if (SC.MG_UnitPriceChangeForbidden) P5_UnitPrice_Forbidden_radioButton.Checked = true;
             else P5_UnitPrice_Allowed_radioButton.Checked = true;
@@ -313,10 +317,7 @@ namespace DORDANOR
             else if (SC.MG_ZeroBack == 2) P5_ZeroBack_2_radioButton.Checked = true;
             else if (SC.MG_ZeroBack == 3) P5_ZeroBack_3_radioButton.Checked = true;
             else if (SC.MG_ZeroBack == 0) P5_ZeroBack_0_radioButton.Checked = true;
-            if (SC.MG_xxxRight == "Full") MG_FullRight_RadioButton.Checked = true;
-            else if (SC.MG_xxxRight == "Limited") MG_LimitedRight_RadioButton.Checked = true;
-            else if (SC.MG_xxxRight == "No") MG_NoRight_RadioButton.Checked = true;
-            else MG_CustomRight_RadioButton.Checked = true;
+            else if (SC.MG_ZeroBack == 4) P5_ZeroBack_4_radioButton.Checked = true;
 
             GetSetting_RadioButton(SC.MG_PriceFProg,
                 P5_PriceFProg_0_radioButton,
