@@ -349,7 +349,8 @@ namespace DORDANOR
         {
             if(YesNo)
             {
-                this.PopMdiChild<NetForm>(ref m_netForm);
+                if (m_netForm != null) m_netForm.Close(); // docked, the form is no MDI child: Mono puts no MDI child in a panel
+                m_netForm = new NetForm { TopLevel = false, Visible = true };
                 importFormNetToolStripMenuItem.Enabled = false; // open ethernet menu is disabled
                 m_netForm.mf_Dock_Start(m_guiderForm.ur_Panel);
                 this.m_guiderForm.Ethernet_Docked(true);
@@ -374,7 +375,8 @@ namespace DORDANOR
         {
             if (YesNo)
             {
-                this.PopMdiChild<ReportForm>(ref m_reportForm);
+                if (m_reportForm != null) m_reportForm.Close(); // docked, the form is no MDI child: Mono puts no MDI child in a panel
+                m_reportForm = new ReportForm { TopLevel = false, Visible = true };
                 importFromReportToolStripMenuItem.Enabled = false; // open report menu is disabled
                 m_reportForm.mf_Dock_Start(m_guiderForm.d_Panel);
                 this.m_guiderForm.Report_Docked(true);

@@ -287,16 +287,19 @@ namespace DORDANOR
             this.Dock = DockStyle.Fill;
             // Docked, the scales' list shows; expanded, the pages.
             MF_SplitContainer.Panel1Collapsed = true;
+            MF_SplitContainer.Panel2Collapsed = false; // Mono leaves the other panel collapsed
             shrink_ToolStrip.Visible = true;
             mf_Docked = true;
         }
 
         void mf_Dock_Out()
         {
+            if (mf_Docked) ParentForm.ActiveControl = mf_Docking_Panel; // Mono keeps a control that left as the guider's active one
             MdiParent = Program.mf;
             this.Dock = DockStyle.None;
             FormBorderStyle = FormBorderStyle.Sizable;
             MF_SplitContainer.Panel2Collapsed = true;
+            MF_SplitContainer.Panel1Collapsed = false;
             shrink_ToolStrip.Visible = false;
             this.Location = new Point((Program.mf.Size.Width) / 8, (Program.mf.Size.Height) * 3 / 8);
             Size = new Size((Program.mf.Size.Width) * 3 / 4, (Program.mf.Size.Height) / 2);

@@ -15,6 +15,7 @@ namespace DORDANOR
         /// </summary>
         private void ReportForm_Load(object sender, System.EventArgs e)
         {
+            if (DataSet_OK) return; // Mono raises Load again each time the handle is re-created (undocking)
 
             #region AutoLanguage
             // Every caption is replaced at load with the text Program.GetLang returns for its key,

@@ -723,6 +723,7 @@ namespace DORDANOR
             // A SplitContainer never has both panels collapsed at once, so docked shows only
             // Panel2 and undocked shows only Panel1.
             MF_SplitContainer.Panel1Collapsed = true;
+            MF_SplitContainer.Panel2Collapsed = false; // Mono leaves the other panel collapsed
             shrink_ToolStrip.Visible = true;
 
             mf_Docked = true;
@@ -732,12 +733,14 @@ namespace DORDANOR
 
         public void mf_Dock_Out()
         {
+            if (mf_Docked) ParentForm.ActiveControl = mf_Docking_Panel; // Mono keeps a control that left as the guider's active one
             // Setting MdiParent moves the form out of the docking panel.
             MdiParent = Program.mf;
             this.Dock = DockStyle.None;
             FormBorderStyle = FormBorderStyle.Sizable;
 
             MF_SplitContainer.Panel2Collapsed = true;
+            MF_SplitContainer.Panel1Collapsed = false;
             shrink_ToolStrip.Visible = false;
 
             // Example: a 1600×800 main window gives location (200, 300) and size 1200×400, so the

@@ -13,6 +13,7 @@ namespace DORDANOR
         {
             // Collapsing Panel2 lets Panel1 fill the split container before the data is reloaded.
             MF_SplitContainer.Panel2Collapsed = true;
+            MF_SplitContainer.Panel1Collapsed = false;
             DataSet_Refresh_DoAll(true, false);
         }
 
@@ -20,6 +21,7 @@ namespace DORDANOR
         {
             // Collapsing Panel1 lets Panel2 fill the split container before the data is reloaded.
             MF_SplitContainer.Panel1Collapsed = true;
+            MF_SplitContainer.Panel2Collapsed = false;
             DataSet_Refresh_DoAll(true, false);
         }          
 

@@ -772,7 +772,7 @@ namespace DORDANOR.Properties {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool gen_DockingEthernet {
             get {
                 return ((bool)(this["gen_DockingEthernet"]));
@@ -783,7 +783,7 @@ namespace DORDANOR.Properties {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool gen_DockingReport {
             get {
                 return ((bool)(this["gen_DockingReport"]));
