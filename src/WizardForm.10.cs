@@ -538,6 +538,7 @@ namespace DORDANOR
                 {
                     DORDANORDataSet.FaceListRow delRow = dordaNorDataSet.FaceList.FindByScaleID((String)faceListComboBox.SelectedValue);
                     delRow.Delete();
+                    faceListTableAdapter.Update(dordaNorDataSet.FaceList);
                 }
                 catch (Exception fex)
                 {
