@@ -539,6 +539,7 @@ namespace DORDANOR
                     DORDANORDataSet.FaceListRow delRow = dordaNorDataSet.FaceList.FindByScaleID((String)faceListComboBox.SelectedValue);
                     delRow.Delete();
                     faceListTableAdapter.Update(dordaNorDataSet.FaceList);
+                    faceTableAdapter.Update(dordaNorDataSet.Face);
                 }
                 catch (Exception fex)
                 {
