@@ -576,6 +576,7 @@ namespace DORDANOR
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SalesmanForm_FormClosing);
             this.Load += new System.EventHandler(this.SalesmanForm_Load);
             this.Leave += new System.EventHandler(this.SalesmanForm_Leave);
+            this.Deactivate += new System.EventHandler(this.SalesmanForm_Leave); // Mono raises no Leave when another MDI child is activated
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);
             this.splitContainer.Panel2.PerformLayout();
@@ -734,6 +735,10 @@ namespace DORDANOR
 
             //字型
             this.Font= DORDANOR.Properties.Settings.Default.CustomFont;
+            // Mono's AddNew leaves the position on the old row; the new row is the last one.
+            bindingNavigatorAddNewItem.Click += delegate { salesmanBindingSource.MoveLast(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
+            salesmanBindingNavigator.ItemClicked += delegate { salesmanDataGridView.Focus(); SalesmanForm_Leave(null, null); };
 
             //不是管理者不可新增
             if (Program.right == Program.Right.User)
@@ -977,6 +982,8 @@ namespace DORDANOR
                                              (BuyBack_CheckBox.Checked ? 0 : 0x200) |
                                              (Drawer_CheckBox.Checked ? 0 : 0x400) |
                                              (IllegalReboot_CheckBox.Checked ? 0 : 0x800);
+                // Mono's binding writes a value only when its control is validated, which this box is not.
+                rightfbNumericUpDown.DataBindings["Value"].WriteValue();
             }
         }
 
