@@ -118,17 +118,13 @@ namespace DORDANOR
     public partial class WizardForm
     {
         /// <summary>
-        /// Loads the wizard (lookups, tables, info panels) by showing it for a moment out of sight, as
-        /// its lists fill only once its controls exist, and hands out its print-format page over all
-        /// labels, in list mode, with the host's buttons on the label list's navigator.
+        /// Loads the wizard as its Load does (lookups, tables, info panels) without showing it, and hands
+        /// out its print-format page over all labels, in list mode, with the host's buttons on the label
+        /// list's navigator.
         /// </summary>
         internal Panel PrintFormat_Page(params ToolStripItem[] items)
         {
-            StartPosition = FormStartPosition.Manual;
-            Location = new System.Drawing.Point(-10000, -10000);
-            ShowInTaskbar = false;
-            Show();
-            Hide();
+            WizardForm_Load(this, EventArgs.Empty);
             labelBindingNavigator.Items.AddRange(items);
             PT_EditClone_Button.Text = Program.GetLang("pw_Edit");
             pt_Panel.Visible = true;
