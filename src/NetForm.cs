@@ -49,6 +49,7 @@ namespace DORDANOR
         readonly List<int> tableFlags = new List<int>();
         const int AskInterval = 10000, IdleTime = 30000;
 
+        Panel mf_Panel;
         SplitContainer MF_SplitContainer, log_SplitContainer;
         ToolStrip shrink_ToolStrip;
         ToolStripButton expand_toolStripButton, shrink_toolStripButton;
@@ -73,6 +74,7 @@ namespace DORDANOR
         void InitializeComponent()
         {
             FlowLayoutPanel upload = new FlowLayoutPanel { Dock = DockStyle.Fill }, txt = new FlowLayoutPanel { Dock = DockStyle.Fill }, excel = new FlowLayoutPanel { Dock = DockStyle.Fill };
+            mf_Panel = new Panel { Dock = DockStyle.Fill };
             MF_SplitContainer = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal, Panel2Collapsed = true };
             log_SplitContainer = new SplitContainer { Dock = DockStyle.Bottom, Size = new Size(640, 110), SplitterDistance = 320 };
             shrink_ToolStrip = new ToolStrip { Visible = false };
@@ -115,9 +117,10 @@ namespace DORDANOR
             log_SplitContainer.Panel1.Controls.Add(NetInfo_TextBox);
             log_SplitContainer.Panel2.Controls.Add(NetError_TextBox);
             shrink_ToolStrip.Items.AddRange(new ToolStripItem[] { expand_toolStripButton, shrink_toolStripButton });
-            Controls.Add(MF_SplitContainer);
-            Controls.Add(log_SplitContainer);
-            Controls.Add(shrink_ToolStrip);
+            mf_Panel.Controls.Add(MF_SplitContainer);
+            mf_Panel.Controls.Add(log_SplitContainer);
+            mf_Panel.Controls.Add(shrink_ToolStrip);
+            Controls.Add(mf_Panel);
             ClientSize = new Size(640, 440);
 
             download_Button.Click += download_Button_Click;
@@ -191,13 +194,14 @@ namespace DORDANOR
         private void NetForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The listener and any transfer stop at their next step, so MainForm sees the form
-            // disposed at once (CloseThread, RedockEthernetThread).
+            // disposed at once (CloseThread, RedockEthernetThread). Docked content goes with it.
             closing = true;
+            mf_Panel.Parent = this;
         }
 
         private void NetForm_Activated(object sender, EventArgs e)
         {
-            if (FormBorderStyle != FormBorderStyle.None)
+            if (!mf_Docked)
             {
                 WindowState = FormWindowState.Normal;
             }
@@ -280,21 +284,22 @@ namespace DORDANOR
 
         void mf_Dock_In()
         {
-            this.Parent = mf_Docking_Panel;
-            FormBorderStyle = FormBorderStyle.None;
+            // Mono cannot move an MDI child form into another control, so the form's content is
+            // docked and the form stays hidden. Dock Fill keeps PopMdiChild from activating it.
+            mf_Panel.Parent = mf_Docking_Panel;
+            Hide();
             this.Dock = DockStyle.Fill;
-            // Docked, the scales' list shows; expanded, the pages.
-            MF_SplitContainer.Panel1Collapsed = true;
+            mf_Shrink();
             shrink_ToolStrip.Visible = true;
             mf_Docked = true;
         }
 
         void mf_Dock_Out()
         {
-            MdiParent = Program.mf;
+            mf_Panel.Parent = this;
             this.Dock = DockStyle.None;
-            FormBorderStyle = FormBorderStyle.Sizable;
-            MF_SplitContainer.Panel2Collapsed = true;
+            Show();
+            mf_Expand();
             shrink_ToolStrip.Visible = false;
             this.Location = new Point((Program.mf.Size.Width) / 8, (Program.mf.Size.Height) * 3 / 8);
             Size = new Size((Program.mf.Size.Width) * 3 / 4, (Program.mf.Size.Height) / 2);
@@ -302,13 +307,19 @@ namespace DORDANOR
             this.BringToFront();
         }
 
+        /// <summary>
+        /// Expanded, the pages show; shrunk (docked), the scales' list. Mono lets both panels of
+        /// a SplitContainer be collapsed, so the other one is opened first.
+        /// </summary>
         public void mf_Expand()
         {
+            MF_SplitContainer.Panel1Collapsed = false;
             MF_SplitContainer.Panel2Collapsed = true;
         }
 
         public void mf_Shrink()
         {
+            MF_SplitContainer.Panel2Collapsed = false;
             MF_SplitContainer.Panel1Collapsed = true;
         }
 
