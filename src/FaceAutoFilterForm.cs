@@ -133,7 +133,6 @@ namespace DORDANOR
             // 
             this.pLUBindingSource.DataMember = "PLU";
             this.pLUBindingSource.DataSource = this.dordaNorDataSet;
-            this.pLUBindingSource.Sort = "PLUID";
             // 
             // dordaNorDataSet
             // 
@@ -460,6 +459,7 @@ namespace DORDANOR
             this.Load += new System.EventHandler(this.FaceAutoFilterForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pLUBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).EndInit();
+            this.pLUBindingSource.Sort = "PLUID";
             ((System.ComponentModel.ISupportInitialize)(this.classDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.classBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uiDataSet)).EndInit();
@@ -476,6 +476,7 @@ namespace DORDANOR
             this.Dept_Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.deptDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deptBindingSource)).EndInit();
+            this.pLUBindingSource.Sort = "PLUID";
             this.FAF_SplitContainer.Panel1.ResumeLayout(false);
             this.FAF_SplitContainer.Panel1.PerformLayout();
             this.FAF_SplitContainer.Panel2.ResumeLayout(false);
@@ -488,7 +489,7 @@ namespace DORDANOR
 
         /// <summary>
         /// GetSort is 0 for all PLUs or on failure, 1 for a PLU number range, 2 for an item-code
-        /// range, and 3 for a class or a department. For ranges, GetP1 and GetP2 hold the low and
+        /// range, 3 for a class and 4 for a department. For ranges, GetP1 and GetP2 hold the low and
         /// high bounds; otherwise GetP1 holds the ID and GetP2 is 0. GetP3 is the "clear all first"
         /// flag.
         /// </summary>
@@ -625,7 +626,7 @@ namespace DORDANOR
                 }
                 else if (Dept_RadioButton.Checked)
                 {
-                    Sort = 3;
+                    Sort = 4;
                     DORDANORDataSet.DeptRow dr = GetCurrentDeptRow();
                     P1 = dr.DeptID;
                 }

@@ -49,7 +49,6 @@ namespace DORDANOR
         readonly List<int> tableFlags = new List<int>();
         const int AskInterval = 10000, IdleTime = 30000;
 
-        Panel mf_Panel;
         SplitContainer MF_SplitContainer, log_SplitContainer;
         ToolStrip shrink_ToolStrip;
         ToolStripButton expand_toolStripButton, shrink_toolStripButton;
@@ -74,7 +73,6 @@ namespace DORDANOR
         void InitializeComponent()
         {
             FlowLayoutPanel upload = new FlowLayoutPanel { Dock = DockStyle.Fill }, txt = new FlowLayoutPanel { Dock = DockStyle.Fill }, excel = new FlowLayoutPanel { Dock = DockStyle.Fill };
-            mf_Panel = new Panel { Dock = DockStyle.Fill };
             MF_SplitContainer = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal, Panel2Collapsed = true };
             log_SplitContainer = new SplitContainer { Dock = DockStyle.Bottom, Size = new Size(640, 110), SplitterDistance = 320 };
             shrink_ToolStrip = new ToolStrip { Visible = false };
@@ -117,10 +115,9 @@ namespace DORDANOR
             log_SplitContainer.Panel1.Controls.Add(NetInfo_TextBox);
             log_SplitContainer.Panel2.Controls.Add(NetError_TextBox);
             shrink_ToolStrip.Items.AddRange(new ToolStripItem[] { expand_toolStripButton, shrink_toolStripButton });
-            mf_Panel.Controls.Add(MF_SplitContainer);
-            mf_Panel.Controls.Add(log_SplitContainer);
-            mf_Panel.Controls.Add(shrink_ToolStrip);
-            Controls.Add(mf_Panel);
+            Controls.Add(MF_SplitContainer);
+            Controls.Add(log_SplitContainer);
+            Controls.Add(shrink_ToolStrip);
             ClientSize = new Size(640, 440);
 
             download_Button.Click += download_Button_Click;
@@ -194,14 +191,13 @@ namespace DORDANOR
         private void NetForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The listener and any transfer stop at their next step, so MainForm sees the form
-            // disposed at once (CloseThread, RedockEthernetThread). Docked content goes with it.
+            // disposed at once (CloseThread, RedockEthernetThread).
             closing = true;
-            mf_Panel.Parent = this;
         }
 
         private void NetForm_Activated(object sender, EventArgs e)
         {
-            if (!mf_Docked)
+            if (FormBorderStyle != FormBorderStyle.None)
             {
                 WindowState = FormWindowState.Normal;
             }
@@ -284,22 +280,24 @@ namespace DORDANOR
 
         void mf_Dock_In()
         {
-            // Mono cannot move an MDI child form into another control, so the form's content is
-            // docked and the form stays hidden. Dock Fill keeps PopMdiChild from activating it.
-            mf_Panel.Parent = mf_Docking_Panel;
-            Hide();
+            this.Parent = mf_Docking_Panel;
+            FormBorderStyle = FormBorderStyle.None;
             this.Dock = DockStyle.Fill;
-            mf_Shrink();
+            // Docked, the scales' list shows; expanded, the pages.
+            MF_SplitContainer.Panel1Collapsed = true;
+            MF_SplitContainer.Panel2Collapsed = false; // Mono leaves the other panel collapsed
             shrink_ToolStrip.Visible = true;
             mf_Docked = true;
         }
 
         void mf_Dock_Out()
         {
-            mf_Panel.Parent = this;
+            if (mf_Docked) ParentForm.ActiveControl = mf_Docking_Panel; // Mono keeps a control that left as the guider's active one
+            MdiParent = Program.mf;
             this.Dock = DockStyle.None;
-            Show();
-            mf_Expand();
+            FormBorderStyle = FormBorderStyle.Sizable;
+            MF_SplitContainer.Panel2Collapsed = true;
+            MF_SplitContainer.Panel1Collapsed = false;
             shrink_ToolStrip.Visible = false;
             this.Location = new Point((Program.mf.Size.Width) / 8, (Program.mf.Size.Height) * 3 / 8);
             Size = new Size((Program.mf.Size.Width) * 3 / 4, (Program.mf.Size.Height) / 2);
@@ -307,20 +305,16 @@ namespace DORDANOR
             this.BringToFront();
         }
 
-        /// <summary>
-        /// Expanded, the pages show; shrunk (docked), the scales' list. Mono lets both panels of
-        /// a SplitContainer be collapsed, so the other one is opened first.
-        /// </summary>
         public void mf_Expand()
         {
-            MF_SplitContainer.Panel1Collapsed = false;
             MF_SplitContainer.Panel2Collapsed = true;
+            MF_SplitContainer.Panel1Collapsed = false;
         }
 
         public void mf_Shrink()
         {
-            MF_SplitContainer.Panel2Collapsed = false;
             MF_SplitContainer.Panel1Collapsed = true;
+            MF_SplitContainer.Panel2Collapsed = false;
         }
 
         private void expand_toolStripButton_Click(object sender, EventArgs e)
