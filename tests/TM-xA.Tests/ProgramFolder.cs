@@ -23,6 +23,10 @@ namespace DORDANOR.Tests
             prepared = true;
             string from = AppDomain.CurrentDomain.BaseDirectory;
             if (Directory.Exists(Path.Combine(Dir, "Config"))) Directory.Delete(Path.Combine(Dir, "Config"), true);
+            // The start merges these into the exe's folder, reading a culture folder that is the exe's folder
+            // itself here: an earlier run's result is removed so that only the shipped files count.
+            foreach (string merged in new[] { "Combo.xml", "LabelItem.xml", "Tm.xml", "Lang.xml", "Custom.xml" })
+                File.Delete(Path.Combine(Dir, merged));
             foreach (string sub in new[] { "Config", "Resources", "ScPLU", "binary" })
                 CopyTree(Path.Combine(from, sub), Path.Combine(Dir, sub));
             foreach (string f in Directory.GetFiles(from, "*.mdb"))
