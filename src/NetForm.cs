@@ -308,11 +308,13 @@ namespace DORDANOR
         public void mf_Expand()
         {
             MF_SplitContainer.Panel2Collapsed = true;
+            MF_SplitContainer.Panel1Collapsed = false;
         }
 
         public void mf_Shrink()
         {
             MF_SplitContainer.Panel1Collapsed = true;
+            MF_SplitContainer.Panel2Collapsed = false;
         }
 
         private void expand_toolStripButton_Click(object sender, EventArgs e)
