@@ -15,11 +15,22 @@ namespace DORDANOR.Tests
     public class MasterDataTests : IDisposable
     {
         readonly MainForm mf;
+        // Every box that is not one of the program's own dialogs is answered with reply and counted, so a
+        // failure ends the test instead of waiting for a user. The program's dialogs are left to OnDialog.
+        readonly Answer answer;
+        DialogResult reply = DialogResult.OK;
+        int boxes;
 
         public MasterDataTests()
         {
             ProgramFolder.FreshDatabase();
             ProgramFolder.FreshReport();
+            answer = new Answer(f =>
+            {
+                if (f.GetType().Assembly == typeof(Program).Assembly) return f.DialogResult;
+                boxes++;
+                return reply;
+            });
             Program.right = Program.Right.Admin;
             mf = new MainForm(new string[0]);
             mf.Show();
@@ -30,6 +41,7 @@ namespace DORDANOR.Tests
         {
             foreach (Form f in mf.MdiChildren) f.Close();
             mf.Dispose();
+            answer.Dispose();
             Program.right = Program.Right.Admin;
         }
 
@@ -120,11 +132,8 @@ namespace DORDANOR.Tests
             var add = F<ToolStripButton>(f, "bindingNavigatorAddNewItem");
             Click(add); Type(F<NumericUpDown>(f, "deptIDNumericUpDown"), 5); Type(F<TextBox>(f, "nameTextBox"), "Fruit");
             Click(add); Type(F<NumericUpDown>(f, "deptIDNumericUpDown"), 5); Type(F<TextBox>(f, "nameTextBox"), "Again");
-            using (var answer = new Answer(DialogResult.OK))
-            {
-                f.Close();
-                Assert.Equal(1, answer.Count);
-            }
+            f.Close();
+            Assert.Equal(1, boxes);
             var ds = Read(d => { new DeptTableAdapter().Fill(d.Dept); return d.Dept; });
             Assert.Equal("Fruit", ds.Dept.FindByDeptID(5)["Name"]);
             Assert.Equal(1, ds.Dept.Rows.Count);
@@ -377,8 +386,9 @@ namespace DORDANOR.Tests
         {
             Form f = FaceFormWithPlus();
             OnDialog<InputForm>(i => { i.inputTextBox.Text = "Scale2"; i.DialogResult = DialogResult.OK; });
-            using (new Answer(DialogResult.Yes))
-                ProgramFolder.Call(f, "addButton_Click", null, EventArgs.Empty);
+            reply = DialogResult.Yes;
+            ProgramFolder.Call(f, "addButton_Click", null, EventArgs.Empty);
+            reply = DialogResult.OK;
             Assert.Equal("Scale2", F<ComboBox>(f, "faceListComboBox").SelectedValue);
 
             OnDialog<FaceAutoFilterForm>(a =>
@@ -441,11 +451,8 @@ namespace DORDANOR.Tests
             File.Delete(jpg);
 
             // PrintDialog answered OK; with no printer installed the print fails with a message.
-            using (var answer = new Answer(DialogResult.OK))
-            {
-                ProgramFolder.Call(f, "Print_Button_Click", null, EventArgs.Empty);
-                Assert.Equal(System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0 ? 2 : 1, answer.Count);
-            }
+            ProgramFolder.Call(f, "Print_Button_Click", null, EventArgs.Empty);
+            Assert.Equal(System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0 ? 2 : 1, boxes);
             Assert.False(f.IsDisposed);
         }
 
