@@ -325,6 +325,7 @@ namespace DORDANOR
                 {
                     if (filterForm.ShowDialog(this) == DialogResult.OK)
                     {
+                        barcodeBindingSource.MoveFirst(); // Mono keeps a position past the rows left by a filter
                         barcodeBindingSource.Filter = filterForm.FilterString;
                     }
                     else

@@ -657,6 +657,7 @@ namespace DORDANOR
                 {
                     if (filterForm.ShowDialog(this) == DialogResult.OK)
                     {
+                        classBindingSource.MoveFirst(); // Mono keeps a position past the rows left by a filter
                         classBindingSource.Filter = filterForm.FilterString;
 
                         // 一般ユーザーは給与・賞与以外の設定不可

@@ -568,7 +568,7 @@ namespace DORDANOR
             if (bindingNavigatorFilter.Checked)
             {
                 using (FilterForm popup = new FilterForm(customDataGridView))
-                    if (popup.ShowDialog(this) == DialogResult.OK) customBindingSource.Filter = popup.FilterString;
+                    if (popup.ShowDialog(this) == DialogResult.OK) { customBindingSource.MoveFirst(); customBindingSource.Filter = popup.FilterString; } // Mono keeps a position past the rows left by a filter
                     else bindingNavigatorFilter.Checked = false;
             }
             else customBindingSource.RemoveFilter();

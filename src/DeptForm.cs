@@ -187,6 +187,7 @@ namespace DORDANOR
                 {
                     if (filterForm.ShowDialog(this) == DialogResult.OK)
                     {
+                        deptBindingSource.MoveFirst(); // Mono keeps a position past the rows left by a filter
                         deptBindingSource.Filter = filterForm.FilterString;
                         if ((int)Program.right == 0)
                         {

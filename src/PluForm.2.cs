@@ -463,6 +463,7 @@ namespace DORDANOR
                 {
                     if (sf.ShowDialog(this) == DialogResult.OK)
                     {
+                        pLUBindingSource.MoveFirst(); // Mono keeps a position past the rows left by a filter
                         pLUBindingSource.Filter = sf.FilterString;
                         // When right is 0, the minUserPLUID limit is always added to the filter,
                         // so rows below that PLUID stay hidden. The else branch applies the same
@@ -508,6 +509,7 @@ namespace DORDANOR
                 {
                     // The new condition is joined to the current filter with AND, so each addition
                     // narrows the list further.
+                    pLUBindingSource.MoveFirst(); // Mono keeps a position past the rows left by a filter
                     pLUBindingSource.Filter += " AND " + sf.FilterString;
                 }
             }

@@ -863,6 +863,7 @@ namespace DORDANOR
                     {
                         // The user's filter is used as given. For Administrator, the minimum-ID
                         // condition is added to it so hidden rows stay hidden.
+                        salesmanBindingSource.MoveFirst(); // Mono keeps a position past the rows left by a filter
                         salesmanBindingSource.Filter = filterForm.FilterString;
                         //不是管理者不可編輯（用過濾器在0~100找）
                         if (Program.right == Program.Right.User)

@@ -159,6 +159,7 @@ namespace DORDANOR {
             if (bindingNavigatorFilter.Checked) {
                 using (FilterForm f = new DORDANOR.FilterForm(unitDataGridView)) {
                     if (f.ShowDialog(this) == DialogResult.OK) {
+                        unitBindingSource.MoveFirst(); // Mono keeps a position past the rows left by a filter
                         unitBindingSource.Filter = f.FilterString;
                         if (Program.right == Program.Right.User) {
                             // The cashier limit is added to whatever filter the dialog builds, so

@@ -20,6 +20,9 @@ namespace DORDANOR.Tests
         readonly Answer answer;
         DialogResult reply = DialogResult.OK;
         int boxes;
+        // Exceptions that escape the program's event handlers.
+        readonly System.Collections.Generic.List<Exception> escaped = new System.Collections.Generic.List<Exception>();
+        readonly System.Threading.ThreadExceptionEventHandler escape;
 
         public MasterDataTests()
         {
@@ -31,6 +34,8 @@ namespace DORDANOR.Tests
                 boxes++;
                 return reply;
             });
+            escape = (o, e) => escaped.Add(e.Exception);
+            Application.ThreadException += escape;
             Program.right = Program.Right.Admin;
             mf = new MainForm(new string[0]);
             mf.Show();
@@ -42,7 +47,9 @@ namespace DORDANOR.Tests
             foreach (Form f in mf.MdiChildren) f.Close();
             mf.Dispose();
             answer.Dispose();
+            Application.ThreadException -= escape;
             Program.right = Program.Right.Admin;
+            Assert.Empty(escaped);
         }
 
         static T F<T>(object o, string name) { return ProgramFolder.Field<T>(o, name); }
