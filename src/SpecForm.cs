@@ -267,6 +267,9 @@ namespace DORDANOR
                         // the default text cell empty.
                         continue;
                 }
+                // Mono's cell setter inserts rather than replaces; the old editor cell, pushed to 3, goes.
+                if (specDataGridView.Rows[i].Cells.Count > specDataGridView.Columns.Count)
+                    specDataGridView.Rows[i].Cells.RemoveAt(3);
             }
         }
 

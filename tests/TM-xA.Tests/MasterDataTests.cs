@@ -324,6 +324,7 @@ namespace DORDANOR.Tests
                 var grid = F<DataGridView>(f, "specDataGridView");
                 int row = grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells[0].Value == 900).Index;
                 Assert.Equal(1.5m, grid[2, row].Value);
+                Assert.IsType<DataGridViewCheckBoxCell>(grid[4, row]);
                 grid.Focus();
                 grid.CurrentCell = grid[2, row];
                 grid.BeginEdit(true);
