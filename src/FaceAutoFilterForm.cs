@@ -476,7 +476,6 @@ namespace DORDANOR
             this.Dept_Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.deptDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deptBindingSource)).EndInit();
-            this.pLUBindingSource.Sort = "PLUID";
             this.FAF_SplitContainer.Panel1.ResumeLayout(false);
             this.FAF_SplitContainer.Panel1.PerformLayout();
             this.FAF_SplitContainer.Panel2.ResumeLayout(false);

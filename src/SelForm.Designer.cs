@@ -180,7 +180,6 @@ namespace DORDANOR
             this.pLUBindingSource.Sort = "PLUID";
             ((System.ComponentModel.ISupportInitialize)(this.pLUDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uiDataSet)).EndInit();
-            this.pLUBindingSource.Sort = "PLUID";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -226,8 +226,6 @@ namespace MyBarItemBox
             ((System.ComponentModel.ISupportInitialize)(this.barcodeOverBindingSource1)).EndInit();
             this.barcodeOverBindingSource1.Sort = "Value";
             ((System.ComponentModel.ISupportInitialize)(this.S2_NumericUpDown)).EndInit();
-            this.barcodeSourceBindingSource1.Sort = "Value";
-            this.barcodeOverBindingSource1.Sort = "Value";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
