@@ -17,6 +17,7 @@ namespace DORDANOR.Tests
         {
             ProgramFolder.FreshDatabase();
             File.Delete(Bin);
+            Program.mf = new MainForm(new string[0]); // the wizard tells the main window of what it saved
         }
 
         static WizardForm Open()
