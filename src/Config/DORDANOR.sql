@@ -275,3 +275,11 @@ INSERT INTO [String] ([StringID], [Value], [Valid], [Visible]) VALUES (3, '', 1,
 INSERT INTO [Unit] ([UnitID], [Name], [Punit], [Pack], [Pamount]) VALUES (1, 'kg', 1, 1000, '');
 INSERT INTO [Unit] ([UnitID], [Name], [Punit], [Pack], [Pamount]) VALUES (2, 'pcs', 2, 1, '');
 INSERT INTO [Unit] ([UnitID], [Name], [Punit], [Pack], [Pamount]) VALUES (3, 'g', 1, 1, '');
+
+-- Label templates: the wizard's print-format pages list the labels of their paper type's template block
+-- (WizardForm.6.cs: item labels from 11000, sum labels from 12000, receipts from 13000; Settings
+-- minLabelID_Template..maxLabelID_Template) and clone the chosen one into a user label. One plain template
+-- each, at 8 dots per mm: the default 60x40 gap paper and the default 57 plain paper.
+INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (11000, 480, 320, 0, 'Item 60x40');
+INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (12000, 480, 320, 0, 'Sum 60x40');
+INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (13000, 456, 320, 0, 'Receipt 57');
