@@ -100,6 +100,7 @@ namespace DORDANOR
             if (step == 0)
             {
                 se_SplitContainer.Panel2Collapsed = true;
+                se_SplitContainer.Panel1Collapsed = false;
                 okButton.Text = Program.GetLang("pw_ExcelCSVImport");
             }
             else
@@ -115,6 +116,7 @@ namespace DORDANOR
                     totalPriceDataGridViewTextBoxColumn.Visible = false;
                 }
                 se_SplitContainer.Panel1Collapsed = true;
+                se_SplitContainer.Panel2Collapsed = false; // Mono leaves the other panel collapsed
                 okButton.Text = Program.GetLang("pw_OK");
             }
         }
@@ -241,8 +243,8 @@ namespace DORDANOR
 
         /// <summary>
         /// Restores the UI from the sign-encoded fields. sType &gt;= 0 means one fixed type for
-        /// every row, and a negative sType means the type is read from a column. Its absolute value
-        /// is the last type picked in the combo either way.
+        /// every row, and a negative sType means the type is read from a column. The last type picked
+        /// in the combo is sType itself or, when negative, its complement (-1 - sType).
         /// </summary>
         private void GetPara()
         {
@@ -252,7 +254,7 @@ namespace DORDANOR
             Amount_FromExcel_NumericUpDown.Value = sAmount_Col;
             UnitPrice_FromExcel_NumericUpDown.Value = sUnitPrice_Col;
 
-            Type_ComboBox.SelectedValue = Math.Abs(sType);
+            Type_ComboBox.SelectedValue = sType < 0 ? ~sType : sType;
 
             if (sType >= 0)
             {
@@ -315,9 +317,9 @@ namespace DORDANOR
             }
             else
             {
-                // Negating the selected code marks "read from column" while keeping the combo
-                // choice for next time.
-                sType = -(int)Type_ComboBox.SelectedValue;
+                // The complement of the selected code (-1 - code, negative even for 0 - Sale) marks
+                // "read from column" while keeping the combo choice for next time.
+                sType = ~(int)Type_ComboBox.SelectedValue;
             }
 
             if (Unit_FromPLUUnit_RadioButton.Checked)

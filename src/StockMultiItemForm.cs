@@ -186,6 +186,11 @@ namespace DORDANOR
 
         private void smi_DataGridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
+            // Mono commits a combo cell's display text, which the number column refuses: the chosen
+            // item's value is written instead.
+            ComboBox cb = smi_DataGridView.EditingControl as ComboBox;
+            if (cb != null && cb.SelectedValue != null)
+                ((System.Data.DataRowView)smi_DataGridView.Rows[e.RowIndex].DataBoundItem)[smi_DataGridView.Columns[e.ColumnIndex].DataPropertyName] = cb.SelectedValue;
             e.Cancel = true;
         }
 

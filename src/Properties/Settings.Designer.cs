@@ -1026,7 +1026,7 @@ namespace DORDANOR.Properties {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("-1")]
         public int stockExcel_PLU {
             get {
                 return ((int)(this["stockExcel_PLU"]));
@@ -1037,7 +1037,7 @@ namespace DORDANOR.Properties {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("-1")]
         public int stockExcel_Amount {
             get {
                 return ((int)(this["stockExcel_Amount"]));
@@ -1059,7 +1059,7 @@ namespace DORDANOR.Properties {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
         public int stockExcel_TypeCol {
             get {
                 return ((int)(this["stockExcel_TypeCol"]));
@@ -1070,7 +1070,7 @@ namespace DORDANOR.Properties {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
         public int stockExcel_UnitCol {
             get {
                 return ((int)(this["stockExcel_UnitCol"]));
@@ -1081,7 +1081,7 @@ namespace DORDANOR.Properties {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
         public int stockExcel_PLUCol {
             get {
                 return ((int)(this["stockExcel_PLUCol"]));
@@ -1092,7 +1092,7 @@ namespace DORDANOR.Properties {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
         public int stockExcel_AmountCol {
             get {
                 return ((int)(this["stockExcel_AmountCol"]));
@@ -1103,7 +1103,7 @@ namespace DORDANOR.Properties {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
         public int stockExcel_UnitPriceCol {
             get {
                 return ((int)(this["stockExcel_UnitPriceCol"]));
