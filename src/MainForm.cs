@@ -1196,7 +1196,7 @@ namespace DORDANOR
                         }
                     }
                     //save to file
-                    byte[] preByte_backup = System.Text.Encoding.UTF8.GetBytes(sb_backup.ToString());
+                    byte[] preByte_backup = System.Text.Encoding.UTF8.GetBytes(sb_backup.ToString().Replace(Environment.NewLine, "\r\n")); // restore splits at CRLF
                     RijndaelManaged rijb_backup = new RijndaelManaged();
                     rijb_backup.Key = Program.SecurityCode;
                     rijb_backup.Mode = CipherMode.ECB;

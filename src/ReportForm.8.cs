@@ -533,6 +533,9 @@ namespace DORDANOR
             {
                 logTableAdapter.FillPartByMAC(reportDataSet.Log, dr.MAC);                
                 logItemTableAdapter.FillPartByMAC(reportDataSet.LogItem, dr.MAC);
+                // Mono binds a grid's columns only when its data source is set, which it could not
+                // while no device was current.
+                reportDataGridView.DataSource = null; reportDataGridView.DataSource = logBindingSource;
             }
         }
 
