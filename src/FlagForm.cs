@@ -40,7 +40,7 @@ namespace DORDANOR
 
             flag1ComboBox.SelectedValue = Flag1;
             flag2ComboBox.SelectedValue = Flag2;
-            flag3ComboBox.SelectedValue = Flag3;
+            if (flag3ComboBox.Items.Count > 0) flag3ComboBox.SelectedValue = Flag3; // Mono's ListControl throws on an empty list
         }
 
         private void okButton_Click(object sender, EventArgs e)

@@ -297,6 +297,10 @@ namespace DORDANOR
             P0_Ethernet_toolStripButton.Text = Program.GetLang("pw_Ethernet");
             P0_TMSFile_toolStripButton.Text = Program.GetLang("pw_TMSFile");
             this.Font = Properties.Settings.Default.CustomFont;
+            // Mono's AddNew leaves the position on the old row; the new row is the last one.
+            bindingNavigatorAddNewItem.Click += delegate { vipBindingSource.MoveLast(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
+            vipBindingNavigator.ItemClicked += delegate { vipDataGridView.Focus(); VIPForm_Leave(null, null); };
 
             // The handler is attached after Fill, so loading does not write anything.
             vipTableAdapter.Fill(dordaNorDataSet.VIP);
