@@ -40,7 +40,7 @@ namespace DORDANOR
 
             flag1ComboBox.SelectedValue = Flag1;
             flag2ComboBox.SelectedValue = Flag2;
-            if (flag3ComboBox.Items.Count > 0) flag3ComboBox.SelectedValue = Flag3; // Mono's ListControl throws on an empty list
+            flag3ComboBox.SelectedValue = Flag3;
         }
 
         private void okButton_Click(object sender, EventArgs e)
@@ -84,7 +84,8 @@ namespace DORDANOR
             // rows under Flag1.
             if (flag1 == (int)PrintApp_Flag1.Special || flag1 == (int)PrintApp_Flag1.Sale)
             {
-                flag3ComboBox.DataSource = labelItemFlag2LabelItemFlag4BindingSource;
+                // Mono loses a relation two binding sources deep, so the pair's Flag4 rows are listed directly.
+                flag3ComboBox.DataSource = new System.Data.DataView(uIDataSet.LabelItem_Flag4, "Flag1 = " + flag1 + " AND Flag2 = " + flag2, "", System.Data.DataViewRowState.CurrentRows);
                 flag3ComboBox.ValueMember = "Flag4";
             }
             else

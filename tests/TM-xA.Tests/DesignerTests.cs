@@ -223,22 +223,27 @@ namespace DORDANOR.Tests
             {
                 OnDialog<FlagDesigner>(d =>
                 {
-                    var box = F<TableLayoutPanel>(d, "tableLayoutPanel").Controls[1];
-                    Click(box.Controls.OfType<BindingNavigator>().Single().AddNewItem);
-                    var grid = box.Controls.OfType<DataGridView>().Single();
-                    int row = grid.Rows.Count - 1;
-                    TypeCell(grid, row, "Flag1", 2);
-                    TypeCell(grid, row, "Flag2", 5);
-                    TypeCell(grid, row, "Display", "Unit price");
+                    foreach (object[] row in new[] { new object[] { 1, "Flag2", 5, "Unit price" }, new object[] { 3, "Flag4", 1, "kg" } })
+                    {
+                        var box = F<TableLayoutPanel>(d, "tableLayoutPanel").Controls[(int)row[0]];
+                        Click(box.Controls.OfType<BindingNavigator>().Single().AddNewItem);
+                        var grid = box.Controls.OfType<DataGridView>().Single();
+                        int last = grid.Rows.Count - 1;
+                        TypeCell(grid, last, "Flag1", 2);   // Sale
+                        TypeCell(grid, last, "Flag2", 5);
+                        TypeCell(grid, last, (string)row[1], row[2]);
+                        TypeCell(grid, last, "Display", row[3]);
+                    }
                     F<Button>(d, "okButton").PerformClick();
                 });
                 F<ToolStripMenuItem>(mf, "flagToolStripMenuItem").PerformClick();
 
-                // As the label page's flag button opens it for a Sale item, which has no Flag4 rows.
-                using (var flags = new FlagForm { Flag1 = 2, Flag2 = 5, Flag3 = 0 })
+                // As the label page's flag button opens it for an item.
+                using (var flags = new FlagForm { Flag1 = 2, Flag2 = 5, Flag3 = 1 })
                 {
                     flags.Show();
                     Assert.Equal("Unit price", F<ComboBox>(flags, "flag2ComboBox").Text);
+                    Assert.Equal("kg", F<ComboBox>(flags, "flag3ComboBox").Text);
                     flags.Close();
                 }
                 // A start merges the Config folder's file into the one beside the program.
