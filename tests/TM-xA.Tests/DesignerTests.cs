@@ -238,14 +238,23 @@ namespace DORDANOR.Tests
                 });
                 F<ToolStripMenuItem>(mf, "flagToolStripMenuItem").PerformClick();
 
-                // As the label page's flag button opens it for an item.
-                using (var flags = new FlagForm { Flag1 = 2, Flag2 = 5, Flag3 = 1 })
+                // As the label page's flag button opens it for a Sale item, on a pair with a Flag4 row and
+                // on one with none (the program goes on after an exception in a form's Load, so it is caught here).
+                var failures = new System.Collections.Generic.List<Exception>();
+                System.Threading.ThreadExceptionEventHandler record = (s, e) => failures.Add(e.Exception);
+                Application.ThreadException += record;
+                try
                 {
-                    flags.Show();
-                    Assert.Equal("Unit price", F<ComboBox>(flags, "flag2ComboBox").Text);
-                    Assert.Equal("kg", F<ComboBox>(flags, "flag3ComboBox").Text);
-                    flags.Close();
+                    using (var flags = new FlagForm { Flag1 = 2, Flag2 = 5, Flag3 = 1 })
+                    {
+                        flags.Show();
+                        Assert.Equal("Unit price", F<ComboBox>(flags, "flag2ComboBox").Text);
+                        Assert.Equal("kg", F<ComboBox>(flags, "flag3ComboBox").Text);
+                    }
+                    using (var flags = new FlagForm { Flag1 = 2, Flag2 = 0, Flag3 = 0 }) flags.Show();
                 }
+                finally { Application.ThreadException -= record; }
+                Assert.Empty(failures);
                 // A start merges the Config folder's file into the one beside the program.
                 File.Delete(Path.Combine(ProgramFolder.Dir, "LabelItem.xml"));
                 ProgramFolder.Invoke("MergeXML", "LabelItem.xml");
