@@ -41,12 +41,6 @@ namespace DORDANOR.Tests
         [Fact]
         public void LabelPageClonesTheTemplateAndSavesLabelAndBarcode()
         {
-            var ds = new DORDANORDataSet();
-            DORDANORDataSet.LabelRow template = ds.Label.NewLabelRow();
-            template.LabelID = 11000; template.Width = 480; template.Height = 320; template.Version = 0; template.Name = "60x40";
-            ds.Label.AddLabelRow(template);
-            new LabelTableAdapter().Update(ds.Label);
-
             using (new Answer(DialogResult.OK))
             using (WizardForm w = Open())
             {
