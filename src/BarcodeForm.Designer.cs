@@ -179,7 +179,6 @@ namespace DORDANOR
             // 
             this.barcodeFormatBindingSource.DataMember = "Barcode_Format";
             this.barcodeFormatBindingSource.DataSource = this.uIDataSet;
-            this.barcodeFormatBindingSource.Sort = "Value";
             // 
             // uIDataSet
             // 
@@ -203,7 +202,6 @@ namespace DORDANOR
             // 
             this.barcodeCheckBindingSource.DataMember = "Barcode_Check";
             this.barcodeCheckBindingSource.DataSource = this.uIDataSet;
-            this.barcodeCheckBindingSource.Sort = "Value";
             // 
             // barcodeBindingSource
             // 
@@ -649,13 +647,16 @@ namespace DORDANOR
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BarcodeForm_FormClosing);
             this.Load += new System.EventHandler(this.BarForm_Load);
             this.Leave += new System.EventHandler(this.BarcodeForm_Leave);
+            this.Deactivate += new System.EventHandler(this.BarcodeForm_Leave); // Mono raises no Leave when another MDI child is activated
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);
             this.splitContainer.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.barcodeDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barcodeFormatBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).EndInit();
+            this.barcodeFormatBindingSource.Sort = "Value";
             ((System.ComponentModel.ISupportInitialize)(this.barcodeCheckBindingSource)).EndInit();
+            this.barcodeCheckBindingSource.Sort = "Value";
             ((System.ComponentModel.ISupportInitialize)(this.barcodeBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).EndInit();
             this.tabControl.ResumeLayout(false);

@@ -209,7 +209,6 @@ namespace DORDANOR
             // 
             this.deptBindingSource.DataMember = "Dept";
             this.deptBindingSource.DataSource = this.dordaNorDataSet;
-            this.deptBindingSource.Sort = "DeptID";
             // 
             // dordaNorDataSet
             // 
@@ -415,6 +414,7 @@ namespace DORDANOR
             this.FormClosing += new FormClosingEventHandler(this.ClassForm_FormClosing);
             this.Load += new System.EventHandler(this.ClassForm_Load);
             this.Leave += new EventHandler(this.ClassForm_Leave);
+            this.Deactivate += new EventHandler(this.ClassForm_Leave); // Mono raises no Leave when another MDI child is activated
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);
             this.splitContainer.Panel2.PerformLayout();
@@ -422,6 +422,7 @@ namespace DORDANOR
             ((System.ComponentModel.ISupportInitialize)(this.classDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deptBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).EndInit();
+            this.deptBindingSource.Sort = "DeptID";
             ((System.ComponentModel.ISupportInitialize)(this.classBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.classIDNumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.classBindingNavigator)).EndInit();
@@ -506,6 +507,10 @@ namespace DORDANOR
             P0_TMSFile_toolStripButton.Text = Program.GetLang("pw_TMSFile");
 
             Font = Properties.Settings.Default.CustomFont;
+            // Mono's AddNew leaves the position on the old row; the new row is the last one.
+            bindingNavigatorAddNewItem.Click += delegate { classBindingSource.MoveLast(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
+            classBindingNavigator.ItemClicked += delegate { classDataGridView.Focus(); ClassForm_Leave(null, null); };
 
             // 一般ユーザーは給与・賞与以外の設定不可
             if (Program.right == 0)
@@ -652,6 +657,7 @@ namespace DORDANOR
                 {
                     if (filterForm.ShowDialog(this) == DialogResult.OK)
                     {
+                        classBindingSource.MoveFirst(); // Mono keeps a position past the rows left by a filter
                         classBindingSource.Filter = filterForm.FilterString;
 
                         // 一般ユーザーは給与・賞与以外の設定不可

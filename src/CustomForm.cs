@@ -81,6 +81,10 @@ namespace DORDANOR
             P0_TMSFile_toolStripButton.Text = Program.GetLang("pw_TMSFile");
 
             this.Font = DORDANOR.Properties.Settings.Default.CustomFont;
+            // Mono's AddNew leaves the position on the old row; the new row is the last one.
+            bindingNavigatorAddNewItem.Click += delegate { customBindingSource.MoveLast(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
+            customBindingNavigator.ItemClicked += delegate { customDataGridView.Focus(); CustomForm_Leave(null, null); };
 
             this.Text = _customRow.Display;
 
@@ -112,7 +116,7 @@ namespace DORDANOR
             }
         }
 
-        private void CustomForm_FormClosed(object sender, FormClosedEventArgs e)
+        private void CustomForm_FormClosed(object sender, EventArgs e)
         {
             // Handlers are removed before the final save so that the Update in SaveData does not
             // also run through Custom_CustomRowChanged.
@@ -564,7 +568,7 @@ namespace DORDANOR
             if (bindingNavigatorFilter.Checked)
             {
                 using (FilterForm popup = new FilterForm(customDataGridView))
-                    if (popup.ShowDialog(this) == DialogResult.OK) customBindingSource.Filter = popup.FilterString;
+                    if (popup.ShowDialog(this) == DialogResult.OK) { customBindingSource.MoveFirst(); customBindingSource.Filter = popup.FilterString; } // Mono keeps a position past the rows left by a filter
                     else bindingNavigatorFilter.Checked = false;
             }
             else customBindingSource.RemoveFilter();
@@ -582,7 +586,7 @@ namespace DORDANOR
             Program.mf.PopMdiChild_Ethernet_Hold(false, false, false, false, false, false, false, false, false, false, false, _customRow._Table == "Custom1", _customRow._Table == "Custom2", _customRow._Table == "Custom3", _customRow._Table == "Custom4", false);
 
             // When the network window is docked, this form is restored to normal size and closed,
-            // which also runs the save in FormClosed.
+            // which also runs the save in FormClosing.
             if (Program.mf.m_netForm.mf_Docked)
             {
                 this.WindowState = FormWindowState.Normal;

@@ -126,6 +126,7 @@ namespace DORDANOR
         {
             WizardForm_Load(this, EventArgs.Empty);
             labelBindingNavigator.Items.AddRange(items);
+            PT_EditClone_Button.Text = Program.GetLang("pw_Edit");
             pt_Panel.Visible = true;
             pt_Editing = false;
             PT_Edit_Check();

@@ -123,6 +123,8 @@ namespace DORDANOR
 			indexToolStripMenuItem.Text = Program.GetLang("pw_IndexBarcode");
 			this.FilterAdd_ToolStripButton.Visible = false;
 			this.Font = DORDANOR.Properties.Settings.Default.CustomFont;
+			// Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
+			this.pLUBindingNavigator.ItemClicked += delegate { this.pLUDataGridView.Focus(); this.PluForm_Leave(null, null); };
 			if (Program.right == Program.Right.User)
 			{
 				this.pLUBindingSource.Filter = ("PLUID >= " + DORDANOR.Properties.Settings.Default.minUserPLUID + "AND PLUID <=" + DORDANOR.Properties.Settings.Default.maxUserPLUID);
@@ -488,6 +490,7 @@ namespace DORDANOR
 		private void bindingNavigatorAddNewItem_Click(object sender, System.EventArgs e)
 		{
 			DORDANORDataSet.PLURow pLURow = (DORDANORDataSet.PLURow)((System.Data.DataRowView)pLUBindingSource.AddNew()).Row;
+			pLUBindingSource.MoveLast(); // Mono's AddNew leaves the position on the old row
 			if (pLURow != null)
 			{
 				pLURow.UnitID = DORDANOR.Properties.Settings.Default.defaultUnitID;

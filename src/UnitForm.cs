@@ -60,6 +60,10 @@ namespace DORDANOR {
             punitLabel.Text = Program.GetLang("pw_BaseUnit") + ":";
             unitIDLabel.Text = Program.GetLang("pw_Number") + ":";
             this.Font = Properties.Settings.Default.CustomFont;
+            // Mono's AddNew leaves the position on the old row; the new row is the last one.
+            bindingNavigatorAddNewItem.Click += delegate { unitBindingSource.MoveLast(); };
+            // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
+            unitBindingNavigator.ItemClicked += delegate { unitDataGridView.Focus(); UnitForm_Leave(null, null); };
 
             if (Program.right == Program.Right.User) {
                 // Cashiers only see their own range of units and cannot change a unit's base unit
@@ -155,6 +159,7 @@ namespace DORDANOR {
             if (bindingNavigatorFilter.Checked) {
                 using (FilterForm f = new DORDANOR.FilterForm(unitDataGridView)) {
                     if (f.ShowDialog(this) == DialogResult.OK) {
+                        unitBindingSource.MoveFirst(); // Mono keeps a position past the rows left by a filter
                         unitBindingSource.Filter = f.FilterString;
                         if (Program.right == Program.Right.User) {
                             // The cashier limit is added to whatever filter the dialog builds, so
