@@ -116,9 +116,9 @@ namespace DORDANOR
             string name = sgrow.GID.ToString() + " - " + sgrow.Name;
             if (MessageBox.Show(this, string.Format(Program.GetLang("pw_Delete_0__"), name), Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
-                // Removing the grid row deletes the bound SGroup row; the adapters below then
-                // write the change.
-                sGroupDataGridView.Rows.Remove(sGroupDataGridView.CurrentRow);
+                // Deleting the bound SGroup row (Mono's grid does not delete it for Rows.Remove);
+                // the adapters below then write the change.
+                sgrow.Delete();
 
                 try
                 {
