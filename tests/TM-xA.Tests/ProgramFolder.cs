@@ -35,6 +35,7 @@ namespace DORDANOR.Tests
             Properties.Settings.Default.configFolder = "Default";
             Properties.Settings.Default.configName = "Default";
             Properties.Settings.Default.configEncoding = "utf-8";
+            Properties.Settings.Default.Save(); // as ConfigForm saves them: the merge reloads the saved settings
             Invoke("MergeConfig");
         }
 

@@ -48,6 +48,7 @@ namespace DORDANOR.Tests
             {
                 File.Delete(lang);
                 Program.ForLang.Lang.Clear();
+                Program.ForLang.Lang.ReadXml(Path.Combine(Dir, "Config", "Lang.xml")); // the shipped rows (file-dialog filters) for the tests after this one
             }
         }
 
