@@ -84,7 +84,8 @@ namespace DORDANOR
             // rows under Flag1.
             if (flag1 == (int)PrintApp_Flag1.Special || flag1 == (int)PrintApp_Flag1.Sale)
             {
-                flag3ComboBox.DataSource = labelItemFlag2LabelItemFlag4BindingSource;
+                // Mono loses a relation two binding sources deep, so the pair's Flag4 rows are listed directly.
+                flag3ComboBox.DataSource = new System.Data.DataView(uIDataSet.LabelItem_Flag4, "Flag1 = " + flag1 + " AND Flag2 = " + flag2, "", System.Data.DataViewRowState.CurrentRows);
                 flag3ComboBox.ValueMember = "Flag4";
             }
             else
