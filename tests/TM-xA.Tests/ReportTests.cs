@@ -18,7 +18,7 @@ namespace DORDANOR.Tests
         {
             ProgramFolder.FreshDatabase();
             ProgramFolder.FreshReport();
-            if (Program.mf == null) Program.mf = new MainForm(new string[0]);
+            Program.mf = new MainForm(new string[0]); // a fresh main window, as each start has
         }
 
         static string Line(params object[] fields) { return string.Join("\t", fields) + "\t\n"; }
