@@ -200,5 +200,13 @@ namespace DORDANOR.Tests
                 Assert.Null(mf.startup);
             }
         }
+
+        [Fact]
+        public void SavedSettingsKeepTheDefaultsOfTheOnesNotChanged()
+        {
+            Properties.Settings.Default.Save();
+            Properties.Settings.Default.Reload();
+            Assert.Equal("HH:mm:ss", Properties.Settings.Default.gen_dtType_Time);
+        }
     }
 }
