@@ -48,6 +48,7 @@ namespace DORDANOR.Tests
             {
                 File.Delete(lang);
                 Program.ForLang.Lang.Clear();
+                Program.ForLang.Lang.ReadXml(Path.Combine(Dir, "Config", "Lang.xml")); // the shipped rows (file-dialog filters) for the tests after this one
             }
         }
 
@@ -198,6 +199,14 @@ namespace DORDANOR.Tests
                 mf.SetStartup(null);
                 Assert.Null(mf.startup);
             }
+        }
+
+        [Fact]
+        public void SavedSettingsKeepTheDefaultsOfTheOnesNotChanged()
+        {
+            Properties.Settings.Default.Save();
+            Properties.Settings.Default.Reload();
+            Assert.Equal("HH:mm:ss", Properties.Settings.Default.gen_dtType_Time);
         }
     }
 }
