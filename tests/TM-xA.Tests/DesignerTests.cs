@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DORDANOR.DORDANORDataSetTableAdapters;
 using Xunit;
+using static DORDANOR.Tests.UserInput;
 
 namespace DORDANOR.Tests
 {
@@ -41,24 +42,6 @@ namespace DORDANOR.Tests
             return mf.ActiveMdiChild;
         }
 
-        static void Type(Control c, object value)
-        {
-            c.Focus();
-            Application.DoEvents();
-            if (c is NumericUpDown) ((NumericUpDown)c).Value = Convert.ToDecimal(value);
-            else if (c is ComboBox) ((ComboBox)c).SelectedValue = value;
-            else c.Text = (string)value;
-            Application.DoEvents();
-        }
-
-        // A mouse click on a tool strip button raises the strip's ItemClicked before the button's Click.
-        static void Click(ToolStripItem item)
-        {
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(item.Owner, new object[] { new ToolStripItemClickedEventArgs(item) });
-            item.PerformClick();
-            Application.DoEvents();
-        }
 
         // Types into a grid cell and leaves the cell, as a user does.
         static void TypeCell(DataGridView grid, int row, object column, object value)

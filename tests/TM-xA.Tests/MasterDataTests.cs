@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DORDANOR.DORDANORDataSetTableAdapters;
 using Xunit;
+using static DORDANOR.Tests.UserInput;
 
 namespace DORDANOR.Tests
 {
@@ -61,25 +62,6 @@ namespace DORDANOR.Tests
             return mf.ActiveMdiChild;
         }
 
-        // What a user does with the mouse and keyboard: the control takes the focus, then gets its value.
-        static void Type(Control c, object value)
-        {
-            c.Focus();
-            Application.DoEvents();
-            if (c is NumericUpDown) ((NumericUpDown)c).Value = Convert.ToDecimal(value);
-            else if (c is ComboBox) ((ComboBox)c).SelectedValue = value;
-            else c.Text = (string)value;
-            Application.DoEvents();
-        }
-
-        // A mouse click on a tool strip button raises the strip's ItemClicked before the button's Click.
-        static void Click(ToolStripItem item)
-        {
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(item.Owner, new object[] { new ToolStripItemClickedEventArgs(item) });
-            item.PerformClick();
-            Application.DoEvents();
-        }
 
         // Acts on the program's own dialog of type T once it is shown modally.
         static void OnDialog<T>(Action<T> act) where T : Form

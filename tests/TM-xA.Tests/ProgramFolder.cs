@@ -106,4 +106,28 @@ namespace DORDANOR.Tests
 
         public void Dispose() { timer.Dispose(); }
     }
+
+    // What a user does with the mouse and keyboard, for the tests that drive the program's forms.
+    static class UserInput
+    {
+        // The control takes the focus, then gets its value.
+        public static void Type(Control c, object value)
+        {
+            c.Focus();
+            Application.DoEvents();
+            if (c is NumericUpDown) ((NumericUpDown)c).Value = Convert.ToDecimal(value);
+            else if (c is ComboBox) ((ComboBox)c).SelectedValue = value;
+            else c.Text = (string)value;
+            Application.DoEvents();
+        }
+
+        // A mouse click on a tool strip button raises the strip's ItemClicked before the button's Click.
+        public static void Click(ToolStripItem item)
+        {
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(item.Owner, new object[] { new ToolStripItemClickedEventArgs(item) });
+            item.PerformClick();
+            Application.DoEvents();
+        }
+    }
 }
