@@ -119,7 +119,13 @@ namespace DORDANOR
             // empty list Mono raises no CurrentChanged, so the segment boxes are loaded here too.
             bindingNavigatorAddNewItem.Click += delegate { barcodeBindingSource.MoveLast(); barcodeBindingSource_CurrentChanged(null, null); };
             // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
-            barcodeBindingNavigator.ItemClicked += delegate { barcodeDataGridView.Focus(); BarcodeForm_Leave(null, null); };
+            barcodeBindingNavigator.ItemClicked += delegate
+            {
+                barcodeDataGridView.Focus();
+                // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+                try { BarcodeForm_Leave(null, null); }
+                catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); barcodeBindingSource.CancelEdit(); }
+            };
 
             if (Program.right == Program.Right.User)
             {

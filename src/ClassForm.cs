@@ -510,7 +510,13 @@ namespace DORDANOR
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { classBindingSource.MoveLast(); };
             // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
-            classBindingNavigator.ItemClicked += delegate { classDataGridView.Focus(); ClassForm_Leave(null, null); };
+            classBindingNavigator.ItemClicked += delegate
+            {
+                classDataGridView.Focus();
+                // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+                try { ClassForm_Leave(null, null); }
+                catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); classBindingSource.CancelEdit(); }
+            };
 
             // 一般ユーザーは給与・賞与以外の設定不可
             if (Program.right == 0)

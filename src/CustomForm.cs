@@ -84,7 +84,13 @@ namespace DORDANOR
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { customBindingSource.MoveLast(); };
             // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
-            customBindingNavigator.ItemClicked += delegate { customDataGridView.Focus(); CustomForm_Leave(null, null); };
+            customBindingNavigator.ItemClicked += delegate
+            {
+                customDataGridView.Focus();
+                // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+                try { CustomForm_Leave(null, null); }
+                catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); customBindingSource.CancelEdit(); }
+            };
 
             this.Text = _customRow.Display;
 

@@ -264,7 +264,7 @@ namespace DORDANOR
             {
                 if (string.Compare(args[index], "-SystemTray", true) == 0)
                 {
-                    SystemTray();
+                    Shown += delegate { SystemTray(); }; // hidden once shown: the show that follows Load makes a window hidden in Load visible again
                     break;
                 }
             }
@@ -308,7 +308,7 @@ namespace DORDANOR
             {
                 var key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
                 if(para!=null) key.SetValue("TM-xA", "\"" + System.Windows.Forms.Application.ExecutablePath + "\" " + para);
-                    else key.DeleteValue("TM-xA");
+                    else key.DeleteValue("TM-xA", false);
             }
             catch (Exception error) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + error.Message, Program.GetLang("pw_TM_xAManagementProgram") + Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); }
             GetStartup();
@@ -529,6 +529,9 @@ namespace DORDANOR
 
         void closeAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // The docked windows close with the guider: they are undocked first, as a change of right does, so their menus and tiles open them again.
+            if (m_netForm != null && !m_netForm.IsDisposed && m_netForm.mf_Docked) mf_Dock_Ethernet(false);
+            if (m_reportForm != null && !m_reportForm.IsDisposed && m_reportForm.mf_Docked) mf_Dock_Report(false);
             foreach (Form theForm in this.MdiChildren)
             {
                 theForm.Close();
@@ -721,10 +724,12 @@ namespace DORDANOR
         void langToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.MainForm_Close(2);
+            noTrayIcon = true; // ConfigForm's OK restarts the program: this window's close (UserClosing under Mono) must end it
             using (ConfigForm configForm = new ConfigForm())
             {
                 configForm.ShowDialog(this);
             }
+            noTrayIcon = Settings.Default.reboot;
         }
         #endregion "change right"
 

@@ -5,8 +5,8 @@ using DORDANOR.DORDANORDataSetTableAdapters;
 namespace DORDANOR
 {
     /// <summary>
-    /// Changes the admin (Password row 0) and user (row 1) passwords in the working DORDANOR.mdb,
-    /// then stores that file as Config\_DORDANOR.mdb, which ManagerForm reads at login.
+    /// Shows the admin (Password row 0) and user (row 1) passwords of Config\_DORDANOR.mdb, which ManagerForm
+    /// reads at login, writes them to the working DORDANOR.mdb and stores that file as Config\_DORDANOR.mdb.
     /// </summary>
     public class PasswordForm : Form
     {
@@ -116,6 +116,8 @@ namespace DORDANOR
 
             using (PasswordTableAdapter adapter = new PasswordTableAdapter())
             {
+                // The passwords are those of the store that ManagerForm reads at login, not of the current data file.
+                adapter.Connection.ConnectionString = adapter.Connection.ConnectionString.Replace("DORDANOR.mdb", @"Config\_DORDANOR.mdb");
                 adapter.Fill(dordaNorDataSet.Password);
             }
             adminTextBox.Text = dordaNorDataSet.Password.FindByID(0).Pass;
@@ -128,6 +130,8 @@ namespace DORDANOR
             {
                 dordaNorDataSet.Password.FindByID(0).Pass = adminTextBox.Text;
                 dordaNorDataSet.Password.FindByID(1).Pass = userTextBox.Text;
+                // Both are written, the unchanged one too: SavePassword stores the whole working file.
+                foreach (DORDANORDataSet.PasswordRow row in dordaNorDataSet.Password) if (row.RowState == System.Data.DataRowState.Unchanged) row.SetModified();
                 using (PasswordTableAdapter adapter = new PasswordTableAdapter())
                 {
                     adapter.Update(dordaNorDataSet.Password);

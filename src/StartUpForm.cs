@@ -220,6 +220,8 @@ namespace DORDANOR
             CloseTray_CheckBox.Text = Program.GetLang("pw_HideToSystemTrayWhenClose");
             if (target != null)
             {
+                    // With neither -A2A nor -A3A the start is a normal one (Mono checks no radio button by itself).
+                    Normal_RadioButton.Checked = true;
                     // Tokens are split on spaces and matched exactly, and their order does not
                     // matter. Unknown tokens are ignored.
                     string [] cmds = target.Split(' ');

@@ -63,7 +63,13 @@ namespace DORDANOR {
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { unitBindingSource.MoveLast(); };
             // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
-            unitBindingNavigator.ItemClicked += delegate { unitDataGridView.Focus(); UnitForm_Leave(null, null); };
+            unitBindingNavigator.ItemClicked += delegate
+            {
+                unitDataGridView.Focus();
+                // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+                try { UnitForm_Leave(null, null); }
+                catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); unitBindingSource.CancelEdit(); }
+            };
 
             if (Program.right == Program.Right.User) {
                 // Cashiers only see their own range of units and cannot change a unit's base unit

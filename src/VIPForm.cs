@@ -300,7 +300,13 @@ namespace DORDANOR
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { vipBindingSource.MoveLast(); };
             // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
-            vipBindingNavigator.ItemClicked += delegate { vipDataGridView.Focus(); VIPForm_Leave(null, null); };
+            vipBindingNavigator.ItemClicked += delegate
+            {
+                vipDataGridView.Focus();
+                // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+                try { VIPForm_Leave(null, null); }
+                catch (Exception ex) { ShowError(ex); vipBindingSource.CancelEdit(); }
+            };
 
             // The handler is attached after Fill, so loading does not write anything.
             vipTableAdapter.Fill(dordaNorDataSet.VIP);

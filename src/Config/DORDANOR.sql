@@ -269,6 +269,31 @@ INSERT INTO [Password] ([ID], [Pass]) VALUES (1, 'user');
 INSERT INTO [String] ([StringID], [Value], [Valid], [Visible]) VALUES (2, '', 1, 1);
 INSERT INTO [String] ([StringID], [Value], [Valid], [Visible]) VALUES (3, '', 1, 1);
 
+-- Spec: one row for each Spec_Info row of Tm.xml, value 0, all of them Visible there (SpecForm's Load).
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (69, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (74, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (83, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (100, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (101, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (110, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (118, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (131, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (138, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (185, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (186, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (187, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (190, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (191, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (192, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (193, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (194, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (195, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (202, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (203, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (279, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (282, 0, 1, 1);
+INSERT INTO [Spec] ([SpecID], [Value], [Valid], [Visible]) VALUES (283, 0, 1, 1);
+
 -- Units the code names: 1 is the default unit of a new PLU (Settings defaultUnitID, Report_DefaultWeight),
 -- stock counts a PLU of unit 0 or 1 in unit 3, and an unknown operation unit of 20 or more in unit 2
 -- (Program.RDS_Stock_Add). Punit 1 is weight and 2 count (Combo.xml Unit_Type); Pack is the size in the base.

@@ -283,6 +283,29 @@ namespace DORDANOR.Tests
         }
 
         [Fact]
+        public void SpecFormListsEverySettingOfTmXmlOnAFreshDataFile()
+        {
+            Form f = Open("specToolStripMenuItem");
+            var info = new UIDataSet();
+            info.Spec_Info.ReadXml(Path.Combine(ProgramFolder.Dir, "Tm.xml"));
+            Assert.Equal(info.Spec_Info.Rows.Count, F<DataGridView>(f, "specDataGridView").Rows.Count);
+        }
+
+        [Fact]
+        public void ADuplicateNumberEndedByANavigatorButtonIsRefused()
+        {
+            Form f = Open("unitToolStripMenuItem");
+            Click(F<ToolStripButton>(f, "bindingNavigatorAddNewItem"));
+            Type(F<NumericUpDown>(f, "unitIDNumericUpDown"), 1); Type(F<TextBox>(f, "nameTextBox"), "again");
+            Click(F<ToolStripButton>(f, "bindingNavigatorMoveFirstItem"));
+            f.Close();
+            Assert.Equal(1, boxes);
+            var ds = Read(d => { new UnitTableAdapter().Fill(d.Unit); return d.Unit; });
+            Assert.Equal("kg", ds.Unit.FindByUnitID(1).Name);
+            Assert.Equal(3, ds.Unit.Rows.Count);
+        }
+
+        [Fact]
         public void SpecFormPacksADecimalSettingIntoItsValue()
         {
             string tm = Path.Combine(ProgramFolder.Dir, "Tm.xml");
@@ -291,15 +314,12 @@ namespace DORDANOR.Tests
                 "<Spec_Info><SpecID>900</SpecID><Display>Tare</Display><Type>3</Type><Visible>true</Visible></Spec_Info></UIDataSet>"));
             try
             {
-                // Spec rows come into the database from a scale or a TMS file.
+                // A setting the template lacks comes into the database from a scale or a TMS file.
                 var seed = new DORDANORDataSet();
-                foreach (int id in new[] { 69, 900 })
-                {
-                    DORDANORDataSet.SpecRow r = seed.Spec.NewSpecRow();
-                    r.SpecID = id;
-                    r["Value"] = id == 900 ? Program.DecimalInInt(1.5m) : 1;
-                    seed.Spec.AddSpecRow(r);
-                }
+                DORDANORDataSet.SpecRow tare = seed.Spec.NewSpecRow();
+                tare.SpecID = 900;
+                tare["Value"] = Program.DecimalInInt(1.5m);
+                seed.Spec.AddSpecRow(tare);
                 new SpecTableAdapter().Update(seed.Spec);
 
                 Form f = Open("specToolStripMenuItem");

@@ -139,6 +139,17 @@ namespace DORDANOR.Tests
                 }
                 Assert.Equal(DialogResult.None, Login("admin", "admin"));
                 Assert.Equal(DialogResult.OK, Login("admin", "secret"));
+                // The login put the data file, which keeps the template's passwords, in place: the form shows the
+                // store's, and a change of the user password keeps the admin one.
+                using (var f = new PasswordForm())
+                {
+                    f.Show();
+                    Assert.Equal("secret", ProgramFolder.Field<TextBox>(f, "adminTextBox").Text);
+                    ProgramFolder.Field<TextBox>(f, "userTextBox").Text = "clerk";
+                    ProgramFolder.Call(f, "okButton_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(DialogResult.OK, Login("admin", "secret"));
+                Assert.Equal(DialogResult.OK, Login("user", "clerk"));
             }
             finally
             {
@@ -186,6 +197,32 @@ namespace DORDANOR.Tests
             finally
             {
                 Program.mf.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AfterCloseAllTheReopenedGuidersTilesDockEthernetAndReportAgain()
+        {
+            MainForm previous = Program.mf;
+            Properties.Settings.Default.gen_DockingEthernet = Properties.Settings.Default.gen_DockingReport = false;
+            var mf = Program.mf = new MainForm(new string[0]);
+            try
+            {
+                mf.Show();
+                mf.Guider_Click_Ethernet();
+                mf.Guider_Click_Report();
+                ProgramFolder.Field<ToolStripMenuItem>(mf, "closeAllToolStripMenuItem").PerformClick();
+                mf.mf_Dock_Guider_Judge(); // as Advanced Setting's OK reopens it
+                mf.Guider_Click_Ethernet();
+                mf.Guider_Click_Report();
+                Assert.Same(mf.m_guiderForm.ur_Panel, mf.m_netForm.Parent);
+                Assert.Same(mf.m_guiderForm.d_Panel, mf.m_reportForm.Parent);
+            }
+            finally
+            {
+                mf.Dispose();
+                Program.mf = previous;
+                Properties.Settings.Default.gen_DockingEthernet = Properties.Settings.Default.gen_DockingReport = true;
             }
         }
 
