@@ -394,6 +394,7 @@ namespace DORDANOR
                 if (f.ShowDialog(this) == DialogResult.OK)
                 {
                     DataSet_Refresh("Report");
+                    DataSet_Refresh_DoAll(true); // the reload that waits for Enter, which Mono does not raise after the dialog
                     sGroupBindingSource.Position = current_position;
                 }
             }
@@ -440,6 +441,7 @@ namespace DORDANOR
                 if (f.ShowDialog(this) == DialogResult.OK)
                 {
                     DataSet_Refresh("Report");
+                    DataSet_Refresh_DoAll(true); // the reload that waits for Enter, which Mono does not raise after the dialog
                     sGroupBindingSource.Position = current_position;
                 }
             }

@@ -227,6 +227,29 @@ namespace DORDANOR.Tests
             Assert.Equal("PC-1", rds.Log.Single().MAC);
         }
 
+        [Fact]
+        public void StockEditedInItsDialogShowsInTheStockTabAtOnce()
+        {
+            var ds = new DORDANORDataSet();
+            DORDANORDataSet.PLURow plu = ds.PLU.NewPLURow();
+            plu.PLUID = 100; plu.Name = "Bread"; plu.UnitID = 2; plu.ClassID = 1; plu.Cost = 0; plu.Tax = 0; plu.TaxType = 0;
+            ds.PLU.AddPLURow(plu);
+            new DORDANORDataSetTableAdapters.PLUTableAdapter().Update(ds.PLU);
+            ProgramFolder.Call(Program.mf, "MainForm_DatabaseInit");
+            using (ReportForm f = Open())
+            {
+                Import(f, Tms("0011223344AA", Receipt(1, 1, 100, 2, "500,2")));
+                using (new Fill<StockMultiItemForm>(s =>
+                {
+                    ReportDataSet.StockMultiItemRow r = ProgramFolder.Field<ReportDataSet>(s, "reportDataSet").StockMultiItem.FindByPLU(100);
+                    r.Type = (int)Program.Type_All.Stocktaking;
+                    r.Amount = 12;
+                }))
+                    ProgramFolder.Call(f, "editStock_ToolStripButton_Click", null, EventArgs.Empty);
+                Assert.Equal(12m, ProgramFolder.Field<ReportDataSet>(f, "reportDataSet").Stock.FindByGIDPLU(1, 100).Amount);
+            }
+        }
+
         // Runs MainForm.mf_quit in a domain of its own: there Application.Restart, which ends each
         // of these jobs, refuses to start a second test host. The MainForm gets no window there (a
         // second domain's X error handler would outlive the domain), only the adapters mf_quit uses.
