@@ -138,7 +138,7 @@ namespace DORDANOR
             bool equal = field == "[Device].[GID]" || field == "[Device].[MAC]" || field == "[LogItem].[Type]";
             if (range)
                 opComboBox.SelectedItem = "BETWEEN";
-            else if (equal)
+            else if (equal || !opComboBox.Enabled)
                 opComboBox.SelectedItem = "=";
             opComboBox.Enabled = !range && !equal;
             opComboBox_SelectedIndexChanged(null, null);
@@ -154,6 +154,11 @@ namespace DORDANOR
             string field = fieldComboBox.SelectedValue as string;
             if (field == null)
                 return;
+            if (expr1TextBox.Text.Length == 0 || (expr2TextBox.Enabled && expr2TextBox.Text.Length == 0))
+            {
+                MessageBox.Show(this, Program.GetLang("pw_Failed_NoValidData") + Environment.NewLine + Environment.NewLine, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             string display = fieldComboBox.Text;
             ExprRow.Not = notCheckBox.Checked;
             ExprRow.AndOr = andOrComboBox.Text;

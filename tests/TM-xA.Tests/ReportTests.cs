@@ -250,6 +250,23 @@ namespace DORDANOR.Tests
             }
         }
 
+        [Fact]
+        public void ExpressionWithAnEmptyValueIsRefusedAndTheDateRangeOperatorIsNotKept()
+        {
+            using (var e = new ExprForm { ExprRow = new ReportDataSet().Expr.NewExprRow() })
+            using (var box = new Answer(DialogResult.OK))
+            {
+                e.Show();
+                ComboBox field = ProgramFolder.Field<ComboBox>(e, "fieldComboBox");
+                field.SelectedValue = "[Log].[DateTime]";
+                field.SelectedValue = "[LogItem].[PLU]";
+                Assert.Equal("=", ProgramFolder.Field<ComboBox>(e, "opComboBox").Text);
+                ProgramFolder.Field<Button>(e, "okButton").PerformClick();
+                Assert.Equal(1, box.Count); // the error box
+                Assert.NotEqual(DialogResult.OK, e.DialogResult);
+            }
+        }
+
         // Runs MainForm.mf_quit in a domain of its own: there Application.Restart, which ends each
         // of these jobs, refuses to start a second test host. The MainForm gets no window there (a
         // second domain's X error handler would outlive the domain), only the adapters mf_quit uses.
