@@ -267,6 +267,20 @@ namespace DORDANOR.Tests
             }
         }
 
+        [Fact]
+        public void GroupAndDeviceFiltersReadWithTheirFieldNames()
+        {
+            ProgramFolder.Call(Program.mf, "MainForm_DatabaseInit");
+            using (ReportForm f = Open())
+            {
+                Import(f, Tms("0011223344AA", Receipt(1, 1, 100, 2, "500,2")));
+                ProgramFolder.Field<CheckBox>(f, "groupCheckBox").Checked = true;
+                ProgramFolder.Field<CheckBox>(f, "tableCheckBox").Checked = true;
+                ProgramFolder.Call(f, "filterButton_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "GID", "DeviceMAC" }, ProgramFolder.Field<ReportDataSet>(f, "reportDataSet").Expr.Select(r => r.Display.Split(' ')[0]));
+            }
+        }
+
         // Runs MainForm.mf_quit in a domain of its own: there Application.Restart, which ends each
         // of these jobs, refuses to start a second test host. The MainForm gets no window there (a
         // second domain's X error handler would outlive the domain), only the adapters mf_quit uses.
