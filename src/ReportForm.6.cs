@@ -354,6 +354,7 @@ namespace DORDANOR
                             reportDataSet.Device.AddDeviceRow(devrow);
                             this.deviceTableAdapter.Update(reportDataSet.Device);
                             DataSet_Update("Report");
+                            devrow = reportDataSet.Device.FindByMAC(mac); // the refill above took the added row out
                         }
                         else
                         {
