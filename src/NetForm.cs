@@ -156,13 +156,7 @@ namespace DORDANOR
             shrink_toolStripButton.Text = Program.GetLang("pw_Shrink");
             Font = Settings.Default.CustomFont;
 
-            string[] labels = SaveForm.Labels();
-            for (int i = 0; i < labels.Length; i++)
-                if (labels[i].Length > 0)
-                {
-                    tableFlags.Add(i);
-                    table_CheckedListBox.Items.Add(labels[i]);
-                }
+            Tables();
             // The custom-file formats: the one of Settings.txtfileFormat, then the format texts of
             // Combo.xml's TXTForm_Type rows (Display).
             if (Settings.Default.txtfileFormat.Length > 4)
@@ -219,9 +213,26 @@ namespace DORDANOR
         public void HoldToDownload(bool Wizard, bool Spec, bool String, bool Barcode, bool Label, bool PLU, bool Face, bool Dept, bool Class, bool Unit, bool Salesman, bool SP1, bool SP2, bool SP3, bool SP4, bool VIP)
         {
             bool[] hold = { Wizard, Spec, String, Barcode, Label, PLU, Face, Dept, Class, Unit, Salesman, SP1, SP2, SP3, SP4, VIP };
+            Tables();
             for (int i = 0; i < tableFlags.Count; i++)
                 table_CheckedListBox.SetItemChecked(i, hold[tableFlags[i]]);
             GoPage(0);
+        }
+
+        /// <summary>
+        /// The download list: the flags that have a name now (the wizard's once it has run).
+        /// </summary>
+        void Tables()
+        {
+            string[] labels = SaveForm.Labels();
+            tableFlags.Clear();
+            table_CheckedListBox.Items.Clear();
+            for (int i = 0; i < labels.Length; i++)
+                if (labels[i].Length > 0)
+                {
+                    tableFlags.Add(i);
+                    table_CheckedListBox.Items.Add(labels[i]);
+                }
         }
 
         /// <summary>

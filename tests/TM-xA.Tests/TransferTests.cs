@@ -16,6 +16,7 @@ namespace DORDANOR.Tests
 {
     // Transfers from the File > Import/Export menu, the Ethernet window and the start arguments: TMS file (SaveForm),
     // stand-in scales on 127.0.0.1 (NetForm, stubs/Scale), Excel/CSV (ExcelForm) and custom text file (TXTForm).
+    // WizardTests starts its main window and stand-in scales through these helpers too.
     public class TransferTests : IDisposable
     {
         static readonly Properties.Settings S = Properties.Settings.Default;
@@ -57,7 +58,7 @@ namespace DORDANOR.Tests
             Directory.Delete(tmp, true);
         }
 
-        void Start(params string[] args)
+        internal void Start(params string[] args)
         {
             mf = new MainForm(args);
             mf.Show();
@@ -76,7 +77,7 @@ namespace DORDANOR.Tests
 
         // A stand-in scale (Scale.exe beside TM-xA.exe) on a free port, with its store file and a sales file
         // of the given lines; returns its address, host:port.
-        string Scale(int no, params string[] sales)
+        internal string Scale(int no, params string[] sales)
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
@@ -93,11 +94,11 @@ namespace DORDANOR.Tests
 
         string Store(int no) { return Path.Combine(tmp, "store" + no + ".txt"); }
 
-        string[] Stored(int no) { return File.Exists(Store(no)) ? File.ReadAllLines(Store(no)) : new string[0]; }
+        internal string[] Stored(int no) { return File.Exists(Store(no)) ? File.ReadAllLines(Store(no)) : new string[0]; }
 
         // Pumps the UI thread (the transfers report to it through Invoke) until the condition holds, 20 s at most;
         // a time-out shows the Ethernet window's logs.
-        void Wait(Func<bool> done, string what)
+        internal void Wait(Func<bool> done, string what)
         {
             var clock = Stopwatch.StartNew();
             while (!done())

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
@@ -76,6 +77,31 @@ namespace DORDANOR.Tests
             Assert.Equal("B200E500M500L500A000A000", back.Barcode.FindByBarID(29).TChar);
             Assert.Contains("TMS\t0\t28\t", Program.sWizard);
             Assert.True(File.Exists(Bin));
+        }
+
+        [Fact]
+        public void EthernetExportSendsTheWizardBlocksToTheScales()
+        {
+            using (var net = new TransferTests())
+            {
+                Properties.Settings.Default.netScales = net.Scale(1);
+                net.Start();                             // the Ethernet window is docked before the wizard runs
+                NetForm ethernet = Program.mf.m_netForm;
+                using (WizardForm w = Open())
+                {
+                    Click(w, "OpMain_LabelBarcode_CheckBox");
+                    Click(w, "OpMain_PLU_CheckBox");
+                    Click(w, "OpMain_Management_CheckBox");
+                    Click(w, "Next_button");             // device
+                    Click(w, "Next_button");             // management
+                    Click(w, "Next_button");             // export page
+                    ProgramFolder.Call(w, "export_ethernet_PictureBox_Click", null, EventArgs.Empty);
+                }
+                Assert.Same(ethernet, Program.mf.m_netForm);
+                ProgramFolder.Field<Button>(ethernet, "download_Button").PerformClick();
+                net.Wait(() => net.Stored(1).Contains("END\tTMS\t"), "the wizard's TMS block in the scale's store");
+                Assert.Subset(new HashSet<string>(net.Stored(1)), new HashSet<string>(Program.sWizard.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)));
+            }
         }
 
         [Fact]
