@@ -108,6 +108,7 @@ namespace DORDANOR
                 this.GetCurrentItemRow().SubID = newSubID;
                 fontComboBox.SelectedIndex = 0;
                 labelItemBindingSource.EndEdit();
+                labelItemBindingSource.ResetBindings(false); // Mono's grid takes the commit's second ItemAdded for another row
 
                 // The row is found again by SubID because committing can move it within a sorted
                 // view.
@@ -172,6 +173,7 @@ namespace DORDANOR
                 this.GetCurrentItemRow().ItemArray = oldValues;
                 fontComboBox.SelectedIndex = 0;
                 labelItemBindingSource.EndEdit();
+                labelItemBindingSource.ResetBindings(false); // Mono's grid takes the commit's second ItemAdded for another row
 
                 pos = labelItemBindingSource.Find(itemProperties["SubID"], newSubID);
                 if (pos != -1) labelItemBindingSource.Position = pos;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using DORDANOR.DORDANORDataSetTableAdapters;
@@ -77,6 +78,37 @@ namespace DORDANOR.Tests
             Assert.Equal("B200E500M500L500A000A000", back.Barcode.FindByBarID(29).TChar);
             Assert.Contains("TMS\t0\t28\t", Program.sWizard);
             Assert.True(File.Exists(Bin));
+        }
+
+        [Fact]
+        public void OneAddedItemIsOneRowThatTheCanvasSelectsAndMoves()
+        {
+            using (new Answer(DialogResult.OK))
+            using (WizardForm w = Open())
+            {
+                Click(w, "Next_button");                 // device
+                Click(w, "Next_button");                 // operation mode
+                Click(w, "Next_button");                 // item label page
+                Click(w, "PT_EditClone_Button");
+                BindingSource items = Get<BindingSource>(w, "labelItemBindingSource");
+                for (int i = 0; i < 2; i++)
+                {
+                    Click(w, "toolStripButton1");
+                    var item = (DORDANORDataSet.LabelItemRow)((System.Data.DataRowView)items.Current).Row;
+                    item.Left = 20 + 150 * i; item.Top = 20; item.Width = 100; item.Height = 40;
+                }
+                Assert.Equal(2, Get<DataGridView>(w, "labelitemDataGridView").Rows.Count);
+                Control canvas = Get<Control>(w, "subPanel");
+                ProgramFolder.Call(w, "subPanel_MouseDown", canvas, new MouseEventArgs(MouseButtons.Left, 1, 50, 40, 0));   // the first item
+                ProgramFolder.Call(w, "subPanel_MouseMove", canvas, new MouseEventArgs(MouseButtons.Left, 0, 60, 45, 0));
+                ProgramFolder.Call(w, "subPanel_MouseUp", canvas, new MouseEventArgs(MouseButtons.Left, 1, 60, 45, 0));
+                Assert.Equal(0, ((DORDANORDataSet.LabelItemRow)((System.Data.DataRowView)items.Current).Row).SubID);
+                Click(w, "Next_button");                 // leaving the page saves the label
+            }
+            var back = new DORDANORDataSet();
+            new LabelTableAdapter().Fill(back.Label);
+            new LabelItemTableAdapter().Fill(back.LabelItem);
+            Assert.Equal(new[] { "0 30 25", "1 170 20" }, back.LabelItem.Select(r => r.SubID + " " + r.Left + " " + r.Top));
         }
 
         [Fact]
