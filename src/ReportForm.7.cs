@@ -309,9 +309,9 @@ namespace DORDANOR
                 stockrow.LowStock = stockrow.Amount < stockrow.SafetyStock;
             }
 
-            // The grid edit is committed first, then the binding source, so the change reaches the
-            // DataTable before Update. Every cell change writes the Stock table immediately.
-            stockDataGridView.EndEdit();
+            // The cell's value is already committed here (Mono raises this event again from the
+            // grid's EndEdit, without end), so the binding source is ended for the change to reach
+            // the DataTable before Update. Every cell change writes the Stock table immediately.
             stockBindingSource.EndEdit();
             stockTableAdapter.Update(reportDataSet.Stock);
         }

@@ -44,7 +44,7 @@ namespace DORDANOR.Tests
 
 
         // Types into a grid cell and leaves the cell, as a user does.
-        static void TypeCell(DataGridView grid, int row, object column, object value)
+        internal static void TypeCell(DataGridView grid, int row, object column, object value)
         {
             grid.Focus();
             grid.CurrentCell = column is int ? grid.Rows[row].Cells[(int)column] : grid.Rows[row].Cells[(string)column];

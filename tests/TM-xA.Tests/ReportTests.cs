@@ -59,6 +59,8 @@ namespace DORDANOR.Tests
             new LogItemTableAdapter().Fill(rds.LogItem);
             new StockTableAdapter().Fill(rds.Stock);
             new StockItemTableAdapter().Fill(rds.StockItem);
+            new CoPLUTableAdapter().Fill(rds.CoPLU);
+            new ExcelTableAdapter().Fill(rds.Excel);
             return rds;
         }
 
@@ -142,7 +144,7 @@ namespace DORDANOR.Tests
         {
             readonly Timer timer = new Timer { Interval = 200 };
 
-            public Fill(Action<T> fill)
+            public Fill(Action<T> fill, string ok = "okButton")
             {
                 timer.Tick += delegate
                 {
@@ -150,7 +152,7 @@ namespace DORDANOR.Tests
                     if (f == null) return;
                     timer.Stop();
                     fill(f);
-                    ProgramFolder.Field<Button>(f, "okButton").PerformClick();
+                    if (ok != null) ProgramFolder.Field<Button>(f, ok).PerformClick();
                 };
                 timer.Start();
             }
@@ -202,29 +204,98 @@ namespace DORDANOR.Tests
             Assert.Contains("P200", text);
         }
 
-        [Fact]
-        public void InboundEnteredByHandRaisesStockAndWritesAPcLog()
+        // PLUs counted in pieces (unit 2), and the stock groups 0 and 1 that a start makes.
+        static void Plus(params int[] ids)
         {
             var ds = new DORDANORDataSet();
-            DORDANORDataSet.PLURow plu = ds.PLU.NewPLURow();
-            plu.PLUID = 100; plu.Name = "Apple"; plu.UnitID = 2; plu.ClassID = 1; plu.Cost = 0; plu.Tax = 0; plu.TaxType = 0;
-            ds.PLU.AddPLURow(plu);
+            foreach (int id in ids)
+            {
+                DORDANORDataSet.PLURow plu = ds.PLU.NewPLURow();
+                plu.PLUID = id; plu.Name = "P" + id; plu.UnitID = 2; plu.ClassID = 1; plu.Cost = 0; plu.Tax = 0; plu.TaxType = 0;
+                ds.PLU.AddPLURow(plu);
+            }
             new DORDANORDataSetTableAdapters.PLUTableAdapter().Update(ds.PLU);
-            ProgramFolder.Call(Program.mf, "MainForm_DatabaseInit"); // stock groups 0 and 1, as a start makes them
+            ProgramFolder.Call(Program.mf, "MainForm_DatabaseInit");
+        }
 
-            using (ReportForm f = Open())
+        // The tab page shown, as a click on its tab does.
+        static void Show(ReportForm f, string page)
+        {
+            var p = ProgramFolder.Field<TabPage>(f, page);
+            ((TabControl)p.Parent).SelectedTab = p;
+            Application.DoEvents();
+        }
+
+        // An inbound entered by hand (StockItemForm) into stock group 1.
+        static void Inbound(ReportForm f, int plu, int amount)
+        {
             using (new Fill<StockItemForm>(s =>
             {
                 ProgramFolder.Field<ComboBox>(s, "typeComboBox").SelectedValue = (int)Program.Type_All.Inbound;
-                ProgramFolder.Field<ComboBox>(s, "pluComboBox").SelectedValue = 100;
-                ProgramFolder.Field<NumericUpDown>(s, "amountNumericUpDown").Value = 5;
+                ProgramFolder.Field<ComboBox>(s, "pluComboBox").SelectedValue = plu;
+                ProgramFolder.Field<NumericUpDown>(s, "amountNumericUpDown").Value = amount;
             }))
                 ProgramFolder.Call(f, "bindingNavigatorAddNewItem3_Click", null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void InboundEnteredByHandRaisesStockAndWritesAPcLog()
+        {
+            Plus(100);
+
+            using (ReportForm f = Open())
+                Inbound(f, 100, 5);
 
             ReportDataSet rds = Saved();
             Assert.Equal(5m, rds.Stock.FindByGIDPLU(1, 100).Amount);
             Assert.Equal((int)Program.Type_All.Inbound, rds.StockItem.Single().Type);
             Assert.Equal("PC-1", rds.Log.Single().MAC);
+        }
+
+        [Fact]
+        public void SafetyStockTypedInTheStockGridIsSavedWithLowStock()
+        {
+            Plus(100);
+            using (ReportForm f = Open())
+                Inbound(f, 100, 5);
+            using (ReportForm f = Open())
+            {
+                Show(f, "Stock_TabPage");
+                ProgramFolder.Field<BindingSource>(f, "sGroupBindingSource").Position = 1; // group 1
+                var grid = ProgramFolder.Field<DataGridView>(f, "stockDataGridView");
+                int raised = 0;
+                grid.CellValueChanged += delegate { raised++; };
+                DesignerTests.TypeCell(grid, 0, 14, "8");
+                Assert.Equal(1, raised); // not raised again from within the program's handler, without end
+            }
+            ReportDataSet.StockRow stock = Saved().Stock.FindByGIDPLU(1, 100);
+            Assert.Equal(8m, stock.SafetyStock);
+            Assert.True(stock.LowStock);
+        }
+
+        [Fact]
+        public void ColumnsChosenOneByOneAreStoredAsFieldsAndExported()
+        {
+            string xls = Path.Combine(Path.GetTempPath(), "tmxa-report-columns.xls");
+            File.Delete(xls);
+            Plus(100);
+            using (ReportForm f = Open())
+            using (new Answer(DialogResult.OK))
+            {
+                Import(f, Tms("0011223344AA", Receipt(1, 1, 100, 1, "250,2")));
+                Show(f, "Analysis_TabPage");
+                Show(f, "Analysis_ImExport_TabPage");
+                var grid = ProgramFolder.Field<DataGridView>(f, "excelDataGridView");
+                foreach (string display in new[] { "PLU", "Name" })
+                {
+                    ProgramFolder.Field<ToolStripButton>(f, "bindingNavigatorAddNewItem2").PerformClick();
+                    DesignerTests.TypeCell(grid, grid.Rows.Count - 1, 0, display);
+                }
+                ProgramFolder.Call(f, "SaveToExcel", xls);
+                f.Close();
+            }
+            Assert.Equal(new[] { "[LogItem].[PLU]", "[rPLU].[Name]" }, Saved().Excel.Select(r => r.Field).ToArray());
+            Assert.Contains("P100", Encoding.ASCII.GetString(File.ReadAllBytes(xls)));
         }
 
         // Runs MainForm.mf_quit in a domain of its own: there Application.Restart, which ends each
