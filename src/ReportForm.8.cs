@@ -581,6 +581,14 @@ namespace DORDANOR
             e.Cancel = true;
         }
 
+        private void excelDataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            // Mono commits a combo cell's display text: the chosen item's value is written instead.
+            ComboBox cb = excelDataGridView.EditingControl as ComboBox;
+            if (cb != null && cb.SelectedValue != null && !cb.SelectedValue.Equals(excelDataGridView[e.ColumnIndex, e.RowIndex].Value))
+                excelDataGridView[e.ColumnIndex, e.RowIndex].Value = cb.SelectedValue;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

@@ -1081,6 +1081,7 @@ namespace DORDANOR {
             this.excelDataGridView.RowTemplate.Height = 23;
             this.excelDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.excelDataGridView.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.excelDataGridView_DataError);
+            this.excelDataGridView.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.excelDataGridView_CellValueChanged);
             // 
             // fieldColumn
             // 
