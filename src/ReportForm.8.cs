@@ -539,6 +539,16 @@ namespace DORDANOR
             }
         }
 
+        private void logBindingSource_CurrentChanged(object sender, EventArgs e)
+        {
+            // Mono loses a relation two binding sources deep, so the current receipt's items are
+            // its child rows, read directly; the grid binds its columns again to them.
+            var log = logBindingSource.Current as DataRowView;
+            logItemBindingSource.DataMember = "";
+            logItemBindingSource.DataSource = log == null ? null : log.CreateChildView("FK_Log_LogItem");
+            reportItemDataGridView.DataSource = null; reportItemDataGridView.DataSource = logItemBindingSource;
+        }
+
         private void opComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Only BETWEEN takes a second bound, so the second box is shown for that operator

@@ -244,6 +244,7 @@ namespace DORDANOR {
             // 
             this.logBindingSource.DataMember = "FK_Device_Log";
             this.logBindingSource.DataSource = this.deviceBindingSource;
+            this.logBindingSource.CurrentChanged += new System.EventHandler(this.logBindingSource_CurrentChanged);
             // 
             // reportBindingNavigator
             // 

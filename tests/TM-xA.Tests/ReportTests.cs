@@ -274,6 +274,20 @@ namespace DORDANOR.Tests
         }
 
         [Fact]
+        public void SelectedReceiptShowsItsItems()
+        {
+            using (ReportForm f = Open())
+                Import(f, Tms("0011223344AA", Receipt(1, 1, 100, 1, "250,2"), Receipt(2, 2, 200, 1, "1200,2")));
+            using (ReportForm f = Open())
+            {
+                ProgramFolder.Field<BindingSource>(f, "logBindingSource").Position = 1;
+                Application.DoEvents();
+                var grid = ProgramFolder.Field<DataGridView>(f, "reportItemDataGridView");
+                Assert.Equal(200, grid.Rows.Cast<DataGridViewRow>().Single().Cells["pLUDataGridViewTextBoxColumn1"].Value);
+            }
+        }
+
+        [Fact]
         public void ColumnsChosenOneByOneAreStoredAsFieldsAndExported()
         {
             string xls = Path.Combine(Path.GetTempPath(), "tmxa-report-columns.xls");
