@@ -187,10 +187,14 @@ namespace DORDANOR
         private void smi_DataGridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             // Mono commits a combo cell's display text, which the number column refuses: the chosen
-            // item's value is written instead.
+            // item's value is written instead, and the cell leaves its edit (Mono's grid ignores
+            // e.Cancel and kept the cell in edit, raising this again at every attempt to leave).
             ComboBox cb = smi_DataGridView.EditingControl as ComboBox;
             if (cb != null && cb.SelectedValue != null)
+            {
                 ((System.Data.DataRowView)smi_DataGridView.Rows[e.RowIndex].DataBoundItem)[smi_DataGridView.Columns[e.ColumnIndex].DataPropertyName] = cb.SelectedValue;
+                smi_DataGridView.CancelEdit();
+            }
             e.Cancel = true;
         }
 

@@ -312,6 +312,31 @@ namespace DORDANOR.Tests
             Assert.Contains("P100", Encoding.ASCII.GetString(File.ReadAllBytes(xls)));
         }
 
+        [Fact]
+        public void EditStockBooksEveryTypedRow()
+        {
+            Plus(100, 200);
+            using (ReportForm f = Open())
+            {
+                Import(f, Tms("0011223344AA", Receipt(1, 1, 100, 1, "250,2"), Receipt(1, 2, 200, 1, "250,2")));
+                ProgramFolder.Field<BindingSource>(f, "sGroupBindingSource").Position = 1; // group 1
+                using (new Fill<StockMultiItemForm>(s =>
+                {
+                    var grid = ProgramFolder.Field<DataGridView>(s, "smi_DataGridView");
+                    int row = grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells[0].Value == 100).Index;
+                    DesignerTests.TypeCell(grid, row, 7, "10 - Inbound");
+                    DesignerTests.TypeCell(grid, row, 8, "5");
+                    DesignerTests.TypeCell(grid, 1 - row, 7, "11 - Outbound");
+                    DesignerTests.TypeCell(grid, 1 - row, 8, "2");
+                }))
+                    ProgramFolder.Call(f, "editStock_ToolStripButton_Click", null, EventArgs.Empty);
+            }
+            ReportDataSet rds = Saved();
+            Assert.Equal(4m, rds.Stock.FindByGIDPLU(1, 100).Amount);
+            Assert.Equal(-3m, rds.Stock.FindByGIDPLU(1, 200).Amount);
+            Assert.Equal(2, rds.StockItem.Count(i => i.Type >= (int)Program.Type_All.Inbound));
+        }
+
         // Runs MainForm.mf_quit in a domain of its own: there Application.Restart, which ends each
         // of these jobs, refuses to start a second test host. The MainForm gets no window there (a
         // second domain's X error handler would outlive the domain), only the adapters mf_quit uses.
