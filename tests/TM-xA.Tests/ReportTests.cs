@@ -144,7 +144,7 @@ namespace DORDANOR.Tests
         {
             readonly Timer timer = new Timer { Interval = 200 };
 
-            public Fill(Action<T> fill, string ok = "okButton")
+            public Fill(Action<T> fill)
             {
                 timer.Tick += delegate
                 {
@@ -152,7 +152,7 @@ namespace DORDANOR.Tests
                     if (f == null) return;
                     timer.Stop();
                     fill(f);
-                    if (ok != null) ProgramFolder.Field<Button>(f, ok).PerformClick();
+                    ProgramFolder.Field<Button>(f, "okButton").PerformClick();
                 };
                 timer.Start();
             }
