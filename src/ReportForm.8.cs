@@ -541,6 +541,16 @@ namespace DORDANOR
             }
         }
 
+        private void logBindingSource_CurrentChanged(object sender, EventArgs e)
+        {
+            // Mono loses a relation two binding sources deep, so the current receipt's items are
+            // its child rows, read directly; the grid binds its columns again to them.
+            var log = logBindingSource.Current as DataRowView;
+            logItemBindingSource.DataMember = "";
+            logItemBindingSource.DataSource = log == null ? null : log.CreateChildView("FK_Log_LogItem");
+            reportItemDataGridView.DataSource = null; reportItemDataGridView.DataSource = logItemBindingSource;
+        }
+
         private void opComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Only BETWEEN takes a second bound, so the second box is shown for that operator
@@ -581,6 +591,14 @@ namespace DORDANOR
         {
             // Bad import grid values are rejected without the default dialog.
             e.Cancel = true;
+        }
+
+        private void excelDataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            // Mono commits a combo cell's display text: the chosen item's value is written instead.
+            ComboBox cb = excelDataGridView.EditingControl as ComboBox;
+            if (cb != null && cb.SelectedValue != null && !cb.SelectedValue.Equals(excelDataGridView[e.ColumnIndex, e.RowIndex].Value))
+                excelDataGridView[e.ColumnIndex, e.RowIndex].Value = cb.SelectedValue;
         }
 
         protected override void Dispose(bool disposing)

@@ -244,6 +244,7 @@ namespace DORDANOR {
             // 
             this.logBindingSource.DataMember = "FK_Device_Log";
             this.logBindingSource.DataSource = this.deviceBindingSource;
+            this.logBindingSource.CurrentChanged += new System.EventHandler(this.logBindingSource_CurrentChanged);
             // 
             // reportBindingNavigator
             // 
@@ -1081,6 +1082,7 @@ namespace DORDANOR {
             this.excelDataGridView.RowTemplate.Height = 23;
             this.excelDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.excelDataGridView.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.excelDataGridView_DataError);
+            this.excelDataGridView.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.excelDataGridView_CellValueChanged);
             // 
             // fieldColumn
             // 
