@@ -445,6 +445,9 @@ namespace DORDANOR
 			this.AddPLU1_ComboBox.ValueMember = "PLUID";
 			this.AddPLU1_ComboBox.Format += new System.Windows.Forms.ListControlConvertEventHandler(this.AddPLU1_ComboBox_Format);
 			this.AddPLU1_ComboBox.SelectedValueChanged += new System.EventHandler(this.AddPLU1_ComboBox_SelectedValueChanged);
+			// Mono takes the choice away when text is typed, raising only TextChanged: the checks run then too.
+			this.AddPLU1_ComboBox.TextChanged += new System.EventHandler(this.AddPLU1_ComboBox_SelectedValueChanged);
+			this.AddPLU2_ComboBox.TextChanged += new System.EventHandler(this.AddPLU1_ComboBox_SelectedValueChanged);
 			// 
 			// PLU3_BindingSource
 			// 

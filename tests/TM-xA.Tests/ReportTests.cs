@@ -144,7 +144,7 @@ namespace DORDANOR.Tests
         {
             readonly Timer timer = new Timer { Interval = 200 };
 
-            public Fill(Action<T> fill)
+            public Fill(Action<T> fill, string ok = "okButton")
             {
                 timer.Tick += delegate
                 {
@@ -152,7 +152,7 @@ namespace DORDANOR.Tests
                     if (f == null) return;
                     timer.Stop();
                     fill(f);
-                    ProgramFolder.Field<Button>(f, "okButton").PerformClick();
+                    if (ok != null) ProgramFolder.Field<Button>(f, ok).PerformClick();
                 };
                 timer.Start();
             }
@@ -359,6 +359,46 @@ namespace DORDANOR.Tests
             }
             Assert.Equal(new[] { "[LogItem].[PLU]", "[rPLU].[Name]" }, Saved().Excel.Select(r => r.Field).ToArray());
             Assert.Contains("P100", Encoding.ASCII.GetString(File.ReadAllBytes(xls)));
+        }
+
+        // A key typed into a combo box's text, as the keyboard sends it (Mono's combo box edits in a text box of its own).
+        static void TypeKey(ComboBox c, char key)
+        {
+            var box = (Control)typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(c);
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (int msg in new[] { 0x100, 0x102, 0x101 }) // WM_KEYDOWN, WM_CHAR, WM_KEYUP
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, msg, (IntPtr)key, IntPtr.Zero) });
+        }
+
+        [Fact]
+        public void PiecesInPackageRefusesATypedPluAndUnpacksABoxForASale()
+        {
+            Plus(10, 100);
+            bool refused = false;
+            using (ReportForm f = Open())
+            {
+                using (new Fill<BoxPcsForm>(b =>
+                {
+                    ProgramFolder.Call(b, "bindingNavigatorAddNewItem_Click", null, EventArgs.Empty);
+                    var pcs = ProgramFolder.Field<ComboBox>(b, "AddPLU2_ComboBox");
+                    ProgramFolder.Field<ComboBox>(b, "AddPLU1_ComboBox").SelectedValue = 10;
+                    pcs.SelectedValue = 100;
+                    ProgramFolder.Field<NumericUpDown>(b, "AddMulti_NumericUpDown").Value = 10;
+                    TypeKey(pcs, '1'); // no PLU is chosen now: Add must not run
+                    refused = !ProgramFolder.Field<Button>(b, "exeButton").Enabled;
+                    pcs.SelectedValue = 100;
+                    ProgramFolder.Field<Button>(b, "exeButton").PerformClick();
+                    b.Close();
+                }, null))
+                    ProgramFolder.Call(f, "toolStripButton13_Click", null, EventArgs.Empty);
+                Inbound(f, 10, 1);
+                Import(f, Tms("0011223344AA", Receipt(1, 1, 100, 3, "250,2")));
+            }
+            Assert.True(refused);
+            ReportDataSet rds = Saved();
+            Assert.Equal(10, rds.CoPLU.FindByPLUID_Box(10).Multi);
+            Assert.Equal(0m, rds.Stock.FindByGIDPLU(1, 10).Amount);
+            Assert.Equal(7m, rds.Stock.FindByGIDPLU(1, 100).Amount);
         }
 
         [Fact]
