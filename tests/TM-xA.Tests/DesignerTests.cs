@@ -33,14 +33,8 @@ namespace DORDANOR.Tests
             mf.Dispose();
         }
 
-        static T F<T>(object o, string name) { return ProgramFolder.Field<T>(o, name); }
 
-        Form Open(string menuItem)
-        {
-            F<ToolStripMenuItem>(mf, menuItem).PerformClick();
-            Application.DoEvents();
-            return mf.ActiveMdiChild;
-        }
+        Form Open(string menuItem) { return UserInput.Open(mf, menuItem); }
 
 
         // Types into a grid cell and leaves the cell, as a user does.
@@ -58,19 +52,6 @@ namespace DORDANOR.Tests
             Application.DoEvents();
         }
 
-        // Acts on the program's own modal dialog of type T once it is shown.
-        static void OnDialog<T>(Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                timer.Dispose();
-                act(f);
-            };
-            timer.Start();
-        }
 
         // Puts a data file back after a test that changed it, for the tests that come after.
         static void Keeping(Action test, params string[] files)

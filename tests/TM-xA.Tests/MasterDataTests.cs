@@ -53,29 +53,10 @@ namespace DORDANOR.Tests
             Assert.Empty(escaped);
         }
 
-        static T F<T>(object o, string name) { return ProgramFolder.Field<T>(o, name); }
 
-        Form Open(string menuItem)
-        {
-            F<ToolStripMenuItem>(mf, menuItem).PerformClick();
-            Application.DoEvents();
-            return mf.ActiveMdiChild;
-        }
+        Form Open(string menuItem) { return UserInput.Open(mf, menuItem); }
 
 
-        // Acts on the program's own dialog of type T once it is shown modally.
-        static void OnDialog<T>(Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                timer.Dispose();
-                act(f);
-            };
-            timer.Start();
-        }
 
         static DORDANORDataSet Read(params Func<DORDANORDataSet, DataTable>[] fill)
         {

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -119,6 +120,30 @@ namespace DORDANOR.Tests
             else if (c is ComboBox) ((ComboBox)c).SelectedValue = value;
             else c.Text = (string)value;
             Application.DoEvents();
+        }
+
+        public static T F<T>(object o, string name) { return ProgramFolder.Field<T>(o, name); }
+
+        // A MainForm menu item clicked; the MDI child it opens.
+        public static Form Open(MainForm mf, string menuItem)
+        {
+            F<ToolStripMenuItem>(mf, menuItem).PerformClick();
+            Application.DoEvents();
+            return mf.ActiveMdiChild;
+        }
+
+        // Acts on the program's own modal dialog of type T once it is shown.
+        public static void OnDialog<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                timer.Dispose();
+                act(f);
+            };
+            timer.Start();
         }
 
         // A mouse click on a tool strip button raises the strip's ItemClicked before the button's Click.
