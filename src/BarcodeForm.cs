@@ -119,13 +119,7 @@ namespace DORDANOR
             // empty list Mono raises no CurrentChanged, so the segment boxes are loaded here too.
             bindingNavigatorAddNewItem.Click += delegate { barcodeBindingSource.MoveLast(); barcodeBindingSource_CurrentChanged(null, null); };
             // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
-            barcodeBindingNavigator.ItemClicked += delegate
-            {
-                barcodeDataGridView.Focus();
-                // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
-                try { BarcodeForm_Leave(null, null); }
-                catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); barcodeBindingSource.CancelEdit(); }
-            };
+            barcodeBindingNavigator.ItemClicked += delegate { barcodeDataGridView.Focus(); BarcodeForm_Leave(null, null); };
 
             if (Program.right == Program.Right.User)
             {
@@ -528,8 +522,9 @@ namespace DORDANOR
 
         private void BarcodeForm_Leave(object sender, EventArgs e)
         {
-            barcodeDataGridView.EndEdit();
-            barcodeBindingSource.EndEdit();
+            // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+            try { barcodeDataGridView.EndEdit(); barcodeBindingSource.EndEdit(); }
+            catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); barcodeBindingSource.CancelEdit(); }
             // The main form is told only once per leave, and only when something was saved while
             // this form was active.
             if (DataSet_Changed)

@@ -510,13 +510,7 @@ namespace DORDANOR
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { classBindingSource.MoveLast(); };
             // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
-            classBindingNavigator.ItemClicked += delegate
-            {
-                classDataGridView.Focus();
-                // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
-                try { ClassForm_Leave(null, null); }
-                catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); classBindingSource.CancelEdit(); }
-            };
+            classBindingNavigator.ItemClicked += delegate { classDataGridView.Focus(); ClassForm_Leave(null, null); };
 
             // 一般ユーザーは給与・賞与以外の設定不可
             if (Program.right == 0)
@@ -746,8 +740,9 @@ namespace DORDANOR
         {
             // Both pending edits are committed before the flag is checked, so the last change
             // counts.
-            classDataGridView.EndEdit();
-            classBindingSource.EndEdit();
+            // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+            try { classDataGridView.EndEdit(); classBindingSource.EndEdit(); }
+            catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); classBindingSource.CancelEdit(); }
 
             if (DataSet_Changed)
             {

@@ -84,13 +84,7 @@ namespace DORDANOR
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { customBindingSource.MoveLast(); };
             // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
-            customBindingNavigator.ItemClicked += delegate
-            {
-                customDataGridView.Focus();
-                // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
-                try { CustomForm_Leave(null, null); }
-                catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); customBindingSource.CancelEdit(); }
-            };
+            customBindingNavigator.ItemClicked += delegate { customDataGridView.Focus(); CustomForm_Leave(null, null); };
 
             this.Text = _customRow.Display;
 
@@ -642,8 +636,9 @@ namespace DORDANOR
 
         private void CustomForm_Leave(object sender, EventArgs e)
         {
-            customDataGridView.EndEdit();
-            customBindingSource.EndEdit();
+            // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+            try { customDataGridView.EndEdit(); customBindingSource.EndEdit(); }
+            catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); customBindingSource.CancelEdit(); }
             // The main window is told of a change only once per batch of saved edits, when focus
             // leaves the form, and the flag is cleared afterwards.
             if (DataSet_Changed)

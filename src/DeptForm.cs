@@ -61,13 +61,7 @@ namespace DORDANOR
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { deptBindingSource.MoveLast(); };
             // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
-            deptBindingNavigator.ItemClicked += delegate
-            {
-                deptDataGridView.Focus();
-                // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
-                try { DeptForm_Leave(null, null); }
-                catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); deptBindingSource.CancelEdit(); }
-            };
+            deptBindingNavigator.ItemClicked += delegate { deptDataGridView.Focus(); DeptForm_Leave(null, null); };
             // Hides reserved low numbers from ordinary users. The same condition is re-applied
             // whenever the filter button changes the filter, or the hidden rows would reappear.
             if ((int)Program.right == 0)
@@ -284,8 +278,9 @@ namespace DORDANOR
         /// </summary>
         private void DeptForm_Leave(object sender, EventArgs e)
         {
-            deptDataGridView.EndEdit();
-            deptBindingSource.EndEdit();
+            // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+            try { deptDataGridView.EndEdit(); deptBindingSource.EndEdit(); }
+            catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); deptBindingSource.CancelEdit(); }
             if (DataSet_Changed)
             {
                 DataSet_Update("Dept");

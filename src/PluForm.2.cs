@@ -379,8 +379,9 @@ namespace DORDANOR
         {
             // The grid's pending cell edit is committed before the binding source ends its edit.
             // That way the typed value reaches the row before the change flag is read.
-            pLUDataGridView.EndEdit();
-            pLUBindingSource.EndEdit();
+            // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+            try { pLUDataGridView.EndEdit(); pLUBindingSource.EndEdit(); }
+            catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); pLUBindingSource.CancelEdit(); }
             // The flag is cleared only after DataSet_Update returns. If the update throws, the
             // flag stays set, and the next leave or idle tick tries again.
             if (DataSet_Changed)

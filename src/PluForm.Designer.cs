@@ -124,13 +124,9 @@ namespace DORDANOR
 			this.FilterAdd_ToolStripButton.Visible = false;
 			this.Font = DORDANOR.Properties.Settings.Default.CustomFont;
 			// Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
-			this.pLUBindingNavigator.ItemClicked += delegate
-			{
-				this.pLUDataGridView.Focus();
-				// A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
-				try { this.PluForm_Leave(null, null); }
-				catch (System.Exception ex) { System.Windows.Forms.MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + System.Environment.NewLine + System.Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + DORDANOR.Properties.Resources.Version, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand); this.pLUBindingSource.CancelEdit(); }
-			};
+			this.pLUBindingNavigator.ItemClicked += delegate { this.pLUDataGridView.Focus(); this.PluForm_Leave(null, null); };
+			// Mono's grid ends the row that a click leaves and passes a failure to no DataError: that row is ended first, as on leaving.
+			this.pLUDataGridView.MouseDown += delegate(object o, System.Windows.Forms.MouseEventArgs a) { int row = this.pLUDataGridView.HitTest(a.X, a.Y).RowIndex; if (row >= 0 && row != this.pLUBindingSource.Position) this.PluForm_Leave(null, null); };
 			if (Program.right == Program.Right.User)
 			{
 				this.pLUBindingSource.Filter = ("PLUID >= " + DORDANOR.Properties.Settings.Default.minUserPLUID + "AND PLUID <=" + DORDANOR.Properties.Settings.Default.maxUserPLUID);

@@ -738,13 +738,7 @@ namespace DORDANOR
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { salesmanBindingSource.MoveLast(); };
             // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
-            salesmanBindingNavigator.ItemClicked += delegate
-            {
-                salesmanDataGridView.Focus();
-                // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
-                try { SalesmanForm_Leave(null, null); }
-                catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); salesmanBindingSource.CancelEdit(); }
-            };
+            salesmanBindingNavigator.ItemClicked += delegate { salesmanDataGridView.Focus(); SalesmanForm_Leave(null, null); };
 
             //不是管理者不可新增
             if (Program.right == Program.Right.User)
@@ -997,8 +991,9 @@ namespace DORDANOR
         private void SalesmanForm_Leave(object sender, EventArgs e)
         {
             //使所有控制項寫入資料集
-            salesmanDataGridView.EndEdit();
-            salesmanBindingSource.EndEdit();
+            // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+            try { salesmanDataGridView.EndEdit(); salesmanBindingSource.EndEdit(); }
+            catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); salesmanBindingSource.CancelEdit(); }
             //fill
             if (DataSet_Changed)
             {

@@ -63,13 +63,7 @@ namespace DORDANOR {
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { unitBindingSource.MoveLast(); };
             // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
-            unitBindingNavigator.ItemClicked += delegate
-            {
-                unitDataGridView.Focus();
-                // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
-                try { UnitForm_Leave(null, null); }
-                catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); unitBindingSource.CancelEdit(); }
-            };
+            unitBindingNavigator.ItemClicked += delegate { unitDataGridView.Focus(); UnitForm_Leave(null, null); };
 
             if (Program.right == Program.Right.User) {
                 // Cashiers only see their own range of units and cannot change a unit's base unit
@@ -218,8 +212,9 @@ namespace DORDANOR {
         }
 
         private void UnitForm_Leave(object sender, EventArgs e) {
-            unitDataGridView.EndEdit();
-            unitBindingSource.EndEdit();
+            // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+            try { unitDataGridView.EndEdit(); unitBindingSource.EndEdit(); }
+            catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); unitBindingSource.CancelEdit(); }
             // Other windows are told to refresh once, when focus leaves this form, not after every
             // save.
             if (DataSet_Changed) {

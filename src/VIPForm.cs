@@ -300,13 +300,7 @@ namespace DORDANOR
             // Mono's AddNew leaves the position on the old row; the new row is the last one.
             bindingNavigatorAddNewItem.Click += delegate { vipBindingSource.MoveLast(); };
             // Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
-            vipBindingNavigator.ItemClicked += delegate
-            {
-                vipDataGridView.Focus();
-                // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
-                try { VIPForm_Leave(null, null); }
-                catch (Exception ex) { ShowError(ex); vipBindingSource.CancelEdit(); }
-            };
+            vipBindingNavigator.ItemClicked += delegate { vipDataGridView.Focus(); VIPForm_Leave(null, null); };
 
             // The handler is attached after Fill, so loading does not write anything.
             vipTableAdapter.Fill(dordaNorDataSet.VIP);
@@ -454,8 +448,9 @@ namespace DORDANOR
         /// </summary>
         private void VIPForm_Leave(object sender, EventArgs e)
         {
-            vipDataGridView.EndEdit();
-            vipBindingSource.EndEdit();
+            // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+            try { vipDataGridView.EndEdit(); vipBindingSource.EndEdit(); }
+            catch (Exception ex) { ShowError(ex); vipBindingSource.CancelEdit(); }
             if (DataSet_Changed)
             {
                 DataSet_Update("VIP");

@@ -287,6 +287,42 @@ namespace DORDANOR.Tests
         }
 
         [Fact]
+        public void ADuplicateDeptNumberEndedByLeavingTheFormIsRefusedAndTheFormStaysUsable()
+        {
+            Form f = Open("deptToolStripMenuItem");
+            var add = F<ToolStripButton>(f, "bindingNavigatorAddNewItem");
+            Click(add); Type(F<NumericUpDown>(f, "deptIDNumericUpDown"), 5); Type(F<TextBox>(f, "nameTextBox"), "Fruit");
+            Click(add); Type(F<NumericUpDown>(f, "deptIDNumericUpDown"), 5); Type(F<TextBox>(f, "nameTextBox"), "Again");
+            Open("unitToolStripMenuItem").Close();   // another window takes the focus: Deactivate ends the row
+            Assert.Equal(1, boxes);
+            f.Activate();
+            Click(add); Type(F<NumericUpDown>(f, "deptIDNumericUpDown"), 6); Type(F<TextBox>(f, "nameTextBox"), "Meat");
+            f.Close();
+            var ds = Read(d => { new DeptTableAdapter().Fill(d.Dept); return d.Dept; });
+            Assert.Equal(new[] { "5 Fruit", "6 Meat" }, ds.Dept.Rows.Cast<DataRow>().Select(r => r["DeptID"] + " " + r["Name"]));
+        }
+
+        [Fact]
+        public void ADuplicatePluNumberEndedByAClickOnAnotherGridRowIsRefused()
+        {
+            Form f = Open("pluToolStripMenuItem");
+            var add = F<ToolStripButton>(f, "bindingNavigatorAddNewItem");
+            Click(add); Type(F<NumericUpDown>(f, "pLUIDNumericUpDown"), 1002); Type(F<TextBox>(f, "nameTextBox"), "Milk");
+            Click(add); Type(F<NumericUpDown>(f, "pLUIDNumericUpDown"), 1002); Type(F<TextBox>(f, "nameTextBox"), "Again");
+            var grid = F<DataGridView>(f, "pLUDataGridView");
+            var at = grid.GetCellDisplayRectangle(1, 0, false);
+            var args = new MouseEventArgs(MouseButtons.Left, 1, at.X + 2, at.Y + 2, 0);
+            foreach (string e in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(e, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { args });
+            Application.DoEvents();
+            Assert.Equal(1, boxes);
+            f.Close();
+            var ds = Read(d => { new PLUTableAdapter().Fill(d.PLU); return d.PLU; });
+            Assert.Equal("Milk", ds.PLU.FindByPLUID(1002).Name);
+            Assert.Equal(1, ds.PLU.Rows.Count);
+        }
+
+        [Fact]
         public void SpecFormPacksADecimalSettingIntoItsValue()
         {
             string tm = Path.Combine(ProgramFolder.Dir, "Tm.xml");
