@@ -302,9 +302,17 @@ INSERT INTO [Unit] ([UnitID], [Name], [Punit], [Pack], [Pamount]) VALUES (2, 'pc
 INSERT INTO [Unit] ([UnitID], [Name], [Punit], [Pack], [Pamount]) VALUES (3, 'g', 1, 1, '');
 
 -- Label templates: the wizard's print-format pages list the labels of their paper type's template block
--- (WizardForm.6.cs: item labels from 11000, sum labels from 12000, receipts from 13000; Settings
--- minLabelID_Template..maxLabelID_Template) and clone the chosen one into a user label. One plain template
--- each, at 8 dots per mm: the default 60x40 gap paper and the default 57 plain paper.
+-- (WizardForm.6.cs: item labels from 11000, sum labels from 12000, receipts from 13000, 100 IDs a paper:
+-- gap 60x40, 40x30, 60x30, 30x40, plain 57, 40, 60; Settings minLabelID_Template..maxLabelID_Template) and
+-- clone the chosen one into a user label. One plain template for each paper, at 8 dots per mm.
 INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (11000, 480, 320, 0, 'Item 60x40');
+INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (11100, 320, 240, 0, 'Item 40x30');
+INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (11200, 480, 240, 0, 'Item 60x30');
+INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (11300, 240, 320, 0, 'Item 30x40');
 INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (12000, 480, 320, 0, 'Sum 60x40');
+INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (12100, 320, 240, 0, 'Sum 40x30');
+INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (12200, 480, 240, 0, 'Sum 60x30');
+INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (12300, 240, 320, 0, 'Sum 30x40');
 INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (13000, 456, 320, 0, 'Receipt 57');
+INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (13100, 320, 320, 0, 'Receipt 40');
+INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (13200, 480, 320, 0, 'Receipt 60');

@@ -81,6 +81,23 @@ namespace DORDANOR.Tests
         }
 
         [Fact]
+        public void LabelPageOn40x30PaperListsItsTemplateAndGoesOn()
+        {
+            using (new Answer(DialogResult.OK))
+            using (WizardForm w = Open())
+            {
+                Click(w, "Next_button");                 // device
+                Click(w, "Next_button");                 // operation mode: label printing, on 40x30 gap paper
+                Click(w, "Mode_GapPaper40x30_RadioButton");
+                Click(w, "Next_button");                 // item label page, on the 40x30 template
+                BindingSource labels = Get<BindingSource>(w, "labelBindingSource");
+                Assert.Equal("Item 40x30", ((DORDANORDataSet.LabelRow)((System.Data.DataRowView)labels.Current).Row).Name);
+                Click(w, "Next_button");                 // the template goes as a clone into label 28
+                Assert.EndsWith("pw_PrintFormatOfSumLabel", w.Text);
+            }
+        }
+
+        [Fact]
         public void OneAddedItemIsOneRowThatTheCanvasSelectsAndMoves()
         {
             using (new Answer(DialogResult.OK))
