@@ -180,6 +180,9 @@ namespace DORDANOR {
             // The filter is applied after the selection is set, so a preset below startvalue is
             // filtered out of the list and the selection moves to a remaining row, if any.
             sGroupBindingSource.Filter = "GID >= " + startvalue.ToString();
+            // Mono's combo box drops the selection at the filter: the preset is chosen again, else the first remaining row.
+            tableComboBox.SelectedValue = firstvalue < 0 ? 1 : firstvalue;
+            if (tableComboBox.SelectedIndex == -1 && tableComboBox.Items.Count > 0) tableComboBox.SelectedIndex = 0;
         }
 
         public int SG_ID {

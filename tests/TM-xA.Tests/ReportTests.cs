@@ -161,6 +161,19 @@ namespace DORDANOR.Tests
         }
 
         [Fact]
+        public void NewScaleDialogOkWithThePresetGroupReturnsIt()
+        {
+            ProgramFolder.Call(Program.mf, "MainForm_DatabaseInit"); // stock groups 0 and 1
+            using (var d = new DeviceSelForm())
+            {
+                using (new Fill<DeviceSelForm>(s => { }))
+                    Assert.Equal(DialogResult.OK, d.ShowDialog(Program.mf));
+                Assert.False(d.SG_New);
+                Assert.Equal(1, d.SG_ID);
+            }
+        }
+
+        [Fact]
         public void FilterByDateThenByPluExpressionNarrowsTheReportItems()
         {
             using (ReportForm f = Open())
