@@ -255,6 +255,7 @@ namespace DORDANOR
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VIPForm_FormClosing);
             this.Load += new System.EventHandler(this.VIPForm_Load);
             this.Leave += new System.EventHandler(this.VIPForm_Leave);
+            this.Deactivate += new System.EventHandler(this.VIPForm_Leave); // Mono raises no Leave when another MDI child is activated
             ((System.ComponentModel.ISupportInitialize)(this.vipBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.vipBindingNavigator)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.vipDataGridView)).EndInit();
