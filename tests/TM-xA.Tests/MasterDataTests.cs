@@ -303,7 +303,7 @@ namespace DORDANOR.Tests
         }
 
         [Fact]
-        public void ADuplicatePluNumberEndedByAClickOnAnotherGridRowIsRefused()
+        public void ADuplicatePluNumberEndedByAClickOrAnArrowKeyOnTheGridIsRefused()
         {
             Form f = Open("pluToolStripMenuItem");
             var add = F<ToolStripButton>(f, "bindingNavigatorAddNewItem");
@@ -316,6 +316,11 @@ namespace DORDANOR.Tests
                 typeof(DataGridView).GetMethod(e, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { args });
             Application.DoEvents();
             Assert.Equal(1, boxes);
+            Click(add); Type(F<NumericUpDown>(f, "pLUIDNumericUpDown"), 1002); Type(F<TextBox>(f, "nameTextBox"), "Again");
+            grid.Focus();
+            typeof(DataGridView).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(System.Windows.Forms.Keys.Up) });
+            Application.DoEvents();
+            Assert.Equal(2, boxes);
             f.Close();
             var ds = Read(d => { new PLUTableAdapter().Fill(d.PLU); return d.PLU; });
             Assert.Equal("Milk", ds.PLU.FindByPLUID(1002).Name);
