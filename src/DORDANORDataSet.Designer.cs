@@ -1374,7 +1374,7 @@ namespace DORDANOR {
                 this.columnUnitID.Unique = true;
                 this.columnUnitID.DefaultValue = ((int)(0));
                 this.columnName.DefaultValue = ((string)(""));
-                this.columnPunit.DefaultValue = ((int)(0));
+                this.columnPunit.DefaultValue = ((int)(1));
                 this.columnPack.DefaultValue = ((decimal)(0m));
                 this.columnPamount.DefaultValue = ((string)(""));
             }

@@ -380,8 +380,13 @@ namespace DORDANOR
             // The grid's pending cell edit is committed before the binding source ends its edit.
             // That way the typed value reaches the row before the change flag is read.
             // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+            // Mono's Binding writes a value that the row's add pushes into a detail box straight back into the row
+            // within that add, which corrupts the table's index: the detail boxes write nothing back meanwhile.
+            System.Collections.Generic.List<Binding> held = new System.Collections.Generic.List<Binding>();
+            foreach (Binding b in pLUBindingSource.CurrencyManager.Bindings) if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged) { b.DataSourceUpdateMode = DataSourceUpdateMode.Never; held.Add(b); }
             try { pLUDataGridView.EndEdit(); pLUBindingSource.EndEdit(); }
             catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); pLUBindingSource.CancelEdit(); }
+            finally { foreach (Binding b in held) b.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged; }
             // The flag is cleared only after DataSet_Update returns. If the update throws, the
             // flag stays set, and the next leave or idle tick tries again.
             if (DataSet_Changed)
@@ -389,6 +394,17 @@ namespace DORDANOR
                 DataSet_Update("PLU");
                 DataSet_Changed = false;
             }
+        }
+
+        // Mono's grid ends the row that a key leaves, from the grid or from a cell's editor (an arrow or page key that
+        // the editor does not keep), and passes a failure to no DataError: that row is ended first, as on leaving.
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            IDataGridViewEditingControl editor = pLUDataGridView.EditingControl as IDataGridViewEditingControl;
+            if (pLUDataGridView.ContainsFocus && ((keyData == Keys.Up || keyData == Keys.Down || keyData == Keys.PageUp || keyData == Keys.PageDown) && (editor == null || !editor.EditingControlWantsInputKey(keyData, false))
+                || keyData == Keys.Enter || (keyData == Keys.Tab && pLUDataGridView.CurrentCellAddress.X == pLUDataGridView.ColumnCount - 1)))
+                PluForm_Leave(null, null);
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void timer_savetick_Tick(object sender, EventArgs e)

@@ -125,9 +125,8 @@ namespace DORDANOR
 			this.Font = DORDANOR.Properties.Settings.Default.CustomFont;
 			// Mono's BindingNavigator does not validate first: the grid takes the focus, so the edited control writes its value, and the row is ended as on leaving.
 			this.pLUBindingNavigator.ItemClicked += delegate { this.pLUDataGridView.Focus(); this.PluForm_Leave(null, null); };
-			// Mono's grid ends the row that a click or an arrow key leaves and passes a failure to no DataError: that row is ended first, as on leaving.
+			// Mono's grid ends the row that a click leaves and passes a failure to no DataError: that row is ended first, as on leaving.
 			this.pLUDataGridView.MouseDown += delegate(object o, System.Windows.Forms.MouseEventArgs a) { int row = this.pLUDataGridView.HitTest(a.X, a.Y).RowIndex; if (row >= 0 && row != this.pLUBindingSource.Position) this.PluForm_Leave(null, null); };
-			this.pLUDataGridView.KeyDown += delegate(object o, System.Windows.Forms.KeyEventArgs a) { if (a.KeyCode == System.Windows.Forms.Keys.Up || a.KeyCode == System.Windows.Forms.Keys.Down || a.KeyCode == System.Windows.Forms.Keys.PageUp || a.KeyCode == System.Windows.Forms.Keys.PageDown) this.PluForm_Leave(null, null); };
 			if (Program.right == Program.Right.User)
 			{
 				this.pLUBindingSource.Filter = ("PLUID >= " + DORDANOR.Properties.Settings.Default.minUserPLUID + "AND PLUID <=" + DORDANOR.Properties.Settings.Default.maxUserPLUID);

@@ -302,29 +302,73 @@ namespace DORDANOR.Tests
             Assert.Equal(new[] { "5 Fruit", "6 Meat" }, ds.Dept.Rows.Cast<DataRow>().Select(r => r["DeptID"] + " " + r["Name"]));
         }
 
+        // A click on the first row of the PLU grid.
+        static void ClickFirstRow(DataGridView grid)
+        {
+            var at = grid.GetCellDisplayRectangle(1, 0, false);
+            var args = new MouseEventArgs(MouseButtons.Left, 1, at.X + 2, at.Y + 2, 0);
+            foreach (string e in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(e, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { args });
+            Application.DoEvents();
+        }
+
         [Fact]
-        public void ADuplicatePluNumberEndedByAClickOrAnArrowKeyOnTheGridIsRefused()
+        public void ADuplicatePluNumberEndedByAClickOrARowKeyInACellEditorIsRefused()
         {
             Form f = Open("pluToolStripMenuItem");
             var add = F<ToolStripButton>(f, "bindingNavigatorAddNewItem");
             Click(add); Type(F<NumericUpDown>(f, "pLUIDNumericUpDown"), 1002); Type(F<TextBox>(f, "nameTextBox"), "Milk");
             Click(add); Type(F<NumericUpDown>(f, "pLUIDNumericUpDown"), 1002); Type(F<TextBox>(f, "nameTextBox"), "Again");
             var grid = F<DataGridView>(f, "pLUDataGridView");
-            var at = grid.GetCellDisplayRectangle(1, 0, false);
-            var args = new MouseEventArgs(MouseButtons.Left, 1, at.X + 2, at.Y + 2, 0);
-            foreach (string e in new[] { "OnMouseDown", "OnMouseUp" })
-                typeof(DataGridView).GetMethod(e, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { args });
-            Application.DoEvents();
+            ClickFirstRow(grid);
             Assert.Equal(1, boxes);
-            Click(add); Type(F<NumericUpDown>(f, "pLUIDNumericUpDown"), 1002); Type(F<TextBox>(f, "nameTextBox"), "Again");
-            grid.Focus();
-            typeof(DataGridView).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(System.Windows.Forms.Keys.Up) });
-            Application.DoEvents();
-            Assert.Equal(2, boxes);
+            foreach (System.Windows.Forms.Keys key in new[] { System.Windows.Forms.Keys.Up, System.Windows.Forms.Keys.Enter })
+            {
+                Click(add); Type(F<NumericUpDown>(f, "pLUIDNumericUpDown"), 1002); Type(F<TextBox>(f, "nameTextBox"), "Again");
+                grid.Focus();
+                grid.CurrentCell = grid.Rows[grid.CurrentCell.RowIndex].Cells["priceTextBoxColumn"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "2";
+                Press(grid.EditingControl, key);
+                Assert.Equal(key == System.Windows.Forms.Keys.Up ? 2 : 3, boxes);
+            }
             f.Close();
             var ds = Read(d => { new PLUTableAdapter().Fill(d.PLU); return d.PLU; });
             Assert.Equal("Milk", ds.PLU.FindByPLUID(1002).Name);
             Assert.Equal(1, ds.PLU.Rows.Count);
+        }
+
+        [Fact]
+        public void ANewPluNumberTypedInTheGridIsStoredWhenAClickEndsTheRowWithTheCellInEdit()
+        {
+            Form f = Open("pluToolStripMenuItem");
+            var add = F<ToolStripButton>(f, "bindingNavigatorAddNewItem");
+            Click(add); Type(F<NumericUpDown>(f, "pLUIDNumericUpDown"), 1002); Type(F<TextBox>(f, "nameTextBox"), "Milk");
+            Click(add); Type(F<TextBox>(f, "nameTextBox"), "Tea");
+            var grid = F<DataGridView>(f, "pLUDataGridView");
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[grid.CurrentCell.RowIndex].Cells[0];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "105";
+            ClickFirstRow(grid);
+            Assert.Equal(0, boxes);
+            var ds = Read(d => { new PLUTableAdapter().Fill(d.PLU); return d.PLU; });
+            Assert.Equal("Tea", ds.PLU.FindByPLUID(105).Name);
+        }
+
+        [Fact]
+        public void ANewUnitShownAgainAndLeftKeepsABaseUnitThatTheComboOffers()
+        {
+            Form f = Open("unitToolStripMenuItem");
+            Click(F<ToolStripButton>(f, "bindingNavigatorAddNewItem"));
+            Type(F<NumericUpDown>(f, "unitIDNumericUpDown"), 40); Type(F<TextBox>(f, "nameTextBox"), "box");
+            f.Close();
+            f = Open("unitToolStripMenuItem");
+            F<ComboBox>(f, "punitComboBox").Focus();
+            Application.DoEvents();
+            f.Close();
+            var ds = Read(d => { new UnitTableAdapter().Fill(d.Unit); return d.Unit; });
+            Assert.Contains(ds.Unit.FindByUnitID(40).Punit, new[] { 1, 2 });
         }
 
         [Fact]

@@ -146,6 +146,17 @@ namespace DORDANOR.Tests
             timer.Start();
         }
 
+        // A key pressed in the control that has the focus, as the message loop hands it on: the key processing of
+        // the control and its parents first, then the control's own window procedure.
+        public static void Press(Control c, Keys key)
+        {
+            var args = new object[] { Message.Create(c.Handle, 0x100, (IntPtr)key, IntPtr.Zero) };
+            Message m = (Message)args[0];
+            if (c.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, args);
+            Application.DoEvents();
+        }
+
         // A mouse click on a tool strip button raises the strip's ItemClicked before the button's Click.
         public static void Click(ToolStripItem item)
         {
