@@ -37,8 +37,8 @@ namespace DORDANOR.Tests
         Form Open(string menuItem) { return UserInput.Open(mf, menuItem); }
 
 
-        // Types into a grid cell and leaves the cell, as a user does.
-        internal static void TypeCell(DataGridView grid, int row, object column, object value)
+        // Types into a grid cell and leaves the cell, as a user does (or keeps it in edit).
+        internal static void TypeCell(DataGridView grid, int row, object column, object value, bool leave = true)
         {
             grid.Focus();
             grid.CurrentCell = column is int ? grid.Rows[row].Cells[(int)column] : grid.Rows[row].Cells[(string)column];
@@ -48,7 +48,7 @@ namespace DORDANOR.Tests
                 grid.BeginEdit(true);
                 grid.EditingControl.Text = value.ToString();
             }
-            grid.EndEdit();
+            if (leave) grid.EndEdit();
             Application.DoEvents();
         }
 

@@ -325,10 +325,7 @@ namespace DORDANOR.Tests
             foreach (System.Windows.Forms.Keys key in new[] { System.Windows.Forms.Keys.Up, System.Windows.Forms.Keys.Enter })
             {
                 Click(add); Type(F<NumericUpDown>(f, "pLUIDNumericUpDown"), 1002); Type(F<TextBox>(f, "nameTextBox"), "Again");
-                grid.Focus();
-                grid.CurrentCell = grid.Rows[grid.CurrentCell.RowIndex].Cells["priceTextBoxColumn"];
-                grid.BeginEdit(true);
-                grid.EditingControl.Text = "2";
+                DesignerTests.TypeCell(grid, grid.CurrentCell.RowIndex, "priceTextBoxColumn", "2", false);
                 Press(grid.EditingControl, key);
                 Assert.Equal(key == System.Windows.Forms.Keys.Up ? 2 : 3, boxes);
             }
@@ -346,10 +343,7 @@ namespace DORDANOR.Tests
             Click(add); Type(F<NumericUpDown>(f, "pLUIDNumericUpDown"), 1002); Type(F<TextBox>(f, "nameTextBox"), "Milk");
             Click(add); Type(F<TextBox>(f, "nameTextBox"), "Tea");
             var grid = F<DataGridView>(f, "pLUDataGridView");
-            grid.Focus();
-            grid.CurrentCell = grid.Rows[grid.CurrentCell.RowIndex].Cells[0];
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = "105";
+            DesignerTests.TypeCell(grid, grid.CurrentCell.RowIndex, 0, "105", false);
             ClickFirstRow(grid);
             Assert.Equal(0, boxes);
             var ds = Read(d => { new PLUTableAdapter().Fill(d.PLU); return d.PLU; });

@@ -150,10 +150,9 @@ namespace DORDANOR.Tests
         // the control and its parents first, then the control's own window procedure.
         public static void Press(Control c, Keys key)
         {
-            var args = new object[] { Message.Create(c.Handle, 0x100, (IntPtr)key, IntPtr.Zero) };
-            Message m = (Message)args[0];
+            Message m = Message.Create(c.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
             if (c.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
-                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, args);
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { m });
             Application.DoEvents();
         }
 
