@@ -366,6 +366,25 @@ namespace DORDANOR.Tests
         }
 
         [Fact]
+        public void AutomaticDiscountsAndAManualLimitChosenFromTheirListsAreStored()
+        {
+            Form f = Open("pluToolStripMenuItem");
+            Click(F<ToolStripButton>(f, "bindingNavigatorAddNewItem"));
+            Type(F<NumericUpDown>(f, "pLUIDNumericUpDown"), 31); Type(F<TextBox>(f, "nameTextBox"), "Pears");
+            F<TabControl>(f, "tabControl").SelectedTab = F<TabPage>(f, "discountPage");
+            Type(F<ComboBox>(f, "AD1_Sort_ComboBox"), 1);
+            Assert.True(F<Panel>(f, "AD1_Data_Panel").Visible);
+            Type(F<NumericUpDown>(f, "AD1_VF_Low_NumericUpDown"), 0.5m); Type(F<NumericUpDown>(f, "AD1_VF_High_NumericUpDown"), 2m);
+            Type(F<NumericUpDown>(f, "AD1_Data_NumericUpDown"), 1.5m);
+            Type(F<ComboBox>(f, "AD2_Sort_ComboBox"), 3);
+            Type(F<ComboBox>(f, "dF_UComboBox"), 3);
+            Assert.True(F<NumericUpDown>(f, "dF_UNNumericUpDown").Enabled);
+            f.Close();
+            var row = Read(d => { new PLUTableAdapter().Fill(d.PLU); return d.PLU; }).PLU.FindByPLUID(31);
+            Assert.Equal(new object[] { 1, 0.5m, 2m, 1.5m, 3, 0, 0, 3 }, new object[] { row.DA_Sort1, row.DA_Dn1, row.DA_Up1, row.DA_Num1, row.DA_Sort2, row.DA_Sort3, row.DA_Sort4, row.DF_U });
+        }
+
+        [Fact]
         public void SpecFormPacksADecimalSettingIntoItsValue()
         {
             string tm = Path.Combine(ProgramFolder.Dir, "Tm.xml");
