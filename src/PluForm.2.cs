@@ -382,8 +382,10 @@ namespace DORDANOR
             // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
             // Mono's Binding writes a value that the row's add pushes into a detail box straight back into the row
             // within that add, which corrupts the table's index: the detail boxes write nothing back meanwhile.
+            // Mono's EndEdit does not pull the boxes bound on validation, as .NET's does: they are written first.
             System.Collections.Generic.List<Binding> held = new System.Collections.Generic.List<Binding>();
             foreach (Binding b in pLUBindingSource.CurrencyManager.Bindings) if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged) { b.DataSourceUpdateMode = DataSourceUpdateMode.Never; held.Add(b); }
+            foreach (Binding b in pLUBindingSource.CurrencyManager.Bindings) if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) b.WriteValue();
             try { pLUDataGridView.EndEdit(); pLUBindingSource.EndEdit(); }
             catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); pLUBindingSource.CancelEdit(); }
             finally { foreach (Binding b in held) b.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged; }

@@ -213,6 +213,8 @@ namespace DORDANOR {
 
         private void UnitForm_Leave(object sender, EventArgs e) {
             // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+            // Mono's EndEdit does not pull the boxes bound on validation, as .NET's does: they are written first.
+            foreach (Binding b in unitBindingSource.CurrencyManager.Bindings) if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) b.WriteValue();
             try { unitDataGridView.EndEdit(); unitBindingSource.EndEdit(); }
             catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); unitBindingSource.CancelEdit(); }
             // Other windows are told to refresh once, when focus leaves this form, not after every

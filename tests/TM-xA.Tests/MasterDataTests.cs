@@ -205,8 +205,10 @@ namespace DORDANOR.Tests
             Click(add); Type(F<NumericUpDown>(f, "unitIDNumericUpDown"), 5); Type(F<TextBox>(f, "nameTextBox"), "box");
             Type(F<NumericUpDown>(f, "packNumericUpDown"), 10); Type(F<ComboBox>(f, "punitComboBox"), 2);
             Click(add);
+            Type(F<NumericUpDown>(f, "unitIDNumericUpDown"), 6); Type(F<ComboBox>(f, "punitComboBox"), 2);
+            Open("deptToolStripMenuItem").Close();   // another window takes the focus while the combo still has it
             var ds = Read(d => { new UnitTableAdapter().Fill(d.Unit); return d.Unit; });
-            Assert.Equal(2, ds.Unit.FindByUnitID(5).Punit);
+            Assert.Equal(new[] { 2, 2 }, new[] { ds.Unit.FindByUnitID(5).Punit, ds.Unit.FindByUnitID(6).Punit });
             Assert.Equal(10, ds.Unit.FindByUnitID(5).Pack);
         }
 
@@ -377,11 +379,13 @@ namespace DORDANOR.Tests
             Type(F<NumericUpDown>(f, "AD1_VF_Low_NumericUpDown"), 0.5m); Type(F<NumericUpDown>(f, "AD1_VF_High_NumericUpDown"), 2m);
             Type(F<NumericUpDown>(f, "AD1_Data_NumericUpDown"), 1.5m);
             Type(F<ComboBox>(f, "AD2_Sort_ComboBox"), 3);
+            // A day and the other outside/inside choice set boxes from code, which no Validating writes.
+            F<CheckBox>(f, "AD1_Day6_CheckBox").Checked = true; F<RadioButton>(f, "AD2_Data_1_RadioButton").Checked = true;
             Type(F<ComboBox>(f, "dF_UComboBox"), 3);
             Assert.True(F<NumericUpDown>(f, "dF_UNNumericUpDown").Enabled);
-            f.Close();
+            Open("unitToolStripMenuItem").Close();   // another window takes the focus: Deactivate ends the row
             var row = Read(d => { new PLUTableAdapter().Fill(d.PLU); return d.PLU; }).PLU.FindByPLUID(31);
-            Assert.Equal(new object[] { 1, 0.5m, 2m, 1.5m, 3, 0, 0, 3 }, new object[] { row.DA_Sort1, row.DA_Dn1, row.DA_Up1, row.DA_Num1, row.DA_Sort2, row.DA_Sort3, row.DA_Sort4, row.DF_U });
+            Assert.Equal(new object[] { 1, 0.5m, 2m, 1.5m, 64, 3, 1m, 0, 0, 3 }, new object[] { row.DA_Sort1, row.DA_Dn1, row.DA_Up1, row.DA_Num1, row.DA_Day1, row.DA_Sort2, row.DA_Num2, row.DA_Sort3, row.DA_Sort4, row.DF_U });
         }
 
         [Fact]
