@@ -992,6 +992,8 @@ namespace DORDANOR
         {
             //使所有控制項寫入資料集
             // A row that cannot be ended (a number already present) is refused as BindingComplete refuses it.
+            // Mono's EndEdit does not pull the boxes bound on validation, as .NET's does: they are written first.
+            foreach (Binding b in salesmanBindingSource.CurrencyManager.Bindings) if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) b.WriteValue();
             try { salesmanDataGridView.EndEdit(); salesmanBindingSource.EndEdit(); }
             catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); salesmanBindingSource.CancelEdit(); }
             //fill

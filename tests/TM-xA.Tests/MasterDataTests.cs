@@ -245,8 +245,10 @@ namespace DORDANOR.Tests
             }
             Type(F<TextBox>(f, "passwordTextBox"), "12");
             Click(add);
+            Type(F<NumericUpDown>(f, "salesmanIDNumericUpDown"), 2); Type(F<TextBox>(f, "passwordTextBox"), "34");
+            Open("deptToolStripMenuItem").Close();   // another window takes the focus while the password box still has it
             var ds = Read(d => { new SalesmanTableAdapter().Fill(d.Salesman); return d.Salesman; });
-            Assert.Equal("12", ds.Salesman.FindBySalesmanID(1)["Password"]);
+            Assert.Equal(new[] { "12", "34" }, new[] { ds.Salesman.FindBySalesmanID(1)["Password"], ds.Salesman.FindBySalesmanID(2)["Password"] });
             Assert.Equal(0x401, ds.Salesman.FindBySalesmanID(1)["RightFB"]);
         }
 
