@@ -454,16 +454,18 @@ namespace DORDANOR
                 // back or rejects them.
                 NoCTRowChanged = true;
 
-                int index = deptIDComboBox.SelectedIndex;
+                object selectedDeptID = deptIDComboBox.SelectedValue;
                 // The combo box is bound to DeptID with OnPropertyChanged, so the selection is
-                // cleared while the list is emptied and refilled. It is restored by position, not
-                // by DeptID, so a reload that changes the order or count selects a different
-                // department.
+                // cleared while the list is emptied and refilled. It is restored by DeptID, so a
+                // reload that changes the order or count keeps the same department.
                 deptIDComboBox.SelectedIndex = -1;
                 dordaNorDataSet.Dept.Clear();
                 deptTableAdapter.Fill(dordaNorDataSet.Dept);
                 deptBindingSource.ResetBindings(false);
-                deptIDComboBox.SelectedIndex = index;
+                if (selectedDeptID != null)
+                    deptIDComboBox.SelectedValue = selectedDeptID;
+                else
+                    deptIDComboBox.SelectedIndex = -1;
 
                 NoCTRowChanged = false;
             }
@@ -643,7 +645,10 @@ namespace DORDANOR
                 return;
 
             // 指定したIDの位置へ移動
-            int n = classBindingSource.Find("ClassID", bindingNavigatorID.Text);
+            int id;
+            if (!int.TryParse(bindingNavigatorID.Text, out id))
+                return;
+            int n = classBindingSource.Find("ClassID", id);
             // Find returns -1 when no row has that ClassID. The position is then left unchanged.
             if (n != -1)
                 classBindingSource.Position = n;

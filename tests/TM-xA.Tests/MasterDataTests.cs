@@ -148,6 +148,15 @@ namespace DORDANOR.Tests
             Type(F<NumericUpDown>(cls, "classIDNumericUpDown"), 10);
             Type(F<TextBox>(cls, "nameTextBox"), "Apples");
             Type(F<ComboBox>(cls, "deptIDComboBox"), 3);
+            // A department numbered before it moves it down the list; the class keeps department 3.
+            dept.Activate();
+            Click(F<ToolStripButton>(dept, "bindingNavigatorAddNewItem"));
+            Type(F<NumericUpDown>(dept, "deptIDNumericUpDown"), 2); Type(F<TextBox>(dept, "nameTextBox"), "Bread");
+            cls.Activate();
+            Application.DoEvents();
+            // Text that is not a number in the go-to box is ignored.
+            F<ToolStripTextBox>(cls, "bindingNavigatorID").Text = "x";
+            Click(F<ToolStripButton>(cls, "bindingNavigatorGoto"));
             cls.Close();
             var ds = Read(d => { new ClassTableAdapter().Fill(d.Class); return d.Class; });
             Assert.Equal(3, ds.Class.FindByClassID(10).DeptID);
