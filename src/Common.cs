@@ -258,7 +258,7 @@ namespace DORDANOR
                     string[] numP = Data.Split('.');
                     int intP = 0;
                     int decP = 0;
-                    if ((numP.Length >= 1) && ConvertInt32_Error(numP[0], out intP))
+                    if ((numP[0].Length >= 1) && ConvertInt32_Error(numP[0], out intP))
                     {
                         return 2;
                     }
@@ -1406,13 +1406,13 @@ namespace DORDANOR
                                         }
                                     }
                                 }
-                                // A failed line is skipped, but pos still counts it, so RowNo
-                                // marks on later lines count every row, not only the written ones.
+                                // A failed line is skipped and not counted in pos, so RowNo
+                                // marks on later lines count only the written rows.
                                 if (!lineFailed)
                                 {
                                     lineFile.WriteLine(Tline);
+                                    pos++;
                                 }
-                                pos++;
                             }
                             continue;
                         }
