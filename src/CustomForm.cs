@@ -124,7 +124,14 @@ namespace DORDANOR
             // Moving focus forces the active control to validate and push its value into the row
             // before it is saved.
             this.Select(true, true);
-            SaveData();
+            try
+            {
+                SaveData();
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + err.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         #endregion
