@@ -88,6 +88,8 @@ namespace DORDANOR {
                         }  // end of for x
                     }  // end of for y
                 }  // end of foreach
+                drawFormat.Dispose();
+                drawFormat2.Dispose();
             }
 
             return bmp;
@@ -521,10 +523,13 @@ namespace DORDANOR {
         }
 
         private void myPanel_Paint(object sender, PaintEventArgs e) {
+            if (_bitmap == null)
+                return;
             Graphics g = e.Graphics;
-            Bitmap bmp = DrawFace_bmp();
-            g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-            g.DrawImage(bmp, new Point(0, 0));
+            using (Bitmap bmp = DrawFace_bmp()) {
+                g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                g.DrawImage(bmp, new Point(0, 0));
+            }
         }
 
         private void idCheckBox_CheckedChanged(object sender, EventArgs e) {
