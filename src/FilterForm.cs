@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 
@@ -55,7 +56,8 @@ namespace DORDANOR
             fieldComboBox.SelectedIndex = 0;
 
             // Give initial item
-            this.condComboBox.SelectedIndex = 0;
+            if (this.condComboBox.Items.Count > 0)
+                this.condComboBox.SelectedIndex = 0;
 		}
 
         /// <summary>
@@ -142,9 +144,9 @@ namespace DORDANOR
                     try 
                     {
                         decimal decvalue = decimal.Parse(value);
-                        // decimal.Parse and ToString use the current culture, so a comma decimal
-                        // separator can end up in the expression.
-                        ret = string.Format(@"[{0}] {1} {2}", field, cond, decvalue.ToString());
+                        // decimal.Parse reads the current culture; the number is written back in
+                        // invariant form so the expression always uses a period separator.
+                        ret = string.Format(@"[{0}] {1} {2}", field, cond, decvalue.ToString(CultureInfo.InvariantCulture));
                     }
                     catch { ret = "TRUE"; }
                     return ret;
@@ -238,7 +240,7 @@ namespace DORDANOR
                     try
                     {
                         decimal decvalue = decimal.Parse(value);
-                        ret = string.Format(@"[{0}] {1} {2}", field, cond, decvalue.ToString());
+                        ret = string.Format(@"[{0}] {1} {2}", field, cond, decvalue.ToString(CultureInfo.InvariantCulture));
                     }
                     catch { ret = "TRUE"; }
                     return ret;
@@ -331,8 +333,9 @@ namespace DORDANOR
             }
             this.condComboBox.EndUpdate();
             // Every shown type adds at least one item; a column of another type leaves the list
-            // empty and this index throws.
-            this.condComboBox.SelectedIndex = 0;
+            // empty and nothing is selected.
+            if (this.condComboBox.Items.Count > 0)
+                this.condComboBox.SelectedIndex = 0;
             return;
         }
 
