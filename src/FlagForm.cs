@@ -97,8 +97,8 @@ namespace DORDANOR
 
         private void textBox_TextChanged(object sender, EventArgs e)
         {
-            int flag1 = flag1ComboBox.SelectedIndex;
-            int flag2 = flag2ComboBox.SelectedIndex;
+            int flag1 = GetFlag(flag1ComboBox);
+            int flag2 = GetFlag(flag2ComboBox);
             if (flag1 == (int)PrintApp_Flag1.Text && 0 <= flag2 && flag2 < 32)
             {
                 text[flag2] = textBox.Text;
