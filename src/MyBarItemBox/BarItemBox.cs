@@ -123,7 +123,7 @@ namespace MyBarItemBox
             C3_ComboBox.ValueMember = "Value";
             C3_ComboBox.DisplayMember = "Display";
             C3_ComboBox.DataSource = ctC3;
-            C3_ComboBox.SelectedIndex = tC3;
+            C3_ComboBox.SelectedIndex = Math.Min(tC3, ctC3.Length - 1);
         }
 
         private void C2_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
