@@ -129,7 +129,7 @@ namespace DORDANOR
 			this.pLUDataGridView.MouseDown += delegate(object o, System.Windows.Forms.MouseEventArgs a) { int row = this.pLUDataGridView.HitTest(a.X, a.Y).RowIndex; if (row >= 0 && row != this.pLUBindingSource.Position) this.PluForm_Leave(null, null); };
 			if (Program.right == Program.Right.User)
 			{
-				this.pLUBindingSource.Filter = ("PLUID >= " + DORDANOR.Properties.Settings.Default.minUserPLUID + "AND PLUID <=" + DORDANOR.Properties.Settings.Default.maxUserPLUID);
+				this.pLUBindingSource.Filter = ("PLUID >= " + DORDANOR.Properties.Settings.Default.minUserPLUID + " AND PLUID <= " + DORDANOR.Properties.Settings.Default.maxUserPLUID);
 				this.classBindingSource.Filter = ("ClassID >= " + (DORDANOR.Properties.Settings.Default.minClassID - 1));
 			}
 			string ReportPath = System.Windows.Forms.Application.StartupPath + "\\Combo.xml";
