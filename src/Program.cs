@@ -480,8 +480,12 @@ namespace DORDANOR
                     // tax on top of the price (100 becomes 105). TaxType 2 records the tax without
                     // changing the price. TaxType 3 takes tax out of a gross price (105 / 1.05 *
                     // 0.05 = 5).
-                    decimal taxD = (decimal)pluItem.Tax / 10000;
-                    if (pluItem.TaxType == 1)///1.05
+                    decimal taxD = (pluItem == null ? 0 : (decimal)pluItem.Tax / 10000);
+                    if (pluItem == null)
+                    {
+                        logItemItem.Tax = 0;
+                    }
+                    else if (pluItem.TaxType == 1)///1.05
                     {
                         logItemItem.Tax = Program.RDS_Calculate_TotalPrice(pPrice, taxD);
                         pPrice += logItemItem.Tax;//+5%
@@ -658,7 +662,7 @@ namespace DORDANOR
                                 // with checkUnit, keeping the main slot in the PLU's unit.
                                 if (oldStockItem.Unit != checkUnit)
                                 {
-                                    DORDANORDataSet.UnitRow otherUnit = dordaNorDataSet.Unit.FindByUnitID(oldStockItem.Unit);
+                                    DORDANORDataSet.UnitRow otherUnit = dordaNorDataSet.Unit.FindByUnitID(oldStockItem.UnitSP);
                                     decimal anotherAmount = oldStockItem.AmountSP;
                                     decimal another_In_Amount = oldStockItem.In_AmountSP;
                                     decimal anotherSpoilage = oldStockItem.SpoilageSP;

@@ -97,6 +97,19 @@ namespace DORDANOR.Tests
             new StockItemTableAdapter().Fill(back.StockItem);
             Assert.Equal(4m, back.Stock.FindByGIDPLU(1, 100).Amount);
             Assert.Equal(5, back.StockItem.Rows.Count);
+
+            // A PLU whose unit turns from pieces to grams turns the 2 kg taken back beside its pieces into 2000 g.
+            DORDANORDataSet.PLURow plu = ds.PLU.NewPLURow();
+            plu.PLUID = 300; plu.UnitID = 2; plu.Name = "P300";
+            ds.PLU.AddPLURow(plu);
+            Assert.True(Program.RDS_Stock_Add(ref ds, ref rds, (int)Program.Type_All.Inbound, 1, "", 0, 0, now, 300, 2, 5, 0, 0, 0));
+            Assert.True(Program.RDS_Stock_Add(ref ds, ref rds, (int)Program.Type_All.BuyBack, 1, "", 0, 0, now, 300, 1, 2, 0, 0, 0));
+            plu.UnitID = 3;
+            Assert.True(Program.RDS_Stock_Add(ref ds, ref rds, (int)Program.Type_All.Inbound, 1, "", 0, 0, now, 300, 3, 100, 0, 0, 0));
+            Assert.Equal(2100m, rds.Stock.FindByGIDPLU(1, 300).Amount);
+            // An operation entered on the PC for a PLU missing from the table is booked with its log line.
+            Assert.True(Program.RDS_Stock_Add(ref ds, ref rds, (int)Program.Type_All.Inbound, 1, "", 0, 0, now, 999, 2, 1, 0, 0, 0, true));
+            Assert.Equal(999, rds.LogItem.Single().PLU);
         }
 
         [Fact]
