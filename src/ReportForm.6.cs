@@ -753,6 +753,8 @@ namespace DORDANOR
                 }
                 catch (Exception)
                 {
+                    DataSet_Refresh("Report");
+                    throw;
                 }
                 finally
                 {
