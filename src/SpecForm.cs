@@ -231,8 +231,8 @@ namespace DORDANOR
                             // "Mode|0|Off|1|On" has 5 items, 5 / 2 = 2 entries: (0, Off) and (1,
                             // On). A trailing value with no label is dropped. A non-numeric value
                             // makes int.Parse throw.
-                            SpecCombo[] specCombos = new SpecCombo[items.Length / 2];
-                            for (int j = 0; j < items.Length / 2; j++)
+                            SpecCombo[] specCombos = new SpecCombo[(items.Length - 1) / 2];
+                            for (int j = 0; j < (items.Length - 1) / 2; j++)
                             {
                                 SpecCombo spc = new SpecCombo();
                                 spc.Value = int.Parse(items[j * 2 + 1]);
@@ -286,7 +286,14 @@ namespace DORDANOR
                 if (specDataGridView[e.ColumnIndex, e.RowIndex].ValueType ==
                     System.Type.GetType("System.Decimal"))
                 {
-                    int value = Program.DecimalInInt((decimal)specDataGridView[2, e.RowIndex].Value);
+                    object cellValue = specDataGridView[2, e.RowIndex].Value;
+                    if (cellValue == null || cellValue == DBNull.Value)
+                    {
+                        // An emptied cell shows the stored value again.
+                        specDataGridView[2, e.RowIndex].Value = Program.IntInDecimal((int)specDataGridView[3, e.RowIndex].Value);
+                        return;
+                    }
+                    int value = Program.DecimalInInt((decimal)cellValue);
                     specDataGridView[3, e.RowIndex].Value = value;
                     // Mono raises CellValueChanged again for an equal value, so the rewrite stops once it matches.
                     if (!Program.IntInDecimal(value).Equals(specDataGridView[2, e.RowIndex].Value))
