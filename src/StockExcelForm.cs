@@ -463,8 +463,11 @@ namespace DORDANOR
                     this.DataSet_Update("Report");
                 }
             }
-            catch
-            { }
+            catch (Exception except)
+            {
+                MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + System.Environment.NewLine + System.Environment.NewLine + except.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
+            }
             finally
             {
                 Program.reportLock.ReleaseWriterLock();
@@ -497,9 +500,15 @@ namespace DORDANOR
             }
             else
             {
-                // The dialog closes with OK even when booking failed.
-                okButton_Finish();
-                DialogResult = DialogResult.OK;
+                // The dialog closes with OK only when booking did not throw.
+                try
+                {
+                    okButton_Finish();
+                    DialogResult = DialogResult.OK;
+                }
+                catch
+                {
+                }
             }
         }
 
@@ -659,11 +668,13 @@ namespace DORDANOR
                             connection.Open();
                             DataTable dt = connection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
 
-                            // Every table the provider lists is read, and rows from all sheets are
+                            // Every worksheet the provider lists is read, and rows from all sheets are
                             // added to the same grid table. Column 2 of the schema table is
                             // TABLE_NAME.
                             for (int i = 0; i < dt.Rows.Count; ++i)
                             {
+                                if (!dt.Rows[i][2].ToString().Trim().TrimEnd('\'').EndsWith("$"))
+                                    continue;
                                 string query = "SELECT * FROM [" + dt.Rows[i][2].ToString().Trim() + "]";
                                 OleDbCommand myCommand = new OleDbCommand(query, connection);
                                 using (OleDbDataReader reader = myCommand.ExecuteReader())
