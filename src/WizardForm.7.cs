@@ -19,7 +19,8 @@ namespace DORDANOR
 
             if (this._bIsDrag) // Start drag
             {
-                if (labelitemRow == null) return;
+                if (labelitemRow == null && _dragState != DragState.LabelBottom &&
+                    _dragState != DragState.LabelRight && _dragState != DragState.LabelRightBottom) return;
 
                 // _diffX and _diffY keep the total drag offset so that MouseUp can build the
                 // rubber-band rectangle for DragState.Select.
@@ -687,8 +688,7 @@ namespace DORDANOR
             {
                 pt_Picture_Panel.Visible = true;
                 pt_Picture_ComboBox.SelectedIndex = 0;
-                if (pt_Picture_ComboBox.Items.Count == 1)
-                    pt_Picture_ComboBox.Enabled = false;
+                pt_Picture_ComboBox.Enabled = pt_Picture_ComboBox.Items.Count != 1;
             }
 
             // Layout is suspended for the whole rebuild so the table arranges itself once instead
@@ -708,7 +708,7 @@ namespace DORDANOR
 
             // Only user labels (from minUserLabelID to maxUserLabelID) are edited in place. Other
             // labels are offered as a clone into no_PTCloneTo.
-            if (this.wcStep == WizardConfigStep.PT_1 || this.wcStep == WizardConfigStep.PT_2 || this.wcStep == WizardConfigStep.PT_3)
+            if (labelrow != null && (this.wcStep == WizardConfigStep.PT_1 || this.wcStep == WizardConfigStep.PT_2 || this.wcStep == WizardConfigStep.PT_3))
             {
                 if (labelrow.LabelID >= Properties.Settings.Default.minUserLabelID && labelrow.LabelID <= Properties.Settings.Default.maxUserLabelID)
                 {
@@ -738,16 +738,16 @@ namespace DORDANOR
             DORDANORDataSet.LabelRow labelrow = GetCurrentRow();
 
             // The chosen label is stored under the printout type that matches the current wizard
-            // step. This step dereferences labelrow before the null check below.
-            if (this.wcStep == WizardConfigStep.PT_1)
+            // step. Nothing is stored when there is no current label.
+            if (labelrow != null && this.wcStep == WizardConfigStep.PT_1)
             {
                 this.ctSC.PT_ItemLabel = labelrow.LabelID;
             }
-            else if (this.wcStep == WizardConfigStep.PT_2)
+            else if (labelrow != null && this.wcStep == WizardConfigStep.PT_2)
             {
                 this.ctSC.PT_SumLabel = labelrow.LabelID;
             }
-            else if (this.wcStep == WizardConfigStep.PT_3)
+            else if (labelrow != null && this.wcStep == WizardConfigStep.PT_3)
             {
                 this.ctSC.PT_Receipt = labelrow.LabelID;
             }
