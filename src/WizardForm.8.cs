@@ -330,16 +330,16 @@ namespace DORDANOR
         }
 
         /// <summary>
-        /// KeyCode is tested bitwise against ShiftKey and ControlKey. The flags set here are
+        /// KeyCode is compared with ShiftKey and ControlKey. The flags set here are
         /// cleared again in KeyUp.
         /// </summary>
         private void printFormatItem_DataGridView_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if ((e.KeyCode & System.Windows.Forms.Keys.ShiftKey) == System.Windows.Forms.Keys.ShiftKey)
+            if (e.KeyCode == System.Windows.Forms.Keys.ShiftKey)
             {
                 bMulti_S = true;
             }
-            if ((e.KeyCode & System.Windows.Forms.Keys.ControlKey) == System.Windows.Forms.Keys.ControlKey)
+            if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
             {
                 bMulti_C = true;
             }
@@ -386,11 +386,11 @@ namespace DORDANOR
 
         private void printFormatItem_DataGridView_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if ((e.KeyCode & System.Windows.Forms.Keys.ShiftKey) == System.Windows.Forms.Keys.ShiftKey)
+            if (e.KeyCode == System.Windows.Forms.Keys.ShiftKey)
             {
                 bMulti_S = false;
             }
-            if ((e.KeyCode & System.Windows.Forms.Keys.ControlKey) == System.Windows.Forms.Keys.ControlKey)
+            if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
             {
                 bMulti_C = false;
             }
