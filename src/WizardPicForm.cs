@@ -62,11 +62,17 @@ namespace DORDANOR {
             if (From_PictureBox.Image.Size.Width <= maxX &&
                     From_PictureBox.Image.Size.Height <= maxY) {
                 OriginalSize_RadioButton.Enabled = true;
-                OriginalSize_RadioButton.Checked = true;
+                if (OriginalSize_RadioButton.Checked)
+                    OriginalSize_RadioButton_CheckedChanged(OriginalSize_RadioButton, EventArgs.Empty);
+                else
+                    OriginalSize_RadioButton.Checked = true;
             }
             else {
                 OriginalSize_RadioButton.Enabled = false;
-                Zoom_RadioButton.Checked = true;
+                if (Zoom_RadioButton.Checked)
+                    Zoom_RadioButton_CheckedChanged(Zoom_RadioButton, EventArgs.Empty);
+                else
+                    Zoom_RadioButton.Checked = true;
             }
 
             UpdateBMP();
