@@ -421,6 +421,8 @@ namespace DORDANOR
                         }
                     }
                 }
+                sf_1.Dispose();
+                sf_2.Dispose();
             }
             return bm;
         }
@@ -429,10 +431,14 @@ namespace DORDANOR
         /// </summary>
         private void myPanel_Paint(object sender, PaintEventArgs e)
         {
+            if (this._bitmap == null)
+                return;
             Graphics g = e.Graphics;
-            Bitmap _bitmap = this.DrawFace_bmp();
-            g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-            g.DrawImage(_bitmap, new Point(0, 0));
+            using (Bitmap _bitmap = this.DrawFace_bmp())
+            {
+                g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                g.DrawImage(_bitmap, new Point(0, 0));
+            }
         }
         #endregion
 
