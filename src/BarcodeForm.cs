@@ -310,7 +310,10 @@ namespace DORDANOR
 
             // The typed text is matched against BarID. If nothing matches, the position stays
             // where it is.
-            int num = barcodeBindingSource.Find("BarID", bindingNavigatorID.Text);
+            int id;
+            if (!int.TryParse(bindingNavigatorID.Text, out id))
+                return;
+            int num = barcodeBindingSource.Find("BarID", id);
             if (num != -1)
             {
                 barcodeBindingSource.Position = num;

@@ -546,7 +546,10 @@ namespace DORDANOR
 
             // The lookup compares the typed text against the ID column and moves only on a match;
             // otherwise the position stays where it was.
-            int pos = customBindingSource.Find("ID", bindingNavigatorID.Text);
+            int id;
+            if (!int.TryParse(bindingNavigatorID.Text, out id))
+                return;
+            int pos = customBindingSource.Find("ID", id);
             if (pos != -1) customBindingSource.Position = pos;
         }
 

@@ -846,7 +846,10 @@ namespace DORDANOR
             }
             // Find compares the typed text against SalesmanID and returns -1 when nothing matches.
             // In that case the position stays where it was.
-            int Position = salesmanBindingSource.Find("SalesmanID", bindingNavigatorID.Text);
+            int id;
+            if (!int.TryParse(bindingNavigatorID.Text, out id))
+                return;
+            int Position = salesmanBindingSource.Find("SalesmanID", id);
             if (Position != -1)
             {
                 salesmanBindingSource.Position = Position;

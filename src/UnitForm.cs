@@ -152,7 +152,10 @@ namespace DORDANOR {
             if (bindingNavigatorID.Text.Length == 0) return;
             // Find returns -1 when no UnitID matches, and the current position is then left
             // unchanged.
-            int Index = unitBindingSource.Find("UnitID", bindingNavigatorID.Text);
+            int id;
+            if (!int.TryParse(bindingNavigatorID.Text, out id))
+                return;
+            int Index = unitBindingSource.Find("UnitID", id);
             if (Index != -1) unitBindingSource.Position = Index;
         }
         private void bindingNavigatorFilter_CheckedChanged(object sender, EventArgs e) {

@@ -375,7 +375,10 @@ namespace DORDANOR
         private void bindingNavigatorGoto_Click(object sender, EventArgs e)
         {
             if (bindingNavigatorID.Text.Length == 0) return;
-            int i = vipBindingSource.Find("VIPID", bindingNavigatorID.Text);
+            int id;
+            if (!int.TryParse(bindingNavigatorID.Text, out id))
+                return;
+            int i = vipBindingSource.Find("VIPID", id);
             if (i != -1)
             {
                 vipBindingSource.Position = i;
