@@ -515,7 +515,7 @@ namespace DORDANOR
             classBindingNavigator.ItemClicked += delegate { classDataGridView.Focus(); ClassForm_Leave(null, null); };
 
             // 一般ユーザーは給与・賞与以外の設定不可
-            if (Program.right == 0)
+            if (Program.right == Program.Right.User)
             {
                 // Ordinary users (right 0) see only classes from minUserClassID up and departments
                 // from minDeptID up. Every later Filter assignment must keep the class rule.
@@ -554,7 +554,7 @@ namespace DORDANOR
 
             // 一般ユーザーは給与・賞与以外の設定不可
             if (e.Row.ClassID < Properties.Settings.Default.minUserClassID
-                && Program.right == 0)
+                && Program.right == Program.Right.User)
             {
                 e.Row.RejectChanges();
                 return;
@@ -666,7 +666,7 @@ namespace DORDANOR
                         classBindingSource.Filter = filterForm.FilterString;
 
                         // 一般ユーザーは給与・賞与以外の設定不可
-                        if (Program.right == 0)
+                        if (Program.right == Program.Right.User)
                         {
                             // Setting Filter above replaced the ordinary-user restriction, so it
                             // has to be appended again here.
@@ -680,7 +680,7 @@ namespace DORDANOR
             else
             {
                 // 一般ユーザーは給与・賞与以外の設定不可
-                if (Program.right == 0)
+                if (Program.right == Program.Right.User)
                 {
                     // Unchecking must not drop the restriction for ordinary users, so the filter
                     // goes back to the same rule as in ClassForm_Load.

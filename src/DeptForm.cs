@@ -64,7 +64,7 @@ namespace DORDANOR
             deptBindingNavigator.ItemClicked += delegate { deptDataGridView.Focus(); DeptForm_Leave(null, null); };
             // Hides reserved low numbers from ordinary users. The same condition is re-applied
             // whenever the filter button changes the filter, or the hidden rows would reappear.
-            if ((int)Program.right == 0)
+            if (Program.right == Program.Right.User)
             {
                 deptBindingSource.Filter = "DeptID >= " + Properties.Settings.Default.minUserDeptID;
             }
@@ -94,7 +94,7 @@ namespace DORDANOR
             }
             // Ordinary users (right 0) may not create or move a department below minUserDeptID;
             // the change is reverted before it reaches the database.
-            if (e.Row.DeptID < Properties.Settings.Default.minUserDeptID && (int)Program.right == 0)
+            if (e.Row.DeptID < Properties.Settings.Default.minUserDeptID && Program.right == Program.Right.User)
             {
                 e.Row.RejectChanges();
                 return;
@@ -192,7 +192,7 @@ namespace DORDANOR
                     {
                         deptBindingSource.MoveFirst(); // Mono keeps a position past the rows left by a filter
                         deptBindingSource.Filter = filterForm.FilterString;
-                        if ((int)Program.right == 0)
+                        if (Program.right == Program.Right.User)
                         {
                             // A user filter replaces the whole Filter string, so the
                             // reserved-number bound has to be appended again. For example, with
@@ -211,7 +211,7 @@ namespace DORDANOR
             }
             else
             {
-                if ((int)Program.right == 0)
+                if (Program.right == Program.Right.User)
                 {
                     deptBindingSource.Filter = "DeptID >= " + Properties.Settings.Default.minUserDeptID;
                 }

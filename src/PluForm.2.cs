@@ -487,7 +487,7 @@ namespace DORDANOR
                         // When right is 0, the minUserPLUID limit is always added to the filter,
                         // so rows below that PLUID stay hidden. The else branch applies the same
                         // limit when filtering is switched off.
-                        if ((int)Program.right == 0)
+                        if (Program.right == Program.Right.User)
                         {
                             pLUBindingSource.Filter += " AND PLUID >= " + DORDANOR.Properties.Settings.Default.minUserPLUID;
                         }
@@ -509,7 +509,7 @@ namespace DORDANOR
                 // The add button is hidden while no user filter is active, so FilterAdd only
                 // appends to a filter already built here.
                 FilterAdd_ToolStripButton.Visible = false;
-                if ((int)Program.right == 0)
+                if (Program.right == Program.Right.User)
                 {
                     pLUBindingSource.Filter = "PLUID >= " + DORDANOR.Properties.Settings.Default.minUserPLUID;
                 }

@@ -39,9 +39,9 @@ namespace DORDANOR
             DataGridViewTextBoxColumn1.HeaderText = Program.GetLang("pw_PLUNo");
 
             this.Font = Properties.Settings.Default.CustomFont;
-            if (Program.right == 0)
+            if (Program.right == Program.Right.User)
             {
-                // With Program.right equal to 0, items below minUserPLUID are hidden, so an
+                // With the User right, items below minUserPLUID are hidden, so an
                 // existing key bound to one of them shows no selection.
                 this.pLUBindingSource.Filter = "PLUID >= " + Properties.Settings.Default.minUserPLUID;
             }

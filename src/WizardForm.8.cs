@@ -453,9 +453,9 @@ namespace DORDANOR
                 return;
             }
 
-            // When Program.right is 0, labels below minUserLabelID cannot be deleted; the handler
+            // With the User right, labels below minUserLabelID cannot be deleted; the handler
             // returns without asking.
-            if (Program.right == 0)
+            if (Program.right == Program.Right.User)
             {
                 if (rowL_Now.LabelID < global::DORDANOR.Properties.Settings.Default.minUserLabelID)
                 {
