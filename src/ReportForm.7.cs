@@ -654,10 +654,10 @@ namespace DORDANOR
                     int posSave = sGroupBindingSource.Position;
 
                     DateTime datetime = DateTime.Now;
-                    // Types 12, 13 and 14 write only StockItem and Stock. Types 0, 1, 10 and 11
-                    // also save Log, LogItem and Device and pass the unit price. Any other type
-                    // saves nothing.
-                    if (StockItemForm.SG_Type == 12 || StockItemForm.SG_Type == 13 ||  StockItemForm.SG_Type == 14)
+                    // Stock counts, orders and spoilage write only StockItem and Stock. Sales, buy-backs,
+                    // inbound and outbound also save Log, LogItem and Device and pass the unit price.
+                    // Any other type saves nothing.
+                    if (StockItemForm.SG_Type == (int)Program.Type_All.Stocktaking || StockItemForm.SG_Type == (int)Program.Type_All.Order ||  StockItemForm.SG_Type == (int)Program.Type_All.Spoilage)
                     {
                         if (!Program.RDS_Stock_Add(ref dordanorDataSet, ref reportDataSet, StockItemForm.SG_Type, StockItemForm.SG_GID, "", 0, 0, datetime, StockItemForm.SG_PLU, StockItemForm.SG_Unit, StockItemForm.SG_Amount, 0, 0, 0, false))
                         {
@@ -674,7 +674,7 @@ namespace DORDANOR
                             DataSet_Update("Report");
                         }
                     }
-                    else if (StockItemForm.SG_Type == 1 || StockItemForm.SG_Type == 10 || StockItemForm.SG_Type == 0 || StockItemForm.SG_Type == 11)
+                    else if (StockItemForm.SG_Type == (int)Program.Type_All.BuyBack || StockItemForm.SG_Type == (int)Program.Type_All.Inbound || StockItemForm.SG_Type == (int)Program.Type_All.Sale || StockItemForm.SG_Type == (int)Program.Type_All.Outbound)
                     {
                         if (!Program.RDS_Stock_Add(ref dordanorDataSet, ref reportDataSet, StockItemForm.SG_Type, StockItemForm.SG_GID, "", 0, 0, datetime, StockItemForm.SG_PLU, StockItemForm.SG_Unit, StockItemForm.SG_Amount, StockItemForm.SG_UnitPrice, 0, 2, true))
                         {
