@@ -16,7 +16,7 @@ namespace DORDANOR
     /// The Ethernet window. It sends the tables chosen by the 16 download flags, or the PLUs of a
     /// custom text file or an Excel/CSV file, to the scales in the download format (SaveForm), and
     /// uploads sales logs and PLUs from them with the UPL requests of the serial upload
-    /// (ReportForm.6.cs), by hand or, with gen_Ask, in the background. The scales are the
+    /// (ReportForm.ImportFilesAndDevice.cs), by hand or, with gen_Ask, in the background. The scales are the
     /// host:port list of Settings.netScales. It docks in the guider as ReportForm does.
     /// </summary>
     public class NetForm : Form
@@ -685,7 +685,7 @@ namespace DORDANOR
 
         /// <summary>
         /// Takes the sales logs of one scale into Report.mdb as the serial upload does
-        /// (ReportForm.6.cs): INF, MAC, REP from the last FID kept (FIDed), PLU for the cost when
+        /// (ReportForm.ImportFilesAndDevice.cs): INF, MAC, REP from the last FID kept (FIDed), PLU for the cost when
         /// the firmware is before V3.00A or gen_CostFromDevice is off; receipts already kept are
         /// skipped, a clash, FID 0 or a parse error stores nothing. A scale not yet known joins the
         /// default stock group unless gen_MultiStock asks to choose one (then it is reported as

@@ -187,7 +187,7 @@ namespace DORDANOR
         /// <summary>
         /// The columns of a record by position. Spec and String are "TMS/TMT, id, value" as the
         /// wizard writes them. A PLU record has PLUID, UnitID, Cost and Name at fields 1, 4, 6 and
-        /// 15, where the report import reads them (ReportForm.4.cs, ReportForm.6.cs). Every other
+        /// 15, where the report import reads them (ReportForm.ReportFileAndFilter.cs, ReportForm.ImportFilesAndDevice.cs). Every other
         /// position holds the remaining columns in schema order.
         /// </summary>
         static string[] Layout(DataTable t)

@@ -302,7 +302,7 @@ INSERT INTO [Unit] ([UnitID], [Name], [Punit], [Pack], [Pamount]) VALUES (2, 'pc
 INSERT INTO [Unit] ([UnitID], [Name], [Punit], [Pack], [Pamount]) VALUES (3, 'g', 1, 1, '');
 
 -- Label templates: the wizard's print-format pages list the labels of their paper type's template block
--- (WizardForm.6.cs: item labels from 11000, sum labels from 12000, receipts from 13000, 100 IDs a paper:
+-- (WizardForm.ConfigPanel.cs: item labels from 11000, sum labels from 12000, receipts from 13000, 100 IDs a paper:
 -- gap 60x40, 40x30, 60x30, 30x40, plain 57, 40, 60; Settings minLabelID_Template..maxLabelID_Template) and
 -- clone the chosen one into a user label. One plain template for each paper, at 8 dots per mm.
 INSERT INTO [Label] ([LabelID], [Width], [Height], [Version], [Name]) VALUES (11000, 480, 320, 0, 'Item 60x40');
