@@ -434,10 +434,10 @@ namespace DORDANOR
             if (this._bitmap == null)
                 return;
             Graphics g = e.Graphics;
-            using (Bitmap _bitmap = this.DrawFace_bmp())
+            using (Bitmap bmp = this.DrawFace_bmp())
             {
                 g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                g.DrawImage(_bitmap, new Point(0, 0));
+                g.DrawImage(bmp, new Point(0, 0));
             }
         }
         #endregion
