@@ -383,8 +383,6 @@ namespace DORDANOR
             Bitmap bm = new Bitmap(this._bitmap);
             bm.SetResolution(this._bitmap.HorizontalResolution,
               this._bitmap.VerticalResolution);
-            bm.SetResolution(this._bitmap.HorizontalResolution,
-              this._bitmap.VerticalResolution);
             using (Graphics g = Graphics.FromImage(bm))
             {
                 StringFormat sf_1 = new StringFormat();
