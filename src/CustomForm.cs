@@ -144,7 +144,7 @@ namespace DORDANOR
         /// An odd trailing value makes list[index + 1] out of range, and a value that is not a
         /// number makes int.Parse throw.
         /// </summary>
-        private List<Pair> SplitCommbo(string text, out string title)
+        private List<Pair> SplitCombo(string text, out string title)
         {
             string[] list = text.Split('|');
 
@@ -195,7 +195,7 @@ namespace DORDANOR
 
             column.DisplayMember = "Display";
             column.ValueMember = "Value";
-            column.DataSource = SplitCommbo(itemRow.GridDisplay, out title);
+            column.DataSource = SplitCombo(itemRow.GridDisplay, out title);
             column.HeaderText = title;
 
             return column;
@@ -318,7 +318,7 @@ namespace DORDANOR
             comboBox.DisplayMember = "Display";
             comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBox.ValueMember = "Value";
-            comboBox.DataSource = SplitCommbo(itemRow.Display, out title);
+            comboBox.DataSource = SplitCombo(itemRow.Display, out title);
             comboBox.DataBindings.Add("SelectedValue", customBindingSource, itemRow.Field, true, DataSourceUpdateMode.OnPropertyChanged);
 
             return comboBox;

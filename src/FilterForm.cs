@@ -27,21 +27,21 @@ namespace DORDANOR
         /// <summary>
         /// Select query form construct
         /// </summary>
-        /// <param name="girdView">GridView control</param>
-        public FilterForm(DataGridView girdView)
+        /// <param name="gridView">GridView control</param>
+        public FilterForm(DataGridView gridView)
 		{
 			InitializeComponent();
             // With no grid the combo boxes stay unselected, so reading FilterString later fails on
             // the null selected item.
-            if (girdView == null)
+            if (gridView == null)
             {
                 return;
             }
 
             // Add items
             this.fieldComboBox.BeginUpdate();
-            PropertyDescriptorCollection fields = ((ITypedList)girdView.DataSource).GetItemProperties(null);
-            foreach (DataGridViewColumn column in girdView.Columns)
+            PropertyDescriptorCollection fields = ((ITypedList)gridView.DataSource).GetItemProperties(null);
+            foreach (DataGridViewColumn column in gridView.Columns)
             {
                 // Mono leaves a bound column's ValueType unset; .NET gives it the bound field's type.
                 if (column.ValueType == null && fields.Find(column.DataPropertyName, false) != null) column.ValueType = fields.Find(column.DataPropertyName, false).PropertyType;

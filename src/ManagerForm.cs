@@ -331,7 +331,7 @@ namespace DORDANOR
             #endregion
         }
 
-        private bool CheckRight(string filename, bool warnning)
+        private bool CheckRight(string filename, bool warning)
         {
             #region Backup filename
 
@@ -418,7 +418,7 @@ namespace DORDANOR
             {
                 #region Warning
 
-                if (warnning) MessageBox.Show(this, Program.GetLang("pw_PasswordError"), Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                if (warning) MessageBox.Show(this, Program.GetLang("pw_PasswordError"), Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 #endregion
 
                 ChangeFilename(retainFilename);

@@ -170,7 +170,7 @@ namespace DORDANOR
             }
         }
 
-        public void DataSet_Refresh_DoAll(bool fucosed, bool always = false)
+        public void DataSet_Refresh_DoAll(bool focused, bool always = false)
         {
             // When docked, the visible panels decide what reloads. Focus is ignored.
             if (mf_Docked == true)
@@ -186,7 +186,7 @@ namespace DORDANOR
                     DataSet_Refresh_Do("Report_Dock", always);
                 }
             }
-            else if (fucosed == true)
+            else if (focused == true)
             {
                 DataSet_Refresh_Do("Report", always);
                 DataSet_Refresh_Do("Unit", always);
