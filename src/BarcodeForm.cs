@@ -310,10 +310,7 @@ namespace DORDANOR
 
             // The typed text is matched against BarID. If nothing matches, the position stays
             // where it is.
-            int id;
-            if (!int.TryParse(bindingNavigatorID.Text, out id))
-                return;
-            int num = barcodeBindingSource.Find("BarID", id);
+            int num = barcodeBindingSource.Find("BarID", Program.ParseInt(bindingNavigatorID.Text, -1));
             if (num != -1)
             {
                 barcodeBindingSource.Position = num;

@@ -645,10 +645,7 @@ namespace DORDANOR
                 return;
 
             // 指定したIDの位置へ移動
-            int id;
-            if (!int.TryParse(bindingNavigatorID.Text, out id))
-                return;
-            int n = classBindingSource.Find("ClassID", id);
+            int n = classBindingSource.Find("ClassID", Program.ParseInt(bindingNavigatorID.Text, -1));
             // Find returns -1 when no row has that ClassID. The position is then left unchanged.
             if (n != -1)
                 classBindingSource.Position = n;

@@ -546,10 +546,7 @@ namespace DORDANOR
 
             // The lookup compares the typed text against the ID column and moves only on a match;
             // otherwise the position stays where it was.
-            int id;
-            if (!int.TryParse(bindingNavigatorID.Text, out id))
-                return;
-            int pos = customBindingSource.Find("ID", id);
+            int pos = customBindingSource.Find("ID", Program.ParseInt(bindingNavigatorID.Text, -1));
             if (pos != -1) customBindingSource.Position = pos;
         }
 

@@ -173,10 +173,7 @@ namespace DORDANOR
             if (bindingNavigatorID.Text.Length == 0) return;
             // Find compares against DeptID; -1 means no row matches in the current view, and the
             // position is then left unchanged.
-            int id;
-            if (!int.TryParse(bindingNavigatorID.Text, out id))
-                return;
-            int i = deptBindingSource.Find("DeptID", id);
+            int i = deptBindingSource.Find("DeptID", Program.ParseInt(bindingNavigatorID.Text, -1));
             if (i != -1)
             {
                 deptBindingSource.Position = i;

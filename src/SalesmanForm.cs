@@ -846,10 +846,7 @@ namespace DORDANOR
             }
             // Find compares the typed text against SalesmanID and returns -1 when nothing matches.
             // In that case the position stays where it was.
-            int id;
-            if (!int.TryParse(bindingNavigatorID.Text, out id))
-                return;
-            int Position = salesmanBindingSource.Find("SalesmanID", id);
+            int Position = salesmanBindingSource.Find("SalesmanID", Program.ParseInt(bindingNavigatorID.Text, -1));
             if (Position != -1)
             {
                 salesmanBindingSource.Position = Position;

@@ -152,10 +152,7 @@ namespace DORDANOR {
             if (bindingNavigatorID.Text.Length == 0) return;
             // Find returns -1 when no UnitID matches, and the current position is then left
             // unchanged.
-            int id;
-            if (!int.TryParse(bindingNavigatorID.Text, out id))
-                return;
-            int Index = unitBindingSource.Find("UnitID", id);
+            int Index = unitBindingSource.Find("UnitID", Program.ParseInt(bindingNavigatorID.Text, -1));
             if (Index != -1) unitBindingSource.Position = Index;
         }
         private void bindingNavigatorFilter_CheckedChanged(object sender, EventArgs e) {

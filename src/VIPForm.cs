@@ -375,10 +375,7 @@ namespace DORDANOR
         private void bindingNavigatorGoto_Click(object sender, EventArgs e)
         {
             if (bindingNavigatorID.Text.Length == 0) return;
-            int id;
-            if (!int.TryParse(bindingNavigatorID.Text, out id))
-                return;
-            int i = vipBindingSource.Find("VIPID", id);
+            int i = vipBindingSource.Find("VIPID", Program.ParseInt(bindingNavigatorID.Text, -1));
             if (i != -1)
             {
                 vipBindingSource.Position = i;
