@@ -539,14 +539,14 @@ namespace DORDANOR
             DORDANORDataSet.BarcodeRow r = GetCurrentRow();
             if (r != null)
             {
-                if (Program.right == Program.Right.User && r.BarID < Properties.Settings.Default.minUserLabelID)
+                if (Program.right == Program.Right.User && r.BarID < Properties.Settings.Default.minUserBarcodeID)
                 {
                     return;
                 }
 
-                // Removing the grid row deletes the bound DataRow, and Update then sends that
-                // delete to the database.
-                barcodeDataGridView.Rows.Remove(barcodeDataGridView.CurrentRow);
+                // Deleting the bound DataRow (Mono's grid does not delete it for Rows.Remove);
+                // Update then sends that delete to the database.
+                r.Delete();
 
                 try
                 {

@@ -238,6 +238,24 @@ namespace DORDANOR.Tests
             var ds = Read(d => { new BarcodeTableAdapter().Fill(d.Barcode); return d.Barcode; });
             Assert.Equal("?007A000A000A000A000A000", ds.Barcode.FindByBarID(10).TChar);
             Assert.Equal("Code", ds.Barcode.FindByBarID(11)["Name"]);
+
+            // The User right deletes a format from its barcode minimum up, and none below it (the label minimum stays 1).
+            Program.right = Program.Right.User;
+            Properties.Settings.Default["minUserBarcodeID"] = 11;
+            try
+            {
+                f = Open("barcodeToolStripMenuItem");
+                var source = F<BindingSource>(f, "barcodeBindingSource");
+                foreach (int id in new[] { 10, 11 })
+                {
+                    source.Position = source.Find("BarID", id);
+                    Click(F<ToolStripButton>(f, "bindingNavigatorDeleteItem"));
+                }
+                f.Close();
+            }
+            finally { Properties.Settings.Default["minUserBarcodeID"] = 1; }
+            ds = Read(d => { new BarcodeTableAdapter().Fill(d.Barcode); return d.Barcode; });
+            Assert.Equal(new[] { 10 }, ds.Barcode.Select(r => r.BarID));
         }
 
         [Fact]
