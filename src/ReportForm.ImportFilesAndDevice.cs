@@ -749,10 +749,14 @@ namespace DORDANOR
                         }
                     }
                     else if (lastnum < 0)
+                    {
+                        RejectReportImport();
                         DataSet_Refresh("Report");
+                    }
                 }
                 catch (Exception)
                 {
+                    RejectReportImport();
                     DataSet_Refresh("Report");
                     throw;
                 }

@@ -356,10 +356,21 @@ namespace DORDANOR
                             stockTableAdapter.Update(reportDataSet.Stock);
                         }
                     }
+                    else RejectReportImport();
                 }
             }
-            catch (Exception ex) { MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception ex) { RejectReportImport(); MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); }
             finally { Cursor.Current = Cursors.Default; }
+        }
+
+        /// <summary>
+        /// A receipt file or upload that fails part way leaves none of its rows, nor the device's
+        /// advanced FID, in memory for a later import to save.
+        /// </summary>
+        private void RejectReportImport()
+        {
+            reportDataSet.Log.RejectChanges(); reportDataSet.LogItem.RejectChanges(); reportDataSet.Device.RejectChanges();
+            reportDataSet.SGroup.RejectChanges(); reportDataSet.StockItem.RejectChanges(); reportDataSet.Stock.RejectChanges();
         }
 
         #endregion

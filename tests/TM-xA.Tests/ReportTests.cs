@@ -125,6 +125,16 @@ namespace DORDANOR.Tests
             }
             Assert.Single(Saved().Log);
             Assert.Equal(-2m, Saved().Stock.FindByGIDPLU(1, 100).Amount);
+
+            // A file refused at its second receipt leaves nothing of its first for a later import to save.
+            using (ReportForm f = Open())
+            {
+                Import(f, Tms("0011223344AA", Receipt(4, 2, 100, 1, "250,2"), Receipt(4, 1, 100, 1, "250,2")));
+                ProgramFolder.Call(f, "clearButton_Click", null, EventArgs.Empty);
+                Import(f, Tms("0011223344AA", Receipt(5, 3, 100, 1, "250,2")));
+            }
+            Assert.Equal(new[] { 1, 3 }, Saved().Log.Select(l => l.FID).OrderBy(id => id));
+            Assert.Equal(-3m, Saved().Stock.FindByGIDPLU(1, 100).Amount);
         }
 
         [Fact]
