@@ -480,10 +480,10 @@ namespace DORDANOR
 					return;
 
 				// Start at 30 pt and shrink in 0.2 pt steps until the AutoSize label fits strictly
-				// inside the band set by the last Resize.
+				// inside the band set by the last Resize, or reaches 1 pt in a band too small for it.
 				info.Font = new Font(info.Font.FontFamily, 30f, FontStyle.Bold);
 
-				while (infox <= info.Width || infoy <= info.Height)
+				while ((infox <= info.Width || infoy <= info.Height) && info.Font.Size > 1)
 				{
 					info.Font = new Font(info.Font.FontFamily, (float)(info.Font.Size - 0.2), FontStyle.Bold);
 				}
@@ -507,8 +507,8 @@ namespace DORDANOR
 				int margin = (int)(sxy * 0.05);
 				ll.Location = new Point(margin, margin);
 				ll.Size = new Size(sxy - margin * 2, sxy - margin * 2);
-				// Integer division. A 120 px tile gives a 10 pt caption.
-				ll.Font = new Font(ll.Font.FontFamily, (float)(sxy / 12));
+				// Integer division. A 120 px tile gives a 10 pt caption, and a tile under 24 px 1 pt.
+				ll.Font = new Font(ll.Font.FontFamily, (float)Math.Max(1, sxy / 12));
 
 				Resize_Info();
 			}

@@ -80,6 +80,8 @@ namespace DORDANOR.Tests
                 Assert.True(report.mf_Docked);
                 Assert.DoesNotContain(report, mf.MdiChildren);
                 Assert.True(ProgramFolder.Field<SplitContainer>(report, "MF_SplitContainer").Panel2.Visible);
+                // The tiles' pane dragged low, past its 32 px guard, still lays its tiles out.
+                ProgramFolder.Field<SplitContainer>(mf.m_guiderForm, "ud_SplitContainer").SplitterDistance = 34;
 
                 mf.Guider_Click_Report(); // undocked, the form closes
                 Assert.True(report.IsDisposed);
