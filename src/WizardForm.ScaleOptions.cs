@@ -123,6 +123,7 @@ namespace DORDANOR
             // Boxes that become disabled are unchecked, so the saved mask keeps no option the user
             // can no longer see.
             if (!this.P5_BuyBack_A4_checkBox.Enabled) { this.P5_BuyBack_A4_checkBox.Checked = false; }
+            if (!this.P5_BuyBack_A16_checkBox.Enabled) { this.P5_BuyBack_A16_checkBox.Checked = false; }
             if (!this.P5_BuyBack_A8_checkBox.Enabled) { this.P5_BuyBack_A8_checkBox.Checked = false; }
 
             // Recomputes the buy-back mask. That handler reads only the check boxes, so null

@@ -178,6 +178,9 @@ namespace DORDANOR.Tests
                 Click(w, "P5_PriceFProg_2_radioButton");
                 Click(w, "P5_ZeroReturn_4_radioButton");
                 Click(w, "P5_BuyBack_A2_checkBox");
+                Click(w, "P5_BuyBack_A16_checkBox");
+                Click(w, "P5_BuyBack_A2_checkBox");        // unchecked: A16 is disabled and cleared
+                Click(w, "P5_BuyBack_A2_checkBox");
                 Click(w, "P5_BuyBack_A4_checkBox");
                 Click(w, "P5_Payments_A8_checkBox");
                 Click(w, "P5_Hangup_2_radioButton");
