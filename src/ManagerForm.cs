@@ -193,7 +193,7 @@ namespace DORDANOR
 
             for (int i = 0; i < this.args.Length; i++)
             {
-                string[] arg = this.args[i].Split(new char[] { '|' });
+                string[] arg = this.args[i].Split(new char[] { '|' }, 3);
                 if (arg.Length >= 1 && string.Compare(arg[0], "-L", true) == 0)
                 {
                     if (arg.Length >= 3)

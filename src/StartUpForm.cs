@@ -5,7 +5,7 @@ namespace DORDANOR
 {
     /// <summary>
     /// Edits the startup command string in target. It is null when startup is off, otherwise "-L"
-    /// or "-L|name|pass", then optionally " -A2A" or " -A3A", then optionally " -SystemTray".
+    /// or "-L|name|pass" in quotes, then optionally " -A2A" or " -A3A", then optionally " -SystemTray".
     /// </summary>
     public class StartUpForm : System.Windows.Forms.Form
     {
@@ -222,14 +222,16 @@ namespace DORDANOR
             {
                     // With neither -A2A nor -A3A the start is a normal one (Mono checks no radio button by itself).
                     Normal_RadioButton.Checked = true;
-                    // Tokens are split on spaces and matched exactly, and their order does not
-                    // matter. Unknown tokens are ignored.
-                    string [] cmds = target.Split(' ');
+                    // Tokens are split on spaces outside quotes, unquoted and matched exactly, and
+                    // their order does not matter. Unknown tokens are ignored.
+                    string [] cmds = System.Text.RegularExpressions.Regex.Split(target, " (?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
                     for (int i = 0; i < cmds.Length; i++)
                     {
+                        cmds[i] = cmds[i].Trim('"');
                         if (cmds[i].Length >= 3 && cmds[i].Substring(0, 3) == "-L|")
                         {
-                            string[] check = cmds[i].Split('|');
+                            // The password is the rest of the token, bars included.
+                            string[] check = cmds[i].Split(new char[] { '|' }, 3);
                             // The login fields are filled only for tokens with at least three
                             // parts. For example, "-L|user|pw" splits into "-L", "user" and "pw".
                             // A plain "-L" fails this check and leaves the login box unchecked.
@@ -291,10 +293,10 @@ namespace DORDANOR
                 }
                 else
                 {
-                    // The login token always comes first. With the login box checked, name "user",
-                    // password "pw" and the Excel and tray options selected, the result is
-                    // "-L|user|pw -A3A -SystemTray".
-                    target = "-L|" + nameTextBox.Text + "|" + passTextBox.Text;
+                    // The login token always comes first, quoted so that a space in the password
+                    // stays in it. With the login box checked, name "user", password "pw" and the
+                    // Excel and tray options selected, the result is "\"-L|user|pw\" -A3A -SystemTray".
+                    target = "\"-L|" + nameTextBox.Text + "|" + passTextBox.Text + "\"";
                 }
                 if (CustomFile_RadioButton.Checked)
                 {
