@@ -605,15 +605,16 @@ namespace DORDANOR
                     {
                         if (intP >= 0)
                         {
+                            // A start past the end of the text, or a start plus length beyond
+                            // it, is clamped, so a short value yields what there is of it.
+                            intP = Math.Min(intP, bufferS.Length);
                             if (decP == 0)
                             {
-                                // A start past the end of the text, or a start plus length beyond
-                                // it, throws.
                                 bufferS = bufferS.Substring(intP);
                             }
                             else
                             {
-                                bufferS = bufferS.Substring(intP, decP);
+                                bufferS = bufferS.Substring(intP, Math.Min(decP, bufferS.Length - intP));
                             }
                         }
                         else

@@ -371,6 +371,11 @@ namespace DORDANOR.Tests
             }
             Assert.Equal(new[] { "41;Fig;4.5;", "42;Date;6;" }, File.ReadAllLines(output));
             Assert.Equal(format, S.txtfileFormat);
+
+            // A substring mark reaching past a short text takes what there is of it.
+            var ds = new DORDANORDataSet();
+            Assert.Null(Common.ArithmeticFile_Read(ref ds, input, "FILE_PLU#S;#@Number#S;#P1.3#@Name#S;#@Price"));
+            Assert.Equal(new[] { "ig", "ate" }, ds.PLU.Select(r => r.Name));
         }
     }
 
