@@ -141,6 +141,7 @@ namespace DORDANOR
             this.dataGridViewTextBoxColumn5,
             this.dataGridViewTextBoxColumn2,
             this.dataGridViewTextBoxColumn3});
+            this.barcodeDataGridView.AllowUserToDeleteRows = false;
             this.barcodeDataGridView.DataSource = this.barcodeBindingSource;
             resources.ApplyResources(this.barcodeDataGridView, "barcodeDataGridView");
             this.barcodeDataGridView.Name = "barcodeDataGridView";

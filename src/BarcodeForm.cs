@@ -571,6 +571,8 @@ namespace DORDANOR
         {
             if (e.KeyCode == Keys.Delete)
             {
+                // The grid itself deletes no rows (AllowUserToDeleteRows is off: Mono's grid
+                // would delete the selected rows after this handler whatever Handled says).
                 e.Handled = true;
                 DeleteCurrent();
             }

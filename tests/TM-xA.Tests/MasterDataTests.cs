@@ -239,18 +239,20 @@ namespace DORDANOR.Tests
             Assert.Equal("?007A000A000A000A000A000", ds.Barcode.FindByBarID(10).TChar);
             Assert.Equal("Code", ds.Barcode.FindByBarID(11)["Name"]);
 
-            // The User right deletes a format from its barcode minimum up, and none below it (the label minimum stays 1).
+            // The User right deletes a format from its barcode minimum up, by key or button, and none below it (the label
+            // minimum stays 1).
             Program.right = Program.Right.User;
             Properties.Settings.Default["minUserBarcodeID"] = 11;
             try
             {
                 f = Open("barcodeToolStripMenuItem");
                 var source = F<BindingSource>(f, "barcodeBindingSource");
-                foreach (int id in new[] { 10, 11 })
-                {
-                    source.Position = source.Find("BarID", id);
-                    Click(F<ToolStripButton>(f, "bindingNavigatorDeleteItem"));
-                }
+                var grid = F<DataGridView>(f, "barcodeDataGridView");
+                source.Position = source.Find("BarID", 10);
+                grid.Focus();
+                Press(grid, System.Windows.Forms.Keys.Delete);
+                source.Position = source.Find("BarID", 11);
+                Click(F<ToolStripButton>(f, "bindingNavigatorDeleteItem"));
                 f.Close();
             }
             finally { Properties.Settings.Default["minUserBarcodeID"] = 1; }
