@@ -230,29 +230,32 @@ namespace DORDANOR.Tests
         public void StartupConfigIsKeptInTheRunKeyAndRemoved()
         {
             MainForm previous = Program.mf;
-            using (var mf = Program.mf = new MainForm(new string[0]))
+            try
             {
-                mf.SetStartup("-A2A");
-                Assert.Equal("-A2A", mf.startup);
-                // A space and a bar in the login's password come back whole when the dialog opens again.
-                using (var f = new StartUpForm(mf.startup, false))
+                using (var mf = Program.mf = new MainForm(new string[0]))
                 {
-                    f.Show();
-                    ProgramFolder.Field<CheckBox>(f, "Login_CheckBox").Checked = true;
-                    ProgramFolder.Field<TextBox>(f, "nameTextBox").Text = "admin";
-                    ProgramFolder.Field<TextBox>(f, "passTextBox").Text = "my pass|1";
-                    ProgramFolder.Field<Button>(f, "okButton").PerformClick();
+                    mf.SetStartup("-A2A");
+                    Assert.Equal("-A2A", mf.startup);
+                    // A space and a bar in the login's password come back whole when the dialog opens again.
+                    using (var f = new StartUpForm(mf.startup, false))
+                    {
+                        f.Show();
+                        ProgramFolder.Field<CheckBox>(f, "Login_CheckBox").Checked = true;
+                        ProgramFolder.Field<TextBox>(f, "nameTextBox").Text = "admin";
+                        ProgramFolder.Field<TextBox>(f, "passTextBox").Text = "my pass|1";
+                        ProgramFolder.Field<Button>(f, "okButton").PerformClick();
+                    }
+                    using (var f = new StartUpForm(mf.startup, false))
+                    {
+                        f.Show();
+                        Assert.Equal("my pass|1", ProgramFolder.Field<TextBox>(f, "passTextBox").Text);
+                        Assert.True(ProgramFolder.Field<RadioButton>(f, "CustomFile_RadioButton").Checked);
+                    }
+                    mf.SetStartup(null);
+                    Assert.Null(mf.startup);
                 }
-                using (var f = new StartUpForm(mf.startup, false))
-                {
-                    f.Show();
-                    Assert.Equal("my pass|1", ProgramFolder.Field<TextBox>(f, "passTextBox").Text);
-                    Assert.True(ProgramFolder.Field<RadioButton>(f, "CustomFile_RadioButton").Checked);
-                }
-                mf.SetStartup(null);
-                Assert.Null(mf.startup);
             }
-            Program.mf = previous;
+            finally { Program.mf = previous; }
         }
 
         [Fact]
